@@ -643,6 +643,7 @@ namespace DataDynamics.ActiveReports.Converter
                             "ActiveReports.Document", version);
                     newNode.Attributes.Append(newAssemblyAttrib);
                     nodesToAdd.Add(newNode);
+                    documentChanged = true;
                 }
 
                 // delete/add nodes
@@ -936,7 +937,7 @@ namespace DataDynamics.ActiveReports.Converter
                 case @"activereports.viewer":
                     // The viewer entry is a fixed string, unlike the other two cases, which use
                     // the loaded type's assembly-qualified name.
-                    return "ActiveReports.Viewer6, Version=6.2.3164.0, Culture=neutral, PublicKeyToken=cc4967777c49a3ff";
+                    return "DataDynamics.ActiveReports.Viewer.Viewer, ActiveReports.Viewer6, Version=6.2.3164.0, Culture=neutral, PublicKeyToken=cc4967777c49a3ff";
             }
             return originalString;
         }

@@ -190,7 +190,7 @@ namespace DataDynamics.ActiveReports.Converter {
 			codeOptions.BlankLinesBetweenMembers = false;
 
 			CodeCompileUnit ns = new CodeCompileUnit();
-			CodeNamespace namespaceMain = new CodeNamespace("ARTemp");
+			System.CodeDom.CodeNamespace namespaceMain = new System.CodeDom.CodeNamespace("ARTemp");
 
 			ns.Namespaces.Add(namespaceMain);
 			namespaceMain.Types.Add(codeUnit);
@@ -246,24 +246,20 @@ namespace DataDynamics.ActiveReports.Converter {
 
 			StringBuilder newCode = new StringBuilder(code);
 			if (baseIndex != -1) {
-				int index = code.IndexOf("ActiveReport", baseIndex);
+				int index = mNs.Groups["BaseClass"].Value.Length > "ActiveReport".Length ? -1 : code.IndexOf("ActiveReport", baseIndex);
 				if (index == -1) {
 					index = code.IndexOf("DataDynamics.ActiveReports.ActiveReport", baseIndex);
 					if (index != -1) {
 						int next = index + "DataDynamics.ActiveReports.ActiveReport".Length;
-						// A name directly followed by '3' is left untouched. A name at the very
+						// A name directly followed by '3' loses the '3' as well. A name at the very
 						// end of the code is still replaced.
-						if ((code.Length <= next) || ('3' != code[next])) {
-							newCode.Remove(index, "DataDynamics.ActiveReports.ActiveReport".Length);
-							newCode.Insert(index, "DataDynamics.ActiveReports.ActiveReport");
-						}
+						newCode.Remove(index, next - index + ((code.Length > next && '3' == code[next]) ? 1 : 0));
+						newCode.Insert(index, "DataDynamics.ActiveReports.ActiveReport");
 					}
 				} else {
 					int next = index + "ActiveReport".Length;
-					if ( (code.Length <= next) || ('3' != code[next]) ) {
-						newCode.Remove(index, "ActiveReport".Length);
-						newCode.Insert(index, "DataDynamics.ActiveReports.ActiveReport");
-					}
+					newCode.Remove(index, next - index + ((code.Length > next && '3' == code[next]) ? 1 : 0));
+					newCode.Insert(index, "DataDynamics.ActiveReports.ActiveReport");
 				}
 			}
 
@@ -324,13 +320,13 @@ namespace DataDynamics.ActiveReports.Converter {
 			// only the method declaration.
 			code = code.Replace("InitializeReport", "InitializeComponent");
 
-			int srchOldFetchEventsArgsLoc = code.IndexOf("DataDynamics.ActiveReports.ActiveReport.FetchEventArgs");
+			int srchOldFetchEventsArgsLoc = code.IndexOf("DataDynamics.ActiveReports.ActiveReport3.FetchEventArgs");
 			if (srchOldFetchEventsArgsLoc != -1) {
-				code = code.Replace("DataDynamics.ActiveReports.ActiveReport.FetchEventArgs", "DataDynamics.ActiveReports.ActiveReport.FetchEventArgs");
+				code = code.Replace("DataDynamics.ActiveReports.ActiveReport3.FetchEventArgs", "DataDynamics.ActiveReports.ActiveReport.FetchEventArgs");
 			}
-			srchOldFetchEventsArgsLoc = code.IndexOf("DataDynamics.ActiveReports.ActiveReport.FetchEventHandler");
+			srchOldFetchEventsArgsLoc = code.IndexOf("DataDynamics.ActiveReports.ActiveReport3.FetchEventHandler");
 			if (srchOldFetchEventsArgsLoc != -1) {
-				code = code.Replace("DataDynamics.ActiveReports.ActiveReport.FetchEventHandler", "DataDynamics.ActiveReports.ActiveReport.FetchEventHandler");
+				code = code.Replace("DataDynamics.ActiveReports.ActiveReport3.FetchEventHandler", "DataDynamics.ActiveReports.ActiveReport.FetchEventHandler");
 			}
 
 			return code;

@@ -287,7 +287,7 @@ namespace DataDynamics.ActiveReports.Converter
 				catch (COMException)
 				{
 				}
-				Thread.Sleep(50);
+				System.Threading.Thread.Sleep(50);
 			}
 
 			return default(T);
@@ -548,7 +548,7 @@ namespace DataDynamics.ActiveReports.Converter
 
 			//write new converted code
 			FileStream fs = new FileStream(code, FileMode.Create, FileAccess.Write, FileShare.None);
-			TextWriter w = new StreamWriter(fs, Encoding.Default);
+			TextWriter w = new StreamWriter(fs, encoding);
 			w.Write(reportCode);
 			w.Flush();
 			fs.Close();
@@ -589,7 +589,7 @@ namespace DataDynamics.ActiveReports.Converter
 		{
 			if (mms == null)
 				return string.Empty;
-			byte[] b = mms.GetBuffer();
+			byte[] b = mms.ToArray();
 			int l = b.Length;
 			if (l == 0)
 				return string.Empty;

@@ -15,6 +15,7 @@ using EnvDTE;
 
 using Marshal = System.Runtime.InteropServices.Marshal;
 using ErrorHandler = Microsoft.VisualStudio.ErrorHandler;
+using SelectionContainer = Microsoft.VisualStudio.Shell.SelectionContainer;
 
 using DataDynamics.ActiveReports.Converter;
 
@@ -1287,8 +1288,8 @@ namespace DataDynamics.ActiveReports.Package
                 ARVsPackage6 package = (ARVsPackage6)Package;
                 _trackSelection = GetService(typeof(ITrackSelection)) as ITrackSelection;
                 // This publishes the explorer's selection container as soon as the window exists.
-                // It assumes the ITrackSelection service is available here.
-                _trackSelection.OnSelectChange(SelectionContainer);
+                if (_trackSelection != null)
+                    _trackSelection.OnSelectChange(SelectionContainer);
                 this.Caption = Resources.ReportExplorerCaption;
                 _reportExplorer.Report = package.Report;
             }

@@ -44,7 +44,6 @@ using IVsToolboxUser = Microsoft.VisualStudio.Shell.Interop.IVsToolboxUser;
 using IVsUIShell = Microsoft.VisualStudio.Shell.Interop.IVsUIShell;
 using IVsWindowFrame = Microsoft.VisualStudio.Shell.Interop.IVsWindowFrame;
 using IVsWindowPane = Microsoft.VisualStudio.Shell.Interop.IVsWindowPane;
-using LOGVIEWID = Microsoft.VisualStudio.Shell.Interop.LOGVIEWID;
 using OleDataObject = Microsoft.VisualStudio.Shell.OleDataObject;
 using SelectionContainer = Microsoft.VisualStudio.Shell.SelectionContainer;
 using ServiceProvider = Microsoft.VisualStudio.Shell.ServiceProvider;
@@ -645,9 +644,8 @@ namespace DataDynamics.ActiveReports.Package.Editor
             }
             Win32Methods.SetParent(Handle, hwndParent);
 			hwnd = Handle;
-			// The pane size is taken as the difference between the given extent and origin; with x
-			// = 10 and cx = 410 the width is 400.
-			Size = new Size(cx - x, cy - y);
+			// cx and cy are the pane's width and height.
+			Size = new Size(cx, cy);
 
 			return VsConstants.S_OK;
 		}
@@ -735,6 +733,7 @@ namespace DataDynamics.ActiveReports.Package.Editor
 			// new set is registered.
 			foreach (ErrorTask task in _currentTasks)
 				UnregisterErrorTask(task);
+			_currentTasks.Clear();
 			// A null array only clears the old script errors.
 			if (errors == null)
 				return;
@@ -842,7 +841,7 @@ namespace DataDynamics.ActiveReports.Package.Editor
 				if (item == null)
 					return;
 
-				Windows items = item.Windows;
+				EnvDTE.Windows items = item.Windows;
 				if (items == null)
 					return;
 
@@ -883,11 +882,11 @@ namespace DataDynamics.ActiveReports.Package.Editor
 		{
 			if (VSConstants.LOGVIEWID_Designer == rguidLogicalView)
 			{
-				pIsActive = IsScriptTabActive ? 1 : 0;
+				pIsActive = IsScriptTabActive ? 0 : 1;
 			}
 			else if (rguidLogicalView == VSConstants.LOGVIEWID_Code)
 			{
-				pIsActive = IsScriptTabActive ? 0 : 1;
+				pIsActive = IsScriptTabActive ? 1 : 0;
 			}
 			else
 			{

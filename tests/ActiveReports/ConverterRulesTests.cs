@@ -1,0 +1,157 @@
+using System;
+using System.IO;
+using System.Xml;
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Converter;
+using Xunit;
+
+namespace Tests.ActiveReports
+{
+	/// <summary>The converter's rules: reference map in web.config, handlers, licx lines, code rewriting.</summary>
+	public class ConverterRulesTests
+	{
+		private const string Version = "6.2.3164.0";
+		private const string Ns = "http://schemas.microsoft.com/.NetConfiguration/v2.0";
+
+		private static XmlDocument Config(string systemWeb)
+		{
+			var doc = new XmlDocument();
+			doc.LoadXml("<configuration xmlns='" + Ns + "'><system.web>" + systemWeb + "</system.web></configuration>");
+			return doc;
+		}
+
+		private static string[] Assemblies(XmlDocument doc)
+		{
+			var xnm = new XmlNamespaceManager(doc.NameTable);
+			xnm.AddNamespace("bs", Ns);
+			var list = new System.Collections.Generic.List<string>();
+			foreach (XmlNode n in doc.SelectNodes("//bs:compilation/bs:assemblies/bs:add", xnm))
+				list.Add(n.Attributes["assembly"].Value);
+			return list.ToArray();
+		}
+
+		[Fact]
+		public void WebConfigAssemblies_MapsOldNames_DropsInterop_KeepsOthers()
+		{
+			XmlDocument doc = Config("<compilation><assemblies>" +
+				"<add assembly='ActiveReports3, Version=5.2.0.0, Culture=neutral, PublicKeyToken=cc4967777c49a3ff'/>" +
+				"<add assembly='ActiveReports.Interop, Version=5.2.0.0'/>" +
+				"<add assembly='activereports.viewer, Version=4.0.0.0'/>" +
+				"<add assembly='System.Web.Extensions, Version=3.5.0.0'/>" +
+				"</assemblies></compilation>");
+
+			Assert.True(ARReportConverter.UpdateAssemblyReferencesInWebConfig(doc, Version));
+
+			Assert.Equal(new[]
+			{
+				"System.Web.Extensions, Version=3.5.0.0",
+				"ActiveReports6, Version=6.2.3164.0, Culture=neutral, PublicKeyToken=CC4967777C49A3FF",
+				"ActiveReports.Viewer6, Version=6.2.3164.0, Culture=neutral, PublicKeyToken=CC4967777C49A3FF",
+				"ActiveReports.Document, Version=6.2.3164.0, Culture=neutral, PublicKeyToken=CC4967777C49A3FF",
+			}, Assemblies(doc));
+		}
+
+		[Fact]
+		public void WebConfigAssemblies_AddingOnlyTheDocumentEntry_CountsAsChange()
+		{
+			XmlDocument doc = Config("<compilation />");
+			Assert.True(ARReportConverter.UpdateAssemblyReferencesInWebConfig(doc, Version));
+			Assert.Equal(new[] { "ActiveReports.Document, Version=6.2.3164.0, Culture=neutral, PublicKeyToken=CC4967777C49A3FF" }, Assemblies(doc));
+
+			XmlDocument noCompilation = Config("");
+			Assert.False(ARReportConverter.UpdateAssemblyReferencesInWebConfig(noCompilation, Version));
+			Assert.Empty(Assemblies(noCompilation));
+		}
+
+		[Fact]
+		public void WebConfigHandlers_RewritesKnownPathsOnly()
+		{
+			var doc = new XmlDocument();
+			doc.LoadXml("<configuration><system.web><httpHandlers>" +
+				"<!-- handlers -->" +
+				"<add verb='*' path='*.RPX' type='Old.RpxHandler, ActiveReports.Web, Version=5.2.0.0'/>" +
+				"<add verb='*' path='*.axd' type='Other.Handler'/>" +
+				"</httpHandlers></system.web></configuration>");
+
+			Assert.True(ARReportConverter.UpdateHttpHandlersInWebConfig(doc, Version));
+
+			XmlNodeList adds = doc.SelectNodes("//httpHandlers/add");
+			Assert.Equal("DataDynamics.ActiveReports.Web.Handlers.RpxHandler, ActiveReports.Web, Version=6.2.3164.0, Culture=neutral, PublicKeyToken=cc4967777c49a3ff", adds[0].Attributes["type"].Value);
+			Assert.Equal("Other.Handler", adds[1].Attributes["type"].Value);
+
+			var none = new XmlDocument();
+			none.LoadXml("<configuration><system.web /></configuration>");
+			Assert.False(ARReportConverter.UpdateHttpHandlersInWebConfig(none, Version));
+			Assert.NotNull(none.SelectSingleNode("//system.web/httpHandlers"));
+		}
+
+		[Fact]
+		public void LicxLine_MapsReportDesignerAndViewer_LeavesOthers()
+		{
+			Assert.Equal(typeof(ActiveReport).AssemblyQualifiedName, ARReportConverter.GetUpdatedReferenceString(" DataDynamics.ActiveReports.ActiveReport3 , ActiveReports3, Version=5.2.0.0"));
+			Assert.Equal(typeof(DataDynamics.ActiveReports.Design.Designer).AssemblyQualifiedName, ARReportConverter.GetUpdatedReferenceString("ActiveReport.Designer, ActiveReports.Design3"));
+			string viewer = ARReportConverter.GetUpdatedReferenceString("DataDynamics.ActiveReports.Viewer3, ActiveReports.Viewer3");
+			Assert.Equal("DataDynamics.ActiveReports.Viewer.Viewer", viewer.Split(',')[0]);
+			Assert.Equal("Some.Grid, Vendor, Version=1.0", ARReportConverter.GetUpdatedReferenceString("Some.Grid, Vendor, Version=1.0"));
+		}
+
+		private sealed class Rewriter : CSharpReport
+		{
+			public Rewriter() : base("r.rpx", "r.cs") { }
+			public string Replace(string code, string body) { return ReplaceText(code, body); }
+			public string Events(string oldCode) { return FindEventsInOldCode(oldCode); }
+			public string WriteResources(string codeFile, MemoryStream s) { return GetResourceFile(codeFile, s); }
+		}
+
+		private const string Body = "{\n\t\t\tthis.Detail = new DataDynamics.ActiveReports.Detail();\n\t\t}";
+
+		private static string OldClass(string baseName)
+		{
+			return "namespace N\n{\n\tpublic class R : " + baseName + "\n\t{\n" +
+				"\t\tprivate void InitializeReport()\n\t\t{\n\t\t\tthis.LoadLayout(this.GetType(), \"N.R.rpx\");\n" +
+				"\t\t\tthis.ReportStart += new System.EventHandler(this.R_ReportStart);\n\t\t}\n" +
+				"\t\tvoid F(object s, DataDynamics.ActiveReports.ActiveReport3.FetchEventArgs e) { }\n\t}\n}\n";
+		}
+
+		[Theory]
+		[InlineData("DataDynamics.ActiveReports.ActiveReport3")]
+		[InlineData("ActiveReport3")]
+		[InlineData("DataDynamics.ActiveReports.ActiveReport")]
+		[InlineData("ActiveReport")]
+		public void ReplaceText_PointsBaseAtReportClass_SwapsBodyKeepingEvents(string baseName)
+		{
+			string code = new Rewriter().Replace(OldClass(baseName), Body);
+
+			Assert.Contains("public class R : DataDynamics.ActiveReports.ActiveReport\n", code);
+			Assert.Contains("private void InitializeComponent()\n\t\t{\n\t\t\tthis.Detail = new DataDynamics.ActiveReports.Detail();", code);
+			Assert.Contains("this.ReportStart += new System.EventHandler(this.R_ReportStart);", code);
+			Assert.DoesNotContain("LoadLayout", code);
+			Assert.Contains("DataDynamics.ActiveReports.ActiveReport.FetchEventArgs e", code);
+		}
+
+		[Fact]
+		public void FindEventsInOldCode_TakesWiringAfterLastStatement_ThrowsWhenNoneBefore()
+		{
+			var r = new Rewriter();
+			Assert.Equal(" x.E += h; ", r.Events("{ a(); x.E += h; }"));
+			Assert.Equal(string.Empty, r.Events("{ a(); }"));
+			Assert.Throws<Exception>(() => r.Events("{ x.E += h; }"));
+		}
+
+		[Fact]
+		public void GetResourceFile_WritesOnlyTheStreamsBytes()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "t-ar-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			var stream = new MemoryStream(4096);
+			stream.Write(new byte[] { 60, 114, 47, 62 }, 0, 4);
+			stream.Close();
+
+			string file = new Rewriter().WriteResources(Path.Combine(dir, "R.cs"), stream);
+
+			Assert.Equal(Path.Combine(dir, "R.resx"), file);
+			Assert.Equal(new byte[] { 60, 114, 47, 62 }, File.ReadAllBytes(file));
+			Assert.Equal(string.Empty, new Rewriter().WriteResources(Path.Combine(dir, "R.cs"), new MemoryStream()));
+		}
+	}
+}
