@@ -12,5 +12,29 @@ namespace Tests.PharmacyIntegrationTrack
             Assert.Equal(new DateTime(2025, 6, 1), QrReader.formatXD("250600"));
             Assert.Equal(DateTime.MinValue, QrReader.formatXD("25x"));
         }
+
+        private const string Gtin = "0106281100000011";
+
+        [Fact]
+        public void GetCodeSpec_ReadsBatchBeforeSerial_AndTheManufacturingDate()
+        {
+            var spec = QrReader.getCodeSpec(Gtin + "17281231" + "11250101" + "10B1" + "21S9");
+            Assert.Equal("06281100000011|281231|250101|B1|S9", string.Join("|", spec["01"], spec["17"], spec["11"], spec["10"], spec["21"]));
+        }
+
+        [Fact]
+        public void GetCodeSpec_ReadsSerialBeforeBatch_AndSkipsA17InsideTheSerial()
+        {
+            var spec = QrReader.getCodeSpec(Gtin + "21AB17CD" + "17281231" + "10B1");
+            Assert.Equal("281231|B1|AB17CD", string.Join("|", spec["17"], spec["10"], spec["21"]));
+        }
+
+        [Theory]
+        [InlineData(Gtin + "10B1" + "21S9")]          // no expiry date at all
+        [InlineData(Gtin + "17999999" + "10B1")]      // a 17 whose date cannot be read
+        public void GetCodeSpec_WithoutAReadableExpiry_Throws(string code)
+        {
+            Assert.Throws<FormatException>(() => QrReader.getCodeSpec(code));
+        }
     }
 }

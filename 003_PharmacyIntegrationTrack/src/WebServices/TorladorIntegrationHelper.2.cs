@@ -51,9 +51,9 @@ namespace PharmacyIntegrationTrack.WebServices
                                     }).ToArray()
                         })).AcceptServiceResponse;
 
-                    // Each result row takes its QR code from the first request product with the
-                    // same batch number (BN), so products that share a batch all get that first
-                    // product's QR code.
+                    // Each result row takes its QR code from the request product with the same
+                    // serial number (SN), as in Accept, so products that share a batch keep their
+                    // own QR codes.
                     return new AcceptProductResultModel()
                     {
                         NotificationId = response?.NOTIFICATIONID,
@@ -65,7 +65,7 @@ namespace PharmacyIntegrationTrack.WebServices
                                                  SN = p.SN,
                                                  XD = p.XD ,
                                                  XDSpecified = p.XD != default(DateTime),
-                                                 QrCode = productList.FirstOrDefault(q=>q.BN == p.BN).QrCode,
+                                                 QrCode = productList.FirstOrDefault(q=>q.SN == p.SN).QrCode,
                                                  Code = p.RC,
                                                  Description = ERRORCODELIST?.FirstOrDefault(r => r.Code == p.RC)?.Description
                                                }).ToList()
@@ -92,7 +92,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (var phClient = new WebServices.TorladorIntegrationAcceptBatch.AcceptBatchServiceClient())
                 {
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
 
@@ -177,7 +176,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (var phClient = new WebServices.TorladorIntegrationAcceptBatch.AcceptBatchServiceClient())
                 {
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
 

@@ -57,7 +57,7 @@ namespace PharmacyIntegrationTrack.WebServices {
                     // element is left out of the request rather than sent as that minimum value.
                     var response = (await phClient.notifyTransferAsync(new transferServiceRequest {
                         TOGLN = model.TOGLN,
-                        PRODUCTLIST = productList.Select(p => new product {
+                        PRODUCTLIST = productList.Select(p => new TorladorIntegrationTransfer.product {
                             BN = p.BN,
                             GTIN = p.GTIN,
                             SN = p.SN,
@@ -145,7 +145,7 @@ namespace PharmacyIntegrationTrack.WebServices {
 
                     var response = (await phClient.notifyTransferCancelAsync(new transferCancelServiceRequest {
                         TOGLN = model.TOGLN,
-                        PRODUCTLIST = productList.Select(p => new product {
+                        PRODUCTLIST = productList.Select(p => new TorladorIntegrationTransferCancel.product {
                             BN = p.BN,
                             GTIN = p.GTIN,
                             SN = p.SN,
@@ -227,7 +227,7 @@ namespace PharmacyIntegrationTrack.WebServices {
                     var response = (await phClient.notifyDeactivationAsync(new deactivationServiceRequest {
                         DR = model.DeactivationReason,
                         EXPLANATION = model.Explanation,
-                        PRODUCTLIST = productList.Select(p => new product {
+                        PRODUCTLIST = productList.Select(p => new TorladorIntegrationDeactivation.product {
                             BN = p.BN,
                             GTIN = p.GTIN,
                             SN = p.SN,

@@ -1,6 +1,5 @@
 using PharmacyIntegrationTrack.Services;
 using PharmacyIntegrationTrack.Services.Models;
-using PharmacyIntegrationTrack.Services.Repositories;
 using PharmacyIntegrationTrack.WebServices.TorladorIntegrationDispatch;
 using PharmacyIntegrationTrack.WebServices.TorladorIntegrationDispatchBatch;
 using PharmacyIntegrationTrack.WebServices.TorladorIntegrationExport;
@@ -27,7 +26,6 @@ namespace PharmacyIntegrationTrack.WebServices
                 {
                     // Credentials must be set before Open, since the channel's security settings
                     // are fixed once it is opened.
-                    client.ClientCredentials.UseIdentityConfiguration = true;
                     client.ClientCredentials.UserName.UserName = UserName;
                     client.ClientCredentials.UserName.Password = Password;
                     client.Open();
@@ -77,7 +75,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (ExportCancelServiceClient client = new ExportCancelServiceClient())
                 {
-                    client.ClientCredentials.UseIdentityConfiguration = true;
                     client.ClientCredentials.UserName.UserName = UserName;
                     client.ClientCredentials.UserName.Password = Password;
                     client.Open();
@@ -114,8 +111,8 @@ namespace PharmacyIntegrationTrack.WebServices
         }
 
         /// <summary>
-        /// Synchronous variant. Unlike the others it sends model.Products directly without
-        /// getProducts, so any transformation that helper applies is skipped here.
+        /// Synchronous variant. Like the others it builds the product list through getProducts,
+        /// so a product given only by its QR code is sent with the fields read from that code.
         /// </summary>
         public static TorladorResultModel Dispatch(DispatchModel model)
         {
@@ -123,11 +120,10 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (DispatchServiceClient client = new DispatchServiceClient())
                 {
-                    client.ClientCredentials.UseIdentityConfiguration = true;
                     client.ClientCredentials.UserName.UserName = UserName;
                     client.ClientCredentials.UserName.Password = Password;
                     client.Open();
-                    var productList = model.Products;
+                    var productList = getProducts(model.Products);
                     var response = client.notifyDispatch(new dispatchServiceRequest
                     {
                         TOGLN = model.TOGLN,
@@ -161,7 +157,7 @@ namespace PharmacyIntegrationTrack.WebServices
         }
 
         /// <summary>
-        /// Same as Dispatch, but awaits the call and builds the product list through getProducts.
+        /// Same as Dispatch, but awaits the call.
         /// TOGLN names the receiving location.
         /// </summary>
         public static async Task<TorladorResultModel> DispatchAsync(DispatchModel model)
@@ -170,7 +166,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (DispatchServiceClient client = new DispatchServiceClient())
                 {
-                    client.ClientCredentials.UseIdentityConfiguration = true;
                     client.ClientCredentials.UserName.UserName = UserName;
                     client.ClientCredentials.UserName.Password = Password;
                     client.Open();

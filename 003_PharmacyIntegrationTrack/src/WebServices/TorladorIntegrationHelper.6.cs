@@ -109,9 +109,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (DispatchCancelServiceClient phClient = new DispatchCancelServiceClient())
                 {
-                    // UseIdentityConfiguration is enabled here and in the other WCF calls, but not
-                    // in DispatchByBatchAsync, which instead rewrites the endpoint address.
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();
@@ -121,7 +118,7 @@ namespace PharmacyIntegrationTrack.WebServices
                     var resp = await phClient.notifyDispatchCancelAsync(new dispatchCancelServiceRequest
                     {
                         TOGLN = model.TOGLN,
-                        PRODUCTLIST = productList.Select(p => new product
+                        PRODUCTLIST = productList.Select(p => new TorladorIntegrationDispatchCancel.product
                         {
                             BN = p.BN,
                             GTIN = p.GTIN,
@@ -245,7 +242,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (ImportServiceClient phClient = new ImportServiceClient())
                 {
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();
@@ -297,7 +293,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (ImportCancelServiceClient phClient = new ImportCancelServiceClient())
                 {
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();
@@ -306,7 +301,7 @@ namespace PharmacyIntegrationTrack.WebServices
 
                     var resp = await phClient.notifyImportCancelAsync(new importCancelServiceRequest
                     {
-                        PRODUCTLIST = productList.Select(p => new product
+                        PRODUCTLIST = productList.Select(p => new TorladorIntegrationImportCancel.product
                         {
                             BN = p.BN,
                             GTIN = p.GTIN,
@@ -349,7 +344,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (SupplyServiceClient phClient = new SupplyServiceClient())
                 {
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();

@@ -67,7 +67,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (SupplyCancelServiceClient phClient = new SupplyCancelServiceClient())
                 {
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();
@@ -113,7 +112,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (ConsumeServiceClient phClient = new ConsumeServiceClient())
                 {
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();
@@ -159,7 +157,6 @@ namespace PharmacyIntegrationTrack.WebServices
             {
                 using (ConsumeCancelServiceClient phClient = new ConsumeCancelServiceClient())
                 {
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();

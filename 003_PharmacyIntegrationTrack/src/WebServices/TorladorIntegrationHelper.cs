@@ -38,11 +38,10 @@ namespace PharmacyIntegrationTrack.WebServices
                     ModifyAddress(phClient.Endpoint);
                     // Credentials must be set before Open. After the channel opens, its client
                     // credentials are read-only, and changing them throws.
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();
-                    var productList = model.Products;
+                    var productList = getProducts(model.Products);
                     var response = phClient.notifyPharmacySale(new PharmacyIntegrationTrack.WebServices.TorladorIntegration.pharmacySaleServiceRequest
                     {
                         DOCTORID = model.DOCTORID,
@@ -92,11 +91,10 @@ namespace PharmacyIntegrationTrack.WebServices
                 using (PharmacySaleServiceClient phClient = new PharmacySaleServiceClient())
                 {
                     ModifyAddress(phClient.Endpoint);
-                    phClient.ClientCredentials.UseIdentityConfiguration = true;
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();
-                    var productList = model.Products;
+                    var productList = getProducts(model.Products);
                     // The async operation wraps the reply, so the payload is taken from
                     // PharmacySaleServiceResponse. Disposal of the client happens only after the
                     // await completes.
@@ -150,8 +148,8 @@ namespace PharmacyIntegrationTrack.WebServices
                     phClient.ClientCredentials.UserName.UserName = UserName;
                     phClient.ClientCredentials.UserName.Password = Password;
                     phClient.Open();
-                    // Products here pass through getProducts. The sale methods use model.Products
-                    // directly. QR codes are matched against the list returned by getProducts.
+                    // Products here pass through getProducts, as in the sale methods. QR codes are
+                    // matched against the list returned by getProducts.
                     var productList = getProducts(model.Products);
                     var response = phClient.notifyPharmacySaleCancel(new pharmacySaleCancelServiceRequest
                     {

@@ -88,6 +88,7 @@ namespace TorladorIntegration.Services
         private static int GetXDIndex(string code, int startIndex = 0)
         {
             var xdIndex = code.IndexOf("17", startIndex);
+            if (xdIndex < 0) throw new FormatException("No expiry date (17) found in the code.");
             var restCode = code.Substring(xdIndex + 2 + 6);
             if (!string.IsNullOrEmpty(restCode) && !restCode.StartsWith("10") && !restCode.StartsWith("21") && !restCode.StartsWith("11"))
             {

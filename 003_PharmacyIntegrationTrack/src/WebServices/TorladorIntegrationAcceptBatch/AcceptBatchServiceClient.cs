@@ -41,7 +41,7 @@ namespace PharmacyIntegrationTrack.WebServices.TorladorIntegrationAcceptBatch
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<notifyAcceptBatchResponse> AcceptBatchService.notifyAcceptBatchAsync(notifyAcceptBatchRequest request)
         {
-            return base.Channel.notifyAcceptBatchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.notifyAcceptBatch(request));
         }
         public System.Threading.Tasks.Task<notifyAcceptBatchResponse> notifyAcceptBatchAsync(acceptBatchServiceRequest AcceptBatchServiceRequest)
         {

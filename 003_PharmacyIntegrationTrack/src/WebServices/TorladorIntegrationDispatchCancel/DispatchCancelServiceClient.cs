@@ -35,7 +35,7 @@ namespace PharmacyIntegrationTrack.WebServices.TorladorIntegrationDispatchCancel
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PharmacyIntegrationTrack.WebServices.TorladorIntegrationDispatchCancel.notifyDispatchCancelResponse> PharmacyIntegrationTrack.WebServices.TorladorIntegrationDispatchCancel.DispatchCancelService.notifyDispatchCancelAsync(PharmacyIntegrationTrack.WebServices.TorladorIntegrationDispatchCancel.notifyDispatchCancelRequest request) {
-            return base.Channel.notifyDispatchCancelAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.notifyDispatchCancel(request));
         }
         
         public System.Threading.Tasks.Task<PharmacyIntegrationTrack.WebServices.TorladorIntegrationDispatchCancel.notifyDispatchCancelResponse> notifyDispatchCancelAsync(PharmacyIntegrationTrack.WebServices.TorladorIntegrationDispatchCancel.dispatchCancelServiceRequest DispatchCancelServiceRequest) {

@@ -51,7 +51,7 @@ namespace PharmacyIntegrationTrack.WebServices.TorladorIntegrationPackageUpload
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<uploadFileResponse> PackageUploadService.uploadFileAsync(uploadFileRequest request)
         {
-            return base.Channel.uploadFileAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.uploadFile(request));
         }
 
         public System.Threading.Tasks.Task<uploadFileResponse> uploadFileAsync(packageUploadServiceRequest PackageUploadServiceRequest)

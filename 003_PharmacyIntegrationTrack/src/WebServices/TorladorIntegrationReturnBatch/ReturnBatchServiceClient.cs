@@ -51,7 +51,7 @@ namespace PharmacyIntegrationTrack.WebServices.TorladorIntegrationReturnBatch
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<notifyReturnBatchResponse> ReturnBatchService.notifyReturnBatchAsync(notifyReturnBatchRequest request)
         {
-            return base.Channel.notifyReturnBatchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.notifyReturnBatch(request));
         }
 
         public System.Threading.Tasks.Task<notifyReturnBatchResponse> notifyReturnBatchAsync(returnBatchServiceRequest ReturnBatchServiceRequest)

@@ -35,7 +35,7 @@ namespace PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferBatch 
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<notifyTransferBatchResponse> PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferBatch.TransferBatchService.notifyTransferBatchAsync(notifyTransferBatchRequest request) {
-            return base.Channel.notifyTransferBatchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.notifyTransferBatch(request));
         }
         
         public System.Threading.Tasks.Task<notifyTransferBatchResponse> notifyTransferBatchAsync(transferBatchServiceRequest TransferBatchServiceRequest) {

@@ -35,7 +35,7 @@ namespace PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferCancel
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferCancel.notifyTransferCancelResponse> PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferCancel.TransferCancelService.notifyTransferCancelAsync(PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferCancel.notifyTransferCancelRequest request) {
-            return base.Channel.notifyTransferCancelAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.notifyTransferCancel(request));
         }
         
         public System.Threading.Tasks.Task<PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferCancel.notifyTransferCancelResponse> notifyTransferCancelAsync(PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferCancel.transferCancelServiceRequest TransferCancelServiceRequest) {

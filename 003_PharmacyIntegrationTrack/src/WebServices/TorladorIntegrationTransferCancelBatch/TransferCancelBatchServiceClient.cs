@@ -35,7 +35,7 @@ namespace PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferCancel
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<notifyTransferCancelBatchResponse> PharmacyIntegrationTrack.WebServices.TorladorIntegrationTransferCancelBatch.TransferCancelBatchService.notifyTransferCancelBatchAsync(notifyTransferCancelBatchRequest request) {
-            return base.Channel.notifyTransferCancelBatchAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.notifyTransferCancelBatch(request));
         }
         
         public System.Threading.Tasks.Task<notifyTransferCancelBatchResponse> notifyTransferCancelBatchAsync(transferCancelBatchServiceRequest TransferCancelBatchServiceRequest) {
