@@ -184,6 +184,18 @@ namespace Stock_Data
         private SSSDateTime.Date.HijriGreg.HijriGregDates n = new SSSDateTime.Date.HijriGreg.HijriGregDates();
         private List<string> pkeys = new List<string>();
 
+        // The rows the payroll and attendance members are working on, read and set through the
+        // DataThis_* and Datathis_AttendOp properties.
+        private T_SalDiscount data_this_Discount;
+        private T_Emp data_this_Emp;
+        private T_Add data_this_Add;
+        private T_Premium data_this_Pre;
+        private T_Advance data_this_Adv;
+        private T_Reward data_this_Reward;
+        private T_CallPhone data_this_CallPhone;
+        private T_Commentary data_this_Commentary;
+        private T_AttendOperat Data_this_AttendOp;
+
         /// <summary>
         /// One attribute-based mapping is built once and shared by all instances. Only the
         /// overloads that take a MappingSource can use another one.

@@ -200,10 +200,12 @@ namespace Stock_Data
         {
             T_GDHEAD t = new T_GDHEAD();
 
-            // When AllowChangInvTyp is set, the key is read as the header id and int.Parse is run
-            // on it. A non-numeric number then throws instead of matching nothing. Otherwise the
-            // key is matched as text against gdNo.
-            var q = from er in this.T_GDHEADs where GeneralM.VarGeneral.AllowChangInvTyp ? er.gdhead_ID == int.Parse(no) : er.gdNo == no where er.gdTyp == invtype where er.gdLok == false orderby er.gdNo select er;
+            // When AllowChangInvTyp is set, the key is read as the header id; a non-numeric key
+            // then matches nothing. Otherwise the key is matched as text against gdNo.
+            int id;
+            bool byId = GeneralM.VarGeneral.AllowChangInvTyp;
+            bool isId = int.TryParse(no, out id);
+            var q = from er in this.T_GDHEADs where byId ? (isId && er.gdhead_ID == id) : er.gdNo == no where er.gdTyp == invtype where er.gdLok == false orderby er.gdNo select er;
             if (q.Count() > 0)
             {
                 t = q.First();
@@ -337,9 +339,9 @@ namespace Stock_Data
             }
             else
             {
-                // The key is not used here, so both branches return the same lines of the given
-                // header.
-                return from br in this.T_GDDETs where br.T_GDHEAD.gdTyp == invType where br.gdID == ID orderby br.gdNo select br;
+                // A key keeps the lines of the given header whose account number starts with it
+                // or whose account name or description contains it.
+                return from br in this.T_GDDETs where br.T_GDHEAD.gdTyp == invType where br.gdID == ID where br.AccNo.StartsWith(key) || br.AccName.Contains(key) || br.gdDes.Contains(key) orderby br.gdNo select br;
             }
 
         }
@@ -352,9 +354,9 @@ namespace Stock_Data
 
                 try
                 {
-                    // This reads the maximum InvNo of T_INVDETs, not of the journal lines. An
-                    // empty table or a non-numeric value gives 1.
-                    no = this.T_INVDETs.Max(lgl => Convert.ToInt32(lgl.InvNo)) + 1;
+                    // This reads the maximum gdNo of the journal lines. An empty table or a
+                    // non-numeric value gives 1.
+                    no = this.T_GDDETs.Max(lgl => Convert.ToInt32(lgl.gdNo)) + 1;
                 }
                 catch
                 {

@@ -298,7 +298,7 @@ namespace Stock_Data
 
             if (key == "")
             {
-                var res = T_INVHEDs.Where(br => br.InvTyp == 21)
+                var res = T_INVHEDs.Where(br => br.InvTyp == invType)
                       .Where(br => br.IfDel == 0)
                       .Where(br => br.AdminLock.Value == sts)
                       .Where(br => br.RoomNo != null)
@@ -327,7 +327,7 @@ namespace Stock_Data
                         || br.RoomNo.Value.ToString().StartsWith(key))
                     .Where(br => br.IfDel == 0)
                       .Where(br => br.AdminLock.Value == sts)
-                      .Where(br => br.InvTyp == 21);
+                      .Where(br => br.InvTyp == invType);
 
                 for (int i = 0; i < res.ToList().Count; i++)
                 {

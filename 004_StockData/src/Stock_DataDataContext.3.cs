@@ -514,8 +514,8 @@ VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2);
         }
 
         /// <summary>
-        /// Sts 3 means any payment state. The vtype filter only applies when key is empty, so a key
-        /// search spans all paper types.
+        /// Sts 3 means any payment state. Only papers of type vtype are listed, with or without a
+        /// key.
         /// </summary>
         public IQueryable<T_BankPeaper> FillBankPeaper_2(int vtype, string key,int Sts)
         {
@@ -531,6 +531,7 @@ VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2);
             else
                 return from er in T_BankPeapers
                        where er.IfDel == 0
+                       && er.gdTyp == vtype
                        && (Sts == 3 ? true : er.PayState.Value == Sts)
                        && (er.ID.ToString().StartsWith(key)
                        || er.PageNo.Contains(key)

@@ -96,8 +96,11 @@ namespace Stock_Data
         }
         public IQueryable<T_EndService> FillEndService_2(String key)
         {
-            // The key is not used, so every end-of-service row is listed.
-            return from br in T_EndServices orderby br.warnNo select br;
+            // An empty key lists every end-of-service row; any other key keeps the rows whose
+            // warnNo starts with it.
+            if (key == "")
+                return from br in T_EndServices orderby br.warnNo select br;
+            return from br in T_EndServices where br.warnNo.ToString().StartsWith(key) orderby br.warnNo select br;
         }
         public int MaxEndServiceNo
         {

@@ -1,0 +1,166 @@
+#pragma warning disable 1591
+
+namespace Stock_Data
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+	using System.ComponentModel;
+	using System;
+
+	/// <summary>
+	/// Maps one row of dbo.T_Dept. The key is Dept_No; the caller sets it before insert.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.T_Dept")]
+	public partial class T_Dept : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _Dept_No;
+		
+		private string _NameA;
+		
+		private string _NameE;
+		
+		private string _Note;
+		
+		private string _AllownceEndDate;
+		
+		private string _ZakaaEndDate1;
+		
+		public T_Dept()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Dept_No", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int Dept_No
+		{
+			get
+			{
+				return this._Dept_No;
+			}
+			set
+			{
+				if ((this._Dept_No != value))
+				{
+					this.SendPropertyChanging();
+					this._Dept_No = value;
+					this.SendPropertyChanged("Dept_No");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameA", DbType="VarChar(250)")]
+		public string NameA
+		{
+			get
+			{
+				return this._NameA;
+			}
+			set
+			{
+				if ((this._NameA != value))
+				{
+					this.SendPropertyChanging();
+					this._NameA = value;
+					this.SendPropertyChanged("NameA");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NameE", DbType="VarChar(250)")]
+		public string NameE
+		{
+			get
+			{
+				return this._NameE;
+			}
+			set
+			{
+				if ((this._NameE != value))
+				{
+					this.SendPropertyChanging();
+					this._NameE = value;
+					this.SendPropertyChanged("NameE");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Note", DbType="VarChar(250)")]
+		public string Note
+		{
+			get
+			{
+				return this._Note;
+			}
+			set
+			{
+				if ((this._Note != value))
+				{
+					this.SendPropertyChanging();
+					this._Note = value;
+					this.SendPropertyChanged("Note");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AllownceEndDate", DbType="VarChar(10)")]
+		public string AllownceEndDate
+		{
+			get
+			{
+				return this._AllownceEndDate;
+			}
+			set
+			{
+				if ((this._AllownceEndDate != value))
+				{
+					this.SendPropertyChanging();
+					this._AllownceEndDate = value;
+					this.SendPropertyChanged("AllownceEndDate");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ZakaaEndDate1", DbType="VarChar(10)")]
+		public string ZakaaEndDate1
+		{
+			get
+			{
+				return this._ZakaaEndDate1;
+			}
+			set
+			{
+				if ((this._ZakaaEndDate1 != value))
+				{
+					this.SendPropertyChanging();
+					this._ZakaaEndDate1 = value;
+					this.SendPropertyChanged("ZakaaEndDate1");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
+#pragma warning restore 1591
