@@ -1,4 +1,3 @@
-using Framework.ConString;
 using GeneralM;
 using C1.Win.C1FlexGrid;
 using DevComponents.DotNetBar;
@@ -9,7 +8,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Framework.Date;
-using GeneralM.Classes;
 using SSSDateTime;
 
 

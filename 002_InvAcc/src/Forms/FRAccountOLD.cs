@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.Win32;
 using GeneralM;
-using TFG;
 using DevComponents.Editors;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -2,7 +2,7 @@ namespace InvAcc.Forms
 {
     using Framework.Date;
     using GeneralM;
-    using InvAcc.Library.RepShow;
+    using Library.RepShow;
     using System;
     using System.Collections.Generic;
     using System.Data.Linq;

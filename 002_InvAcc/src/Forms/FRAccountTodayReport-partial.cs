@@ -7,7 +7,6 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Report;
-using Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 using System.Drawing;
 

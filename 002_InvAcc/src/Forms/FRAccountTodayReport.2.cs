@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Library.Base;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;
-using TFG;
-using FRKD;
 using GeneralM;
 using InputKey;
 

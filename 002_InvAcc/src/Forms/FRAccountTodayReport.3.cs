@@ -364,7 +364,10 @@ namespace InvAcc.Forms
         }
         private void FRAccountTodayReport_Load(object sender, EventArgs e)
         {
-
+            if (this.Tag.ToString() == "0") LangArEn = 0;
+            else { Framework.UI.Language.ChangeLanguage("ar-SA", this, new System.ComponentModel.ComponentResourceManager(typeof(FRAccountTodayReport))); LangArEn = 1; }
+            RibunButtons();
+            FillAutoAcc(0, "ALL");
         }
         private void button_SrchAnalysisGeneralNo_Click(object sender, EventArgs e)
         {
@@ -428,17 +431,17 @@ namespace InvAcc.Forms
                 VarGeneral.SFrmTyp = "T_AnalysisPrivate";
                 z.TopMost = true;
                 z.ShowDialog();
-                if (VarGeneral.SerachByMultiRecordAnalyisPrivate.Count() > 0)
+                if (VarGeneral.SerchByMultiRecordAnalyisPrivate.Count() > 0)
                 {
-                    if (VarGeneral.SerachByMultiRecordAnalyisPrivate.Where(c => !string.IsNullOrEmpty(c)).Count() > 1)
+                    if (VarGeneral.SerchByMultiRecordAnalyisPrivate.Where(c => !string.IsNullOrEmpty(c)).Count() > 1)
                     {
                         txtAnalysisPrivateNo.Text = "***";
                         txtAnalysisPrivateName.Text = "***";
                     }
                     else
                     {
-                        txtAnalysisPrivateNo.Text = VarGeneral.SerachByMultiRecordAnalyisPrivate.Where(c => !string.IsNullOrEmpty(c)).FirstOrDefault();
-                        txtAnalysisPrivateName.Text = db.StockAnalysisPrivateID(int.Parse(VarGeneral.SerachByMultiRecordAnalyisPrivate.FirstOrDefault())).Arb_Des.ToString();
+                        txtAnalysisPrivateNo.Text = VarGeneral.SerchByMultiRecordAnalyisPrivate.Where(c => !string.IsNullOrEmpty(c)).FirstOrDefault();
+                        txtAnalysisPrivateName.Text = db.StockAnalysisPrivateID(int.Parse(VarGeneral.SerchByMultiRecordAnalyisPrivate.FirstOrDefault())).Arb_Des.ToString();
                     }
                 }
                 else
@@ -450,8 +453,8 @@ namespace InvAcc.Forms
             }
             catch { }
             VarGeneral.itmDes = "";
-            if (VarGeneral.SerachByMultiRecordAnalyisPrivate.Count() > 0) return;
-            VarGeneral.SerachByMultiRecordAnalyisPrivate = new string[0];
+            if (VarGeneral.SerchByMultiRecordAnalyisPrivate.Count() > 0) return;
+            VarGeneral.SerchByMultiRecordAnalyisPrivate = new string[0];
         }
         private void FRAccountTodayReport_FormClosed(object sender, FormClosedEventArgs e)
         {

@@ -407,6 +407,8 @@ namespace InvAcc.Forms
                             }
 
                             r.ShowDialog();
+                            // The viewer has read 66/67; the form's own type comes back for the next run.
+                            GeneralM.VarGeneral.InvType = formInvType;
                         }
                         catch (Exception er)
                         {

@@ -11,7 +11,6 @@ using System.Resources;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Util;
-using Excel = Microsoft.Office.Interop.Excel;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Framework.Date;
@@ -319,9 +318,9 @@ namespace InvAcc.Forms
                 FlexField.SetData(2, 1, "[أسم الحساب]");
                 FlexField.SetData(2, 2, " max(T_AccDef.Arb_Des) as AccDefNm ");
                 FlexField.SetData(3, 1, "[مجموع مدين]");
-                FlexField.SetData(3, 2, " 'debit' as hamid ");
+                FlexField.SetData(3, 2, " 'debit' as evsanor ");
                 FlexField.SetData(4, 1, "[مجموع دائن]");
-                FlexField.SetData(4, 2, " 'credit' as hamid ");
+                FlexField.SetData(4, 2, " 'credit' as evsanor ");
                 FlexField.SetData(5, 1, "[الرصيد مدين]");
                 // Balance columns look at the net sum per group. A sum of 150 gives a debit
                 // balance of 150 and a credit balance of 0, and a sum of -40 gives a debit balance

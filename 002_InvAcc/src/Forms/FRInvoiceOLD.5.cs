@@ -1,7 +1,6 @@
 using C1.Win.C1FlexGrid;
 using Check_Data;
 using DevComponents.DotNetBar;
-using FRK;
 using Stock_Data;
 using InputKey;
 using System;

@@ -302,7 +302,7 @@ namespace  InvAcc.Forms
 
                 // The current user's number and name stay filled only when DefualtCurrentUser is
                 // on.
-                if (!GeneralM.VarGeneral.TString.ChkStatShow(GeneralM.VarGeneral.Settings_Sys.Seting, (int)Seting.DefualtCurrentUser))
+                if (!GeneralM.VarGeneral.TString.ChkStatShow(GeneralM.VarGeneral.Settings_Sys.Seting, (int)clsSeting.Seting.DefualtCurrentUser))
                 {
                     txtUserNo.Text = "";
                     txtUserName.Text = "";
@@ -376,7 +376,6 @@ namespace  InvAcc.Forms
             #endregion
         }
 
-        private System.ComponentModel.IContainer components = null;
 
         private DevComponents.DotNetBar.TabControl tabControl1;
         private DevComponents.DotNetBar.TabControlPanel tabControlPanel1;

@@ -12,7 +12,6 @@ using Button = System.Windows.Forms.Button;
 using CheckBox = System.Windows.Forms.CheckBox;
 using ComboBox = System.Windows.Forms.ComboBox;
 using Control = System.Windows.Forms.Control;
-using Framework.Presentation;
 
 namespace InvAcc.Forms
 {

@@ -1,18 +1,6 @@
 using Framework.Data;
 using GeneralM;
 using InvAcc;
-using InvAcc.Class;
-using InvAcc.Codes;
-using InvAcc.Commands;
-using InvAcc.Forms.Accounts;
-using InvAcc.Forms.Accounts_Stock;
-using InvAcc.Forms.Branch_Stock;
-using InvAcc.Forms.Financial_Stock;
-using InvAcc.Forms.Purchases_Stock;
-using InvAcc.Forms.Reports_Stock;
-using InvAcc.Forms.Sales_Stock;
-using InvAcc.Forms.Security_Stock;
-using InvAcc.Forms.Setting;
 using Microsoft.VisualBasic;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
@@ -48,7 +36,7 @@ namespace InvAcc.Forms
                         // Each branch database is named from DBNo, with "DBNORNELIA" shortened to
                         // "NORNELIA", followed by "_" and the branch number. Any "]" is doubled so
                         // the name stays inside the brackets.
-                        string strSQL = " BACKUP DATABASE [" + (GeneralM.VarGeneral.DBNo.Replace("DBNORNELIA", "NORNELIA") + '_' + lstBranch[i].Branch_no).Replace("]", "]]") + "] TO DISK='{0}' WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup, SKIP, NOREWIND, NOUNLOAD, STATS = 10'";
+                        string strSQL = " BACKUP DATABASE [" + (GeneralM.VarGeneral.DBNo.Replace("DBNORNELIA", "NORNELIA") + '_' + lstBranch[i].Branch_no).Replace("]", "]]") + "] TO DISK='{0}' WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup', SKIP, NOREWIND, NOUNLOAD, STATS = 10";
                         // Single quotes in the path are doubled so it stays inside the T-SQL
                         // string literal.
                         strSQL = string.Format(strSQL, vPaths.Replace("'", "''"));
@@ -270,7 +258,7 @@ namespace InvAcc.Forms
                         + GeneralM.VarGeneral.Hdate.Substring(0, 4) + "_" + GeneralM.VarGeneral.Hdate.Substring(5, 2) + "_" + GeneralM.VarGeneral.Hdate.Substring(8, 2) + "_"
                         + System.DateTime.Now.Hour + "_" + System.DateTime.Now.Minute + "_" + System.DateTime.Now.Second + ".bak";
 
-                string strSQL = " BACKUP DATABASE [" + GeneralM.VarGeneral.DBNo.Replace("]", "]]") + "] TO DISK='{0}' WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup, SKIP, NOREWIND, NOUNLOAD, STATS = 10'";
+                string strSQL = " BACKUP DATABASE [" + GeneralM.VarGeneral.DBNo.Replace("]", "]]") + "] TO DISK='{0}' WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup', SKIP, NOREWIND, NOUNLOAD, STATS = 10";
 
                 strSQL = string.Format(strSQL, vPaths.Replace("'", "''"));
                 try
@@ -341,15 +329,15 @@ namespace InvAcc.Forms
                 {
                     try
                     {
-                        // Remove(0, 16) strips the 16-character prefix "NORNELIA_default", so the
+                        // Remove(0, 17) strips the 17-character prefix "NORNELIA_default_", so the
                         // rest is taken as a branch number. For example, "NORNELIA_default_3"
-                        // gives "_3".
-                        T_Branch vBrach = dbc.RateBranch(vLstDB[i].ToString().Remove(0, 16));
+                        // gives "3".
+                        T_Branch vBrach = dbc.RateBranch(vLstDB[i].ToString().Remove(0, 17));
                         // A database is dropped only when no branch row matches its suffix, or the
                         // match has Branch_ID 0. Databases of known branches are left in place.
                         if (vBrach == null || vBrach.Branch_ID == 0)
                         {
-                            string vDbSuffix = vLstDB[i].ToString().Remove(0, 16).Replace("]", "]]");
+                            string vDbSuffix = vLstDB[i].ToString().Remove(0, 17).Replace("]", "]]");
                             // SINGLE_USER WITH ROLLBACK IMMEDIATE ends other sessions on the
                             // database so that DROP DATABASE is not blocked by open connections.
                             dbc.ExecuteCommand("ALTER DATABASE [NORNELIA_default_" + vDbSuffix + "] SET SINGLE_USER WITH ROLLBACK IMMEDIATE;\n                                                     DROP DATABASE [NORNELIA_default_" + vDbSuffix + "]");

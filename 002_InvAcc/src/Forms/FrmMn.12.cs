@@ -8,7 +8,6 @@ using System.IO;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Diagnostics;
 using PharmacyIntegrationTrack.Services;
-using Mhead.SystemHelper;
 using System.Net.Http.Headers;
 using Check_Data;
 using System.Net.Http;
@@ -546,10 +545,10 @@ namespace InvAcc.Forms
                         {
                             try
                             {
-                                List<int> _ListId = new List<int>();
+                                List<string> _ListId = new List<string>();
                                 // Attaching is refused if the server already has a database named
                                 // like the chosen file.
-                                _ListId = db.ExecuteQuery<int>("SELECT name FROM sys.databases WHERE name={0}", Path.GetFileName(OpenF.FileName)).ToList();
+                                _ListId = db.ExecuteQuery<string>("SELECT name FROM sys.databases WHERE name={0}", Path.GetFileName(OpenF.FileName)).ToList();
                                 if (_ListId.Count > 0)
                                 {
                                     System.Windows.Forms.MessageBox.Show(LangArEn == 0 ? "خطأ .. لايمكن الاتصال بقاعدة البيانات المحددة ! لان السيرفر الحالي يحتوي على قاعدة بيانات بنفس الاسم " : "Error .. can not connect to the database specified! Because the current server contains a database with the same name", GeneralM.VarGeneral.ProdectNam, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly);
@@ -817,7 +816,7 @@ namespace InvAcc.Forms
                         string branchName = "";
                         // Characters are read from the end of brNm back to the last ".", so
                         // branchName holds that trailing part reversed; for example "x.ab" gives
-                        // "ba". That is why the suffix is removed as "_kcl". If brNm has no ".",
+                        // "ba"; it is turned back before "lck_" is removed. If brNm has no ".",
                         // the index drops below zero, Substring throws, and the catch leaves
                         // BranchNumber unchanged.
                         for (int i = GeneralM.VarGeneral.brNm.Length - 1; i < 10_000; i--)
@@ -833,7 +832,7 @@ namespace InvAcc.Forms
                         // to another branch.
                         if (!string.IsNullOrEmpty(branchName) && branchName.Length > 4)
                         {
-                            GeneralM.VarGeneral.BranchNumber = branchName.Replace("_kcl", null).Trim();
+                            GeneralM.VarGeneral.BranchNumber = new string(branchName.Reverse().ToArray()).Replace("lck_", null).Trim();
                             bubbleButton_SelectBranch.Enabled = false;
                         }
                     }

@@ -120,10 +120,10 @@ namespace InvAcc.Forms
                 catch {
                     vSerName = "";
                 }
-                // With no instance name, the database number minus its "DBAPPSOFT_" prefix is used
+                // With no instance name, the database number minus its "DBNORNELIA_" prefix is used
                 // as the folder and instance name.
                 if (string.IsNullOrEmpty(vSerName))
-                    vSerName = VarGeneral.DBNo.Replace("DBAPPSOFT_", "");
+                    vSerName = VarGeneral.DBNo.Replace("DBNORNELIA_", "");
                 try
                 {
                     if (!Directory.Exists(Application.StartupPath + @"\" + vSerName))
@@ -203,9 +203,9 @@ namespace InvAcc.Forms
                                     var resultMaxBr = db.ExecuteQuery<string>(@"RESTORE FILELISTONLY FROM DISK = '" + filenameSql + "' with file = " + mnnn.ToString()).ToList();
                                     if (resultMaxBr.Count > 0)
                                     {
-                                        // Backup sets whose data file is not named DBAPPSOFT_ or
-                                        // APPSOFT_ are ignored.
-                                        if (resultMaxBr[0].StartsWith("DBAPPSOFT_") || resultMaxBr[0].StartsWith("APPSOFT_"))
+                                        // Backup sets whose data file is not named DBNORNELIA_ or
+                                        // NORNELIA_ are ignored.
+                                        if (resultMaxBr[0].StartsWith("DBNORNELIA_") || resultMaxBr[0].StartsWith("NORNELIA_"))
                                         {
                                             sBrAp.Add(resultMaxBr[0]);
                                             sBrAp2.Add(resultMaxBr[1]);
@@ -228,10 +228,10 @@ namespace InvAcc.Forms
                                 IList<string> tmpG;
                                 for (int vfg = 0; vfg < sBrAp.Count; vfg++)
                                 {
-                                    // The first DBAPPSOFT_ entry is the base database. Its name
-                                    // supplies the suffix that every APPSOFT_ database name is
+                                    // The first DBNORNELIA_ entry is the base database. Its name
+                                    // supplies the suffix that every NORNELIA_ database name is
                                     // built from.
-                                    if (sBrAp[vfg].StartsWith("DBAPPSOFT_"))
+                                    if (sBrAp[vfg].StartsWith("DBNORNELIA_"))
                                     {
                                         vDBNameBase = sBrAp[vfg];
                                         vDBName = sBrAp2[vfg];
@@ -240,7 +240,7 @@ namespace InvAcc.Forms
                                 }
                                 for (int vfg = 0; vfg < sBrAp2.Count; vfg++)
                                 {
-                                    if (sBrAp[vfg].StartsWith("DBAPPSOFT_"))
+                                    if (sBrAp[vfg].StartsWith("DBNORNELIA_"))
                                     {
                                         vDBName = sBrAp2[vfg];
                                         break;
@@ -254,19 +254,19 @@ namespace InvAcc.Forms
                                 // the method leaves without reopening the login.
                                 if (string.IsNullOrEmpty(vDBNameBase) || string.IsNullOrEmpty(vDBName))
                                     return;
-                                for (int hhh = 0; hhh <= sBrAp.Count; hhh++)
+                                for (int hhh = 0; hhh < sBrAp.Count; hhh++)
                                 {
                                     try
                                     {
-                                        if (sBrAp[hhh].StartsWith("DBAPPSOFT_"))
+                                        if (sBrAp[hhh].StartsWith("DBNORNELIA_"))
                                         {
                                             bool vLock = false;
                                             try
                                             {
                                                 // Target name is the logical name plus "_Endsyr_"
                                                 // plus the backup file name with ".lck" removed. For
-                                                // example, DBAPPSOFT_X from "2023.lck" becomes
-                                                // DBAPPSOFT_X_Endsyr_2023. Because ".lck" is removed
+                                                // example, DBNORNELIA_X from "2023.lck" becomes
+                                                // DBNORNELIA_X_Endsyr_2023. Because ".lck" is removed
                                                 // first, "2023.lck_3" becomes "2023_3".
                                                 using(Rate_DataDataContext dbVlock = new Rate_DataDataContext("Server=" + gServerName + @";Database=" +
                                                           sBrAp[hhh] + "_Endsyr_" + Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "") +
@@ -326,12 +326,12 @@ namespace InvAcc.Forms
                                                     try
                                                     {    
                                                         // When the logical name lacks the base suffix, a
-                                                        // name is built as APPSOFT_<suffix>_<index> for the
+                                                        // name is built as NORNELIA_<suffix>_<index> for the
                                                         // data file, with "_log" added for the log file.
-                                                        if (!sBrAp[hhh].Contains(vDBNameBase.Replace("DBAPPSOFT_", "")))
+                                                        if (!sBrAp[hhh].Contains(vDBNameBase.Replace("DBNORNELIA_", "")))
                                                         {
-                                                            vApp = @"APPSOFT_" + vDBNameBase.Replace("DBAPPSOFT_", "") + "_" + hhh.ToString();
-                                                            vApp2 = @"APPSOFT_" + vDBNameBase.Replace("DBAPPSOFT_", "") + "_" + hhh.ToString() + "_log";
+                                                            vApp = @"NORNELIA_" + vDBNameBase.Replace("DBNORNELIA_", "") + "_" + hhh.ToString();
+                                                            vApp2 = @"NORNELIA_" + vDBNameBase.Replace("DBNORNELIA_", "") + "_" + hhh.ToString() + "_log";
                                                         }
                                                     }
                                                     catch
@@ -348,15 +348,15 @@ namespace InvAcc.Forms
 
                                                     string strCommRestoreSql = "";
                                                     // Substring(vDBNameBase.Length - 2) keeps what
-                                                    // follows "APPSOFT_<suffix>", since "DBAPPSOFT_" is
-                                                    // two characters longer than "APPSOFT_". For
-                                                    // example, base DBAPPSOFT_X (11 chars) and vApp
-                                                    // APPSOFT_X_2 give Substring(9) = "_2".
+                                                    // follows "NORNELIA_<suffix>", since "DBNORNELIA_" is
+                                                    // two characters longer than "NORNELIA_". For
+                                                    // example, base DBNORNELIA_X (12 chars) and vApp
+                                                    // NORNELIA_X_2 give Substring(10) = "_2".
                                                     strCommRestoreSql = @" Move '" + SqlQuoteText(sBrAp[hhh]) + "' TO '" + SqlQuoteText(vpath + "\\" +
-                                                                   vDBNameBase.Replace("DBAPPSOFT", "APPSOFT") + 
+                                                                   vDBNameBase.Replace("DBNORNELIA", "NORNELIA") + 
                                                                    "_Endsyr_" + Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "") + vApp.Substring(vDBNameBase.Length - 2) + ".mdf") + "'," +
                                                                    "Move '" + SqlQuoteText(sBrAp2[hhh]) + "' TO '" + SqlQuoteText(vpath + "\\" +
-                                                                   vDBNameBase.Replace("DBAPPSOFT", "APPSOFT") +
+                                                                   vDBNameBase.Replace("DBNORNELIA", "NORNELIA") +
                                                                    "_Endsyr_" + Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "") + vApp2.Substring(vDBNameBase.Length - 2) + ".ldf") + "' " +
                                                                    "";
 
@@ -381,7 +381,7 @@ namespace InvAcc.Forms
                                                     // back before it runs.
                                                     TextWriter tw = File.CreateText(Application.StartupPath + @"\" + vSerName + @"\" + @"RestoreScript.sql");
                                                     tw.WriteLine(@"USE [master] " +
-                                                        "RESTORE DATABASE " + SqlQuoteName(vDBNameBase.Replace("DBAPPSOFT", "APPSOFT") + 
+                                                        "RESTORE DATABASE " + SqlQuoteName(vDBNameBase.Replace("DBNORNELIA", "NORNELIA") + 
                                                         "_Endsyr_" + Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "") + vApp.Substring(vDBNameBase.Length-2)) + " " +
                                                           "FROM DISK = '" + filenameSql + "'" + strCommRestoreSql);
                                                     tw.Close();
@@ -392,7 +392,7 @@ namespace InvAcc.Forms
                                                     try
                                                     {
                                                         using (Rate_DataDataContext dbVlock = new Rate_DataDataContext("Server=" + gServerName + @";Database=" +
-                                                                  vDBNameBase.Replace("DBAPPSOFT", "APPSOFT") + "_Endsyr_" + Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "") + vApp.Substring(vDBNameBase.Length - 2) + 
+                                                                  vDBNameBase.Replace("DBNORNELIA", "NORNELIA") + "_Endsyr_" + Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "") + vApp.Substring(vDBNameBase.Length - 2) + 
                                                                   ";UID=" + UsrName + ";PWD=" + UsrPass + ""))
                                                         {
                                                             if (dbVlock.DatabaseExists() == true)
@@ -421,7 +421,7 @@ namespace InvAcc.Forms
                                                     // The name is recorded even when the database
                                                     // already existed, so the later READ_WRITE and
                                                     // MULTI_USER steps also run for it.
-                                                    tdDbName2.Add(vDBNameBase.Replace("DBAPPSOFT", "APPSOFT") +
+                                                    tdDbName2.Add(vDBNameBase.Replace("DBNORNELIA", "NORNELIA") +
                                                                    "_Endsyr_" + Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "") + vApp.Substring(vDBNameBase.Length - 2));
 
                                                     break;
@@ -440,12 +440,11 @@ namespace InvAcc.Forms
                                 #endregion
 
                                 // Lists every restored year-end base database on the server,
-                                // including ones from earlier runs. In T-SQL, substring(..., 0,
-                                // 11) yields the first 10 characters, which is the length of
-                                // "DBAPPSOFT_".
+                                // including ones from earlier runs. substring(..., 1, 11) is the
+                                // first 11 characters, the length of "DBNORNELIA_".
                                 tmpG = db.ExecuteQuery<string>(@"  SELECT DB_NAME(database_id) AS DatabaseName
                                                                         FROM sys.master_files AS mf
-                                                                        Where substring(DB_NAME(database_id),0,11) = 'DBAPPSOFT_' and DB_NAME(database_id) like '%_Endsyr_%' and name not like '%log%' ").ToList();
+                                                                        Where substring(DB_NAME(database_id),1,11) = 'DBNORNELIA_' and DB_NAME(database_id) like '%_Endsyr_%' and name not like '%log%' ").ToList();
                                 // If no year-end database exists, nothing is reopened and only the
                                 // loading screen is closed.
                                 if (tmpG.Count > 0)
@@ -479,7 +478,7 @@ namespace InvAcc.Forms
                                     #region Lng
                                     #endregion
 
-                                    // Each APPSOFT_ database is altered through a context on that
+                                    // Each NORNELIA_ database is altered through a context on that
                                     // same database.
                                     foreach (string dbName in tdDbName2)
                                     {

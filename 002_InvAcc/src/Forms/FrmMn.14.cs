@@ -356,7 +356,7 @@ namespace InvAcc.Forms
                             }
                         // This re-reads only the main DBNORNELIA_ archives and skips log-file
                         // rows. The first name becomes the active DBNo.
-                        Name = db.ExecuteQuery<string>("  SELECT DB_NAME(database_id) AS DatabaseName" + "\n" + "                                                                        FROM sys.master_files AS mf" + "\n" + "                                                                        Where substring(DB_NAME(database_id),0,11) = \'DBNORNELIA_\' and DB_NAME(database_id) like \'%_Endsyr_%\' and name not like \'%log%\' ").ToList();
+                        Name = db.ExecuteQuery<string>("  SELECT DB_NAME(database_id) AS DatabaseName" + "\n" + "                                                                        FROM sys.master_files AS mf" + "\n" + "                                                                        Where substring(DB_NAME(database_id),1,11) = \'DBNORNELIA_\' and DB_NAME(database_id) like \'%_Endsyr_%\' and name not like \'%log%\' ").ToList();
                         {
                             // When no main archive was restored, the forms are not reopened.
                             if ((Name.Count > 0))

@@ -126,7 +126,7 @@ namespace InvAcc.Forms
                         System.GC.Collect();
                         System.GC.WaitForPendingFinalizers();
                         // تسمية الملف لمنع فك القفل
-                        System.IO.File.Move(VarGeneral.OpenDataEndyearPath, VarGeneral.OpenDataEndyearPath.Replace("_BySide.lck", ".lck"));
+                        System.IO.File.Move(VarGeneral.OpenDataEndyearPath.Replace(".lck", "_BySide.lck"), VarGeneral.OpenDataEndyearPath);
                     }
                     catch
                     {
@@ -224,7 +224,7 @@ namespace InvAcc.Forms
                     // identifier. The path goes in as a command parameter, not spliced into the
                     // text. NOINIT appends each database as a further backup set in the same file,
                     // so all of them end up in one file.
-                    string tSqlCommand = " BACKUP DATABASE [" + VarGeneral.DBNo.Replace("]", "]]") + "] TO DISK={0} WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup, SKIP, NOREWIND, NOUNLOAD, STATS = 10'";
+                    string tSqlCommand = " BACKUP DATABASE [" + VarGeneral.DBNo.Replace("]", "]]") + "] TO DISK={0} WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup', SKIP, NOREWIND, NOUNLOAD, STATS = 10";
                     db.ExecuteCommand(tSqlCommand, vPaths);
                     // Brief pause between consecutive backups to the same file.
                     System.Threading.Thread.Sleep(150);
@@ -261,7 +261,7 @@ namespace InvAcc.Forms
                         // "DBNORNELIA_A_Endsyr_1" with Branch_no "2" gives
                         // "NORNELIA_A_Endsyr_1_2".
                         string tSqlCommand = " BACKUP DATABASE [" + (VarGeneral.DBNo.Replace("DBNORNELIA", "NORNELIA") + "_" + qBranch[i].Branch_no).Replace("]", "]]") + 
-                            "] TO DISK={0} WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup, SKIP, NOREWIND, NOUNLOAD, STATS = 10'";
+                            "] TO DISK={0} WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup', SKIP, NOREWIND, NOUNLOAD, STATS = 10";
                         // A branch whose database cannot be backed up is skipped, so the remaining
                         // branches are still attempted.
                         db.ExecuteCommand(tSqlCommand, vPaths);
@@ -289,7 +289,7 @@ namespace InvAcc.Forms
         private void FrmMn_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (VarGeneral.SyncSeverTask)
-                e.Cancel = true;
+            { e.Cancel = true; return; }
 
             
             FrmShowPriceOption tFrmShowPriceOption = new FrmShowPriceOption{};

@@ -12,7 +12,6 @@ using DevComponents.DotNetBar.Schedule;
 using GeneralM;
 using Library;
 using Library.RepShow;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
 using Stock_Data;
 using Application = System.Windows.Forms.Application;

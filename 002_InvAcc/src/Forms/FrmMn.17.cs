@@ -7,8 +7,6 @@ using Google.Apis.Drive.v3;
 using Google.Apis.Services;
 using Google.Apis.Util.Store;
 using GeneralM;
-using InvAcc.Forms.Classes;
-using InvAcc.Forms.Controls;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.Win32;
@@ -29,28 +27,13 @@ using System.Threading;
 using System.Web.UI;
 using System.Windows.Forms;
 using SSSLanguage;
-using SSSInvoice.Classers;
-using ItemE.Classers;
-using SalesInvoice;
-using InvLib;
-using UnLib;
 using System.Management;
-using Microsoft.Data.ConnectionUI;
-using InvAcc.Forms.Inv;
 using PharmacyIntegrationTrack.Services;
-using InvAcc.Forms.NewSalePoint;
-using SalesInvoice.Classers;
-using ExchngIMEI.Classers;
-using GeneralM.Classers;
 using Microsoft.SqlServer.Management.Smo.Wmi;
-using InvAcc.Forms.NewSalePoint.Inv;
-using ComEMail;
-using InvLib.AccInv;
 using SSSDateTime;
 using SSSDateTime.Date;
 using SSSDateTime.Date.HijriGreg;
 using Check_Data;
-using FRK.Stock;
 
 namespace InvAcc.Forms
 {
@@ -363,7 +346,7 @@ namespace InvAcc.Forms
                                     System.GC.WaitForPendingFinalizers();
                                     System.IO.File.Delete(bkList[i2]);
                                     bkList.RemoveAt(i2);
-                                    i2 = 0;
+                                    i2 = -1;
 
                                 }
                             }
@@ -387,7 +370,7 @@ namespace InvAcc.Forms
                     // The ']' in the name is doubled for the bracketed identifier and "'" is
                     // doubled in the path for the string literal. NOINIT appends to an existing
                     // file of the same name rather than overwriting it.
-                    vBackupAuto = " BACKUP DATABASE [" + VarGeneral.DBNo.Replace("]", "]]") + @"] TO DISK='{0}' WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup, SKIP, NOREWIND, NOUNLOAD, STATS = 10'";
+                    vBackupAuto = " BACKUP DATABASE [" + VarGeneral.DBNo.Replace("]", "]]") + @"] TO DISK='{0}' WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup', SKIP, NOREWIND, NOUNLOAD, STATS = 10";
                     vBackupAuto = string.Format(vBackupAuto, vPaths.Replace("'", "''"));
                     try
                     {
@@ -475,7 +458,7 @@ namespace InvAcc.Forms
                 {
                     try
                     {
-                        string vBackupAuto = " BACKUP DATABASE [" + (VarGeneral.DBNo.Replace("DBNORNELIA", "NORNELIA") + "_" + lsbrnch[i].Branch_no).Replace("]", "]]") + @"] TO DISK='{0}' WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup, SKIP, NOREWIND, NOUNLOAD, STATS = 10'";
+                        string vBackupAuto = " BACKUP DATABASE [" + (VarGeneral.DBNo.Replace("DBNORNELIA", "NORNELIA") + "_" + lsbrnch[i].Branch_no).Replace("]", "]]") + @"] TO DISK='{0}' WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup', SKIP, NOREWIND, NOUNLOAD, STATS = 10";
                         vBackupAuto = string.Format(vBackupAuto, vPaths.Replace("'", "''"));
                         try
                         {

@@ -176,18 +176,18 @@ namespace InvAcc.Forms
         {
             // brNm is saved first because FrmEndYearsFiles may set it to the chosen archive. That
             // value is opened, and then the saved value is put back.
-            string fDat = InvAcc.GeneralM.VarGeneral.brNm;
+            string fDat = GeneralM.VarGeneral.brNm;
             FrmEndYearsFiles frmEndYearsFiles = new()
             {
                 Tag = LangArEn
             };
             frmEndYearsFiles.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(frmEndYearsFiles);
+            GeneralM.VarGeneral.ClearMemoryLeak(frmEndYearsFiles);
             Activate();
             // _OpenData runs even if the dialog was cancelled; in that case it gets whatever brNm
             // holds at this point.
-            _OpenData(InvAcc.GeneralM.VarGeneral.brNm);
-            InvAcc.GeneralM.VarGeneral.brNm = fDat;
+            _OpenData(GeneralM.VarGeneral.brNm);
+            GeneralM.VarGeneral.brNm = fDat;
         }
 
         private void buttonItem_DefaultSts_Click(object sender, EventArgs e)
@@ -210,7 +210,7 @@ namespace InvAcc.Forms
             {
                 // Starts ResartApp.exe with elevation. If it fails to start (for example, the
                 // elevation prompt is refused), the error is ignored and the program still exits.
-                InvAcc.GeneralM.VarGeneral.ExecuteAsAdmin(Application.StartupPath + @"\\ResartApp.exe");
+                GeneralM.VarGeneral.ExecuteAsAdmin(Application.StartupPath + @"\\ResartApp.exe");
             }
             catch
             {
@@ -232,7 +232,7 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             formBarCode.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(formBarCode);
+            GeneralM.VarGeneral.ClearMemoryLeak(formBarCode);
             Activate();
         }
 
@@ -243,19 +243,19 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             formBarCode.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(formBarCode);
+            GeneralM.VarGeneral.ClearMemoryLeak(formBarCode);
             Activate();
         }
 
         private void buttonItem_Rooms_Click(object sender, EventArgs e)
         {
             // In demo mode, only user 1 can open the rooms screen.
-            if (InvAcc.GeneralM.VarGeneral.vDemo && InvAcc.GeneralM.VarGeneral.UserID != 1)
+            if (GeneralM.VarGeneral.vDemo && GeneralM.VarGeneral.UserID != 1)
             {
                 _ = MessageBox.Show(LangArEn == 0 ? "يرجى تفعيل المنتج للاستفادة من جميع مميزات النظام " +
                                    "\n  لا تستطيع استخدام هذه الميزة لان النسخة الحالية تجريبية..  " : "Please activate the product to take" +
                                    " advantage of all system features \n You can not use this feature because the current version is experimental ..",
-                                   InvAcc.GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
+                                   GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
                                    MessageBoxDefaultButton.Button2, MessageBoxOptions.DefaultDesktopOnly);
                 return;
             }
@@ -266,12 +266,12 @@ namespace InvAcc.Forms
             };
             // _RunDiagram is cleared before the dialog opens. FrmRoom sets it when the room chart
             // needs redrawing.
-            InvAcc.GeneralM.VarGeneral._RunDiagram = false;
+            GeneralM.VarGeneral._RunDiagram = false;
             frmRom.TopMost = true;
             frmRom.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(frmRom);
+            GeneralM.VarGeneral.ClearMemoryLeak(frmRom);
             Activate();
-            if (InvAcc.GeneralM.VarGeneral._RunDiagram)
+            if (GeneralM.VarGeneral._RunDiagram)
             {
                 // The cached data context is cleared so that FillRommChart reads fresh room
                 // states.
@@ -280,7 +280,7 @@ namespace InvAcc.Forms
                 Refresh();
             }
             // The flag is reset so it cannot carry over to the next time the dialog is opened.
-            InvAcc.GeneralM.VarGeneral._RunDiagram = false;
+            GeneralM.VarGeneral._RunDiagram = false;
         }
 
         private void buttonItem_HotelNation_Click(object sender, EventArgs e)
@@ -293,7 +293,7 @@ namespace InvAcc.Forms
             frmNation.groupBox2.Visible = false;
             frmNation.TopMost = true;
             frmNation.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(frmNation);
+            GeneralM.VarGeneral.ClearMemoryLeak(frmNation);
             Activate();
         }
 
@@ -305,7 +305,7 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             formDataBK.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
+            GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
             Activate();
         }
 
@@ -317,7 +317,7 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             formDataBK.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
+            GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
             Activate();
         }
 
@@ -329,7 +329,7 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             formDataBK.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
+            GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
             Activate();
         }
 
@@ -341,7 +341,7 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             formDataBK.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
+            GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
             Activate();
         }
 
@@ -353,7 +353,7 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             formDataBK.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
+            GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
             Activate();
         }
 
@@ -365,16 +365,16 @@ namespace InvAcc.Forms
             if (ooo.Count <= 0)
             {
                 _ = MessageBox.Show(LangArEn == 0 ? "لا يوجد نزلاء في النظام" : "There are no guests in the system",
-                InvAcc.GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
+                GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
                 MessageBoxDefaultButton.Button2, MessageBoxOptions.DefaultDesktopOnly);
                 return;
             }
 
             // Trn, vGuestData and _hotelper are reset to 0 before the guest form opens, because
             // FrmGuests reads these shared values.
-            InvAcc.GeneralM.VarGeneral.Trn = 0;
-            InvAcc.GeneralM.VarGeneral.vGuestData = 0;
-            InvAcc.GeneralM.VarGeneral._hotelper = 0;
+            GeneralM.VarGeneral.Trn = 0;
+            GeneralM.VarGeneral.vGuestData = 0;
+            GeneralM.VarGeneral._hotelper = 0;
             GuestForm();
         }
 
@@ -386,7 +386,7 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             frmcl.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(frmcl);
+            GeneralM.VarGeneral.ClearMemoryLeak(frmcl);
             Activate();
             // After the guest dialog closes, the room chart is rebuilt from a fresh context
             // because guest changes can alter room states.
@@ -561,43 +561,43 @@ namespace InvAcc.Forms
             if (ooo.Count <= 0)
             {
                 _ = MessageBox.Show(LangArEn == 0 ? "لا يوجد نزلاء في النظام" : "There are no guests in the system",
-                InvAcc.GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
+                GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
                 MessageBoxDefaultButton.Button2, MessageBoxOptions.DefaultDesktopOnly);
                 return;
             }
 
             // Sets InvTyp to 15 before opening the services form, which reads it from the shared
             // state.
-            InvAcc.GeneralM.VarGeneral.InvTyp = 15;
+            GeneralM.VarGeneral.InvTyp = 15;
             FrmServes formDataBK = new()
             {
                 Tag = LangArEn,
                 TopMost = true
             };
             formDataBK.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
+            GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
             Activate();
         }
 
         private void buttonItem_Reservation_Click(object sender, EventArgs e)
         {
-            if (InvAcc.GeneralM.VarGeneral.vDemo && InvAcc.GeneralM.VarGeneral.UserID != 1)
+            if (GeneralM.VarGeneral.vDemo && GeneralM.VarGeneral.UserID != 1)
             {
                 _ = MessageBox.Show(LangArEn == 0 ? "يرجى تفعيل المنتج للاستفادة من جميع مميزات النظام " +
                                    "\n  لا تستطيع استخدام هذه الميزة لان النسخة الحالية تجريبية..  " : "Please activate the product to take" +
                                    " advantage of all system features \n You can not use this feature because the current version is experimental ..",
-                                   InvAcc.GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
+                                   GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
                                    MessageBoxDefaultButton.Button2, MessageBoxOptions.DefaultDesktopOnly);
                 return;
             }
 
             // Sets Trn to 100 before opening the reservation form.
-            InvAcc.GeneralM.VarGeneral.Trn = 100;
+            GeneralM.VarGeneral.Trn = 100;
             // If reading _hotelrom throws, the error is swallowed and SndTyp keeps its previous
             // value.
             try
             {
-                InvAcc.GeneralM.VarGeneral.SndTyp = InvAcc.GeneralM.VarGeneral._hotelrom;
+                GeneralM.VarGeneral.SndTyp = GeneralM.VarGeneral._hotelrom;
             }
             catch
             {
@@ -608,7 +608,7 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             formDataBK.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
+            GeneralM.VarGeneral.ClearMemoryLeak(formDataBK);
             Activate();
         }
 
@@ -618,20 +618,20 @@ namespace InvAcc.Forms
             if (ooo.Count <= 0)
             {
                 _ = MessageBox.Show(LangArEn == 0 ? "لا يوجد نزلاء في النظام" : "There are no guests in the system",
-                InvAcc.GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
+                GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question,
                 MessageBoxDefaultButton.Button2, MessageBoxOptions.DefaultDesktopOnly);
                 return;
             }
 
             // The phone-use form is opened with the same InvTyp of 15 as services.
-            InvAcc.GeneralM.VarGeneral.InvTyp = 15;
+            GeneralM.VarGeneral.InvTyp = 15;
             FrmTel frmPhone = new()
             {
                 Tag = LangArEn,
                 TopMost = true
             };
             frmPhone.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(frmPhone);
+            GeneralM.VarGeneral.ClearMemoryLeak(frmPhone);
             Activate();
         }
 
@@ -646,7 +646,7 @@ namespace InvAcc.Forms
                 TopMost = true
             };
             frmRom.ShowDialog();
-            InvAcc.GeneralM.VarGeneral.ClearMemoryLeak(frmRom);
+            GeneralM.VarGeneral.ClearMemoryLeak(frmRom);
             Activate();
         }
     }

@@ -10,7 +10,6 @@ using Microsoft.Win32;
 using GeneralM;
 using DevComponents.DotNetBar;
 using Stock_Data;
-using TFG;
 using SSSDateTime.Date.HijriGreg;
 using System.Management;
 using System.Data.Common;
@@ -27,7 +26,6 @@ using System.Net.Http;
 using SSSLanguage;
 using System.Xml.Linq;
 
-using InvAcc.LanguageRes;
 
 namespace InvAcc.Forms
 {

@@ -8,7 +8,6 @@ using C1.Win.C1FlexGrid;
 using Stock_Data;
 using System.Security.Cryptography.X509Certificates;
 using System.Data.SqlClient;
-using TFG;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using System.Data.Linq;

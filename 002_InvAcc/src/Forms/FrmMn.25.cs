@@ -383,7 +383,7 @@ namespace InvAcc.Forms
             // Top Items
             try
             {
-                dataGridView_TopItems.Clear(ClearFlags.Content, 1, 1, dataGridView_TopItems.Rows.Count - 1, 2);
+                dataGridView_TopItems.Clear(ClearFlags.Content, 1, 1, dataGridView_TopItems.Rows.Count - 1, 3);
                 var dsTopItems = new Library.RepShow.RepShow();
                 dsTopItems.Tables = " T_Items LEFT OUTER JOIN T_CATEGORY ON T_Items.ItmCat = T_CATEGORY.CAT_ID INNER JOIN T_INVDET ON T_Items.Itm_No = T_INVDET.ItmNo INNER JOIN T_INVHED ON T_INVDET.InvId = T_INVHED.InvHed_ID Left Join T_SYSSETTING ON T_Items.CompanyID = T_SYSSETTING.SYSSETTING_ID";
 
@@ -447,7 +447,7 @@ namespace InvAcc.Forms
                 // run.
                 try
                 {
-                    dataGridView_TopItems.Clear(ClearFlags.Content, 1, 1, dataGridView_TopItems.Rows.Count - 1, 2);
+                    dataGridView_TopItems.Clear(ClearFlags.Content, 1, 1, dataGridView_TopItems.Rows.Count - 1, 3);
                 }
                 catch
                 {

@@ -11,7 +11,6 @@ namespace InvAcc.Forms
     using System.Linq;
     using System.Windows.Forms;
     using GeneralM;
-    using Framework.Business;
     using Library.RepShow;
 
     public partial class FrmMn : Form

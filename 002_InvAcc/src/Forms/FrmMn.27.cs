@@ -16,7 +16,6 @@ using Newtonsoft.Json;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using System.Security.Principal;
-using FRK;
 
 namespace InvAcc.Forms
 {

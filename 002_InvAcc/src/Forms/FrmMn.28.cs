@@ -1,23 +1,10 @@
 using DevComponents.DotNetBar;
 using GeneralM;
-using SSS;
 using SSSDateTime;
-using SSSDateTime.Forms;
-using SSSDateTime.lang;
-using Stock_and_Accounting.Reports;
-using StockControl.Products;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using UserLogin;
 
-using Lorderix.Forms;
-using Lorderix.Reports;
-using Products.Forms;
-using Stock_and_Accounting.Forms;
-using Stock_and_Accounting.Forms_dif;
-using Stock_and_Accounting.Forms_pos;
-using Stock_and_Accounting.Reports.CustomizedReports;
 
 namespace InvAcc.Forms
 {
@@ -816,7 +803,7 @@ namespace InvAcc.Forms
             this.buttonItem_ClientAge.ImagePaddingVertical = 0;
             this.buttonItem_ClientAge.Name = "buttonItem_ClientAge";
             this.buttonItem_ClientAge.PopupSide = DevComponents.DotNetBar.ePopupSide.Left;
-            this.buttonItem_ClientAge.Click += new System.EventHandler(this.buttonItem_ClientAge_Click_1);
+            this.buttonItem_ClientAge.Click += new System.EventHandler(this.buttonItem_ClientAge_Click);
             // 
             // buttonItem_ClientSleep
             // 

@@ -65,7 +65,7 @@ namespace InvAcc.Forms
             this.buttonItem_SupplierAge.ImagePaddingVertical = 0;
             this.buttonItem_SupplierAge.Name = "buttonItem_SupplierAge";
             this.buttonItem_SupplierAge.PopupSide = DevComponents.DotNetBar.ePopupSide.Left;
-            this.buttonItem_SupplierAge.Click += new System.EventHandler(this.buttonItem_SupplierAge_Click_1);
+            this.buttonItem_SupplierAge.Click += new System.EventHandler(this.buttonItem_SupplierAge_Click);
             // 
             // buttonItem_SupplierSleep
             // 

@@ -1,25 +1,10 @@
 using DevComponents.DotNetBar;
-using InvAcc.Forms.AccountBalance;
-using InvAcc.Forms.BillPrep;
-using InvAcc.Forms.Purchase;
-using InvAcc.Forms.RepCls;
-using InvAcc.Forms.Sales;
-using InvAcc.Invoices;
-using ssClsLanguag;
-using StockDataAccess;
 using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using InvAcc.Classes;
-using InvAcc.Forms.FillData;
-using InvAcc.Forms.Operations;
 using GeneralM;
-using CS;
 using Stock_Data;
-using InvAcc.Classes.AutoSmsWhats;
-using InvAcc.Forms.Finger;
-using InvAcc.Forms.Hr;
 
 namespace InvAcc.Forms
 {

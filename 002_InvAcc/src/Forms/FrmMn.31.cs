@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Stock_Data;
 using System.Data.SqlClient;
-using InvAcc.Class;
 
 namespace InvAcc.Forms
 {

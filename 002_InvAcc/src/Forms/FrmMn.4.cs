@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using AccountingIntegrationTrack.Digital;
 using ClosedXML.Excel;
 using Microsoft.Win32;
 using Newtonsoft.Json;

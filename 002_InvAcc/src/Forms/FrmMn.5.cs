@@ -18,27 +18,15 @@ using InvAcc.Forms;
 using System.Linq.Expressions;
 using InvAcc.Reports;
 using SSSDateTime.Date.HijriGreg;
-using SSSLanguage.Lang;
-using Framework.Business;
 using System.Text;
 using Google.Apis.Drive.v3;
-using Google.Infrastructure.Interfaces;
-using Google.Infrastructure.Wrappers;
-using InvAcc.ExchangeRate.AddEdit;
-using InvAcc.CashBlance;
 using System.Data;
-using InvAcc.Installments.AddEdit;
-using LibReg;
 using InvAcc.Sales.AddView;
-using InvAcc.Inventory;
 using InvAcc.Purchase.AddView;
-using InvAcc.Installments;
-using Google.Infrastructure;
 using Google.Apis.Util.Store;
 using Google.Apis.Auth.OAuth2;
 using Google.Apis.Services;
 using Google.Apis.Upload;
-using GeneralM.ACC.Currency_Balance;
 
 namespace InvAcc.Forms
 {
@@ -480,7 +468,7 @@ namespace InvAcc.Forms
                                 if (!string.IsNullOrEmpty(custArr[10]) && custArr[10] != "0")
                                 {
                                     VarGeneral.StreetNmA = custArr[10];
-                                    VarGeneral.StreetNmA = custArr[10];
+                                    VarGeneral.StreetNmE = custArr[10];
                                 }
                             }
                             catch
@@ -653,7 +641,7 @@ namespace InvAcc.Forms
                                 if (!string.IsNullOrEmpty(custArr[10]) && custArr[10] != "0")
                                 {
                                     VarGeneral.StreetNmA = custArr[10];
-                                    VarGeneral.StreetNmA = custArr[10];
+                                    VarGeneral.StreetNmE = custArr[10];
                                 }
                             }
                             catch

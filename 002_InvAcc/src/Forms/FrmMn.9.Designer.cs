@@ -13,20 +13,13 @@ using InputKey;
 using DevComponents.DotNetBar.Metro;
 using GeneralM;
 using DevComponents.DotNetBar;
-using FRKD.FRK_Classes;
 using DevComponents.DotNetBar.SuperGrid;
 using C1.Win.C1FlexGrid;
 using System.Data.SqlClient;
-using InvAcc.Tools;
-using CRep;
-using GeneralM.Classes;
-using GeneralM.Classes.Zakat;
 using C1.Win.C1TrueDBGrid;
 using DevComponents.DotNetBar.Controls;
-using MessagingToolkit.Barcode;
 using System.Diagnostics.Contracts;
 using DevComponents.DotNetBar.Rendering;
-using InvAcc.Classes;
 
 namespace InvAcc.Forms
 {

@@ -9,7 +9,6 @@ using DevComponents.DotNetBar.Metro;
 using SSSDateTime.Date.HijriGreg;
 using Stock_Data;
 using Microsoft.Win32;
-using InvAcc.Act;
 
 
 namespace InvAcc.Forms
@@ -201,7 +200,7 @@ namespace InvAcc.Forms
             {
                 if (int.Parse(Convert.ToDateTime(DtC).ToString("yyyy/MM/dd").Substring(5, 2)) == 12)
                 {
-                    DtC = (int.Parse(Convert.ToDateTime(DtC).ToString("yyyy/MM/dd").Substring(0, 4)) - 1) + "/01";
+                    DtC = Convert.ToDateTime(DtC).ToString("yyyy/MM/dd").Substring(0, 4) + "/11";
                 }
                 else
                 {

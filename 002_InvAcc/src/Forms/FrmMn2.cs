@@ -13,7 +13,6 @@ using System.Timers;
 using Microsoft.SqlServer.Management.Smo;
 using C1.Win.C1FlexGrid;
 using System.Management;
-using InvAcc.RP;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using Stock_Data;
@@ -21,7 +20,6 @@ using DevComponents.DotNetBar.Metro;
 using C1.Win.C1TrueDBGrid;
 using System.Data.SqlClient;
 using System.Security.Cryptography;
-using Microsoft.Data.ConnectionUI;
 using System.Media;
 using File = System.IO.File;
 using System.Net.Mail;
@@ -169,14 +167,13 @@ namespace InvAcc.Forms
 
             if (!Directory.Exists(copyDestination)) return blnReturn;
             if (!Directory.Exists(copySource)) return blnReturn;
-            // The UNC share is passed as the first argument, which recursivelyCopyContents treats
-            // as the source folder. copySource is passed as its destination.
-            recursivelyCopyContents(copyDestination, overwrite, copySource,SpicificFName, ipAddress,ComputerNm);
+            // copySource is the source folder and the UNC share the destination.
+            recursivelyCopyContents(copySource, overwrite, copyDestination,SpicificFName, ipAddress,ComputerNm);
 
             // A second identical call runs. If the first call copied a file, the second returns
             // early at the check for a directory named SpicificFName, or copies again subject to
             // overwrite.
-            recursivelyCopyContents(copyDestination, overwrite, copySource, SpicificFName, ipAddress, ComputerNm);
+            recursivelyCopyContents(copySource, overwrite, copyDestination, SpicificFName, ipAddress, ComputerNm);
             blnReturn = true;
             return blnReturn;
         }

@@ -111,9 +111,6 @@ namespace Employee.Forms {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class RepEmpDataTable : global::System.Data.TypedTableBase<RepEmpRow> {
             
             private global::System.Data.DataColumn columnEmp_No;

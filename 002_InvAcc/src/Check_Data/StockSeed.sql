@@ -1,0 +1,72 @@
+-- A branch's stock database: after DataContext.CreateDatabase() has made the tables of the data
+-- model (Stock_DataDataContext), Check_Data.Forms.FrmMain runs these batches (split at GO lines).
+-- Each batch can run again on a database that already has its objects and rows.
+
+-- The server's date as the program keeps dates (yyyy/MM/dd); Stock_DataDataContext.getdate.
+IF OBJECT_ID(N'dbo.get_date') IS NOT NULL DROP FUNCTION dbo.get_date
+GO
+CREATE FUNCTION dbo.get_date() RETURNS varchar(10) AS
+BEGIN
+    RETURN (CONVERT(varchar(10), GETDATE(), 111))
+END
+GO
+-- Tickets an employee has used (OpTest*: the balance is the entitlement minus this).
+IF OBJECT_ID(N'dbo.GetTickeUsed') IS NOT NULL DROP FUNCTION dbo.GetTickeUsed
+GO
+CREATE FUNCTION dbo.GetTickeUsed(@EmpID int) RETURNS float AS
+BEGIN
+    RETURN (SELECT ISNULL(SUM(TicketCount), 0) FROM dbo.T_Ticket WHERE EmpID = @EmpID)
+END
+GO
+-- Leave days an employee has used: approved leaves (AdminLock = 1), as GetVacDays counts them.
+IF OBJECT_ID(N'dbo.GetVacUsed') IS NOT NULL DROP FUNCTION dbo.GetVacUsed
+GO
+CREATE FUNCTION dbo.GetVacUsed(@EmpID int) RETURNS int AS
+BEGIN
+    RETURN (SELECT ISNULL(SUM(VacCountDay), 0) FROM dbo.T_Vacation WHERE EmpID = @EmpID AND AdminLock = 1)
+END
+GO
+-- One sub-line and one line of an invoice (FrmMn.ChkWaiterTableSts through Framework.Data.Database).
+IF OBJECT_ID(N'dbo.S_T_SINVDET_DELETE') IS NOT NULL DROP PROCEDURE dbo.S_T_SINVDET_DELETE
+GO
+CREATE PROCEDURE dbo.S_T_SINVDET_DELETE @SInvDet_ID int AS
+BEGIN
+    DELETE FROM dbo.T_SINVDET WHERE SInvDet_ID = @SInvDet_ID
+END
+GO
+IF OBJECT_ID(N'dbo.S_T_INVDET_DELETE') IS NOT NULL DROP PROCEDURE dbo.S_T_INVDET_DELETE
+GO
+CREATE PROCEDURE dbo.S_T_INVDET_DELETE @InvDet_ID int AS
+BEGIN
+    DELETE FROM dbo.T_INVDET WHERE InvDet_ID = @InvDet_ID
+END
+GO
+-- The system settings row (VarGeneral.Settings_Sys): option strings all off, Gregorian calendar,
+-- no Hijri day shift, no automatic backup, no alarms.
+IF NOT EXISTS (SELECT * FROM dbo.T_SYSSETTING)
+    INSERT INTO dbo.T_SYSSETTING (Seting, nTyp_Setting, Calendr, HDat, Fld_H, Fld_w, AutoBackup, IsAutoBackup, IsNotBackground,
+        IsAlarmCarDoc, IsAlarmDepts, IsAlarmEmpContract, IsAlarmEmpDoc, IsAlarmEndVaction, IsAlarmFamilyPassport, IsAlarmGuarantorDoc, IsAlarmSecretariatsDoc, IsAlarmVisaGoBack,
+        AlarmCarDocBefore, AlarmDeptsBefore, AlarmDueoBefore, AlarmEmpContractBefore, AlarmEmpDocBefore, AlarmEndVactionBefore, AlarmFamilyPassportBefore, AlarmGuarantorDocBefore, AlarmSecretariatsBefore, AlarmVisaGoBack,
+        TaxAcc, BackPath, SysDir, SyncPath)
+    VALUES (REPLICATE('0', 250), REPLICATE('0', 250), 0, 0, 0, 0, 0, 0, 0,
+        0, 0, 0, 0, 0, 0, 0, 0, 0,
+        0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
+        '', '', '', '')
+GO
+-- Invoice settings of the document types the program reads (1 sales, 2 purchases, 3 sales return,
+-- 4 purchase return, and the others it lists by number).
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 1) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE) VALUES (1, N'فاتورة مبيعات', N'Sales Invoice')
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 2) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE) VALUES (2, N'فاتورة مشتريات', N'Purchase Invoice')
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 3) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE) VALUES (3, N'مرتجع مبيعات', N'Sales Return')
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 4) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE) VALUES (4, N'مرتجع مشتريات', N'Purchase Return')
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 5) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (5)
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 6) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (6)
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 7) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (7)
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 8) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (8)
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 9) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (9)
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 10) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (10)
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 12) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (12)
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 13) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (13)
+GO
+-- The company row.
+IF NOT EXISTS (SELECT * FROM dbo.T_Company) INSERT INTO dbo.T_Company (Cop_ID) VALUES (1)

@@ -1,0 +1,7 @@
+namespace InvAcc
+{
+    /// <summary>The main window's online report session; the window only creates it.</summary>
+    public class ReportOnline
+    {
+    }
+}

@@ -1,0 +1,235 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using GeneralM;
+using InvAcc.Screens;
+using SSSDateTime.Date.HijriGreg;
+using Stock_Data;
+
+namespace InvAcc.Forms
+{
+    // Options menu: print layouts, users, settings, database and date tools.
+    public class FMInvPrintSetup : TableScreen { public FMInvPrintSetup(int vTyp) : base(typeof(T_mInvPrint), "إعدادات طباعة الفواتير", "Invoice print setup") { } }
+    public class FMSndPrintSetup : TableScreen { public FMSndPrintSetup() : base(typeof(T_mInvPrint), "إعدادات طباعة السندات", "Voucher print setup") { } }
+    public class FMBarCodePrintSetup : TableScreen { public FMBarCodePrintSetup() : base(typeof(T_mInvPrint), "إعدادات طباعة الباركود", "Barcode print setup") { } }
+    public class FMBarCodeUser : TableScreen { public FMBarCodeUser() : base(typeof(T_mInvPrint), "تصميم الباركود", "Barcode layout") { } }
+    public class FMBarCodeUserInv : TableScreen { public FMBarCodeUserInv() : base(typeof(T_mInvPrint), "باركود الفواتير", "Invoice barcode layout") { } }
+    public class FrmUsr : RateTableScreen { public FrmUsr() : base(typeof(T_User), "المستخدمين والصلاحيات", "Users and permissions") { } }
+    public class FrmUserPoint : RateTableScreen { public FrmUserPoint() : base(typeof(T_User), "مستخدمي نقاط البيع", "Point-of-sale users") { Where("UserPointTyp", 1); } }
+    public class FrmUserPointReturn : RateTableScreen { public FrmUserPointReturn() : base(typeof(T_User), "مستخدمي مرتجع نقاط البيع", "Point-of-sale return users") { Where("UserPointTyp", 1); } }
+    public class FrmNewDB : RateTableScreen { public FrmNewDB() : base(typeof(T_Branch), "قواعد البيانات والفروع", "Databases and branches") { } }
+    public class FrmNetWork : TableScreen { public FrmNetWork(int vTyp, string vTitle) : base(typeof(T_Waiter), vTitle, vTitle) { } }
+    public class FrmSetYearAcc : TableScreen { public FrmSetYearAcc() : base(typeof(T_SYSSETTING), "السنة المالية", "Fiscal year") { } }
+    public class FrmPathSetting : TableScreen { public FrmPathSetting() : base(typeof(T_SYSSETTING), "مسارات النظام", "System paths") { } }
+    public class FrmEndYear : TableScreen { public FrmEndYear() : base(typeof(T_SYSSETTING), "إقفال السنة", "Year end") { } }
+    public class FrmLockInvAcc : TableScreen { public FrmLockInvAcc(int lang) : base(typeof(T_SYSSETTING), "إغلاق وفتح النظام", "Close and open the system") { } }
+    public class FrmSMS : TableScreen { public FrmSMS(string vNo) : base(typeof(T_AccDef), "الرسائل", "Messages", true) { } }
+    /// <summary>Customers (ImportDataType 4) or suppliers (5), as the caller set it.</summary>
+    public class FrmCustSuppImport : TableScreen { public FrmCustSuppImport() : base(typeof(T_AccDef), "استيراد العملاء والموردين", "Import customers and suppliers") { Where("AccCat", VarGeneral.ImportDataType == 5 ? 5 : 4); } }
+
+    /// <summary>
+    /// The alarm screen; VarGeneral.vTabAutoAlarm, set by the caller before it is shown, picks
+    /// the rows: 0 and 1 employees' documents and contracts, 2 families, 3 vacations, 4 cars,
+    /// 6 visas, 8 guarantors.
+    /// </summary>
+    public class FrmAutoAlarm : TableScreen
+    {
+        public FrmAutoAlarm() : base(typeof(T_Emp), "التنبيهات", "Alarms", true) { }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            switch (VarGeneral.vTabAutoAlarm)
+            {
+                case 2: EntityType = typeof(T_Family); break;
+                case 3: EntityType = typeof(T_Vacation); break;
+                case 4: EntityType = typeof(T_Car); break;
+                case 6: EntityType = typeof(T_VisaGoBack); break;
+                case 8: EntityType = typeof(T_Guarantor); break;
+                default: EntityType = typeof(T_Emp); break;
+            }
+            base.OnLoad(e);
+        }
+    }
+
+    /// <summary>A read-only list of the rows a caller has already read (VarGeneral.RepData and the like).</summary>
+    public class RowsScreen : Form
+    {
+        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells };
+
+        public RowsScreen(string titleA, string titleE)
+        {
+            Name = GetType().Name;
+            TitleA = titleA;
+            TitleE = titleE;
+            StartPosition = FormStartPosition.CenterScreen;
+            Size = new Size(900, 560);
+            Controls.Add(Grid);
+        }
+
+        protected readonly string TitleA, TitleE;
+        public int LangArEn { get { return Convert.ToString(Tag) == "0" || Tag == null ? 0 : 1; } }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (string.IsNullOrEmpty(Text)) Text = LangArEn == 0 ? TitleA : TitleE;
+            RightToLeft = LangArEn == 0 ? RightToLeft.Yes : RightToLeft.No;
+            RightToLeftLayout = LangArEn == 0;
+        }
+    }
+
+    /// <summary>Invoices and reservations that fall due, as the caller read them.</summary>
+    public class FrmAutoAlarmCustReserv : RowsScreen
+    {
+        public FrmAutoAlarmCustReserv(DataSet vData) : base("الحجوزات والفواتير المستحقة", "Reservations and invoices due")
+        {
+            if (vData != null && vData.Tables.Count > 0) Grid.DataSource = vData.Tables[0];
+        }
+    }
+
+    /// <summary>Open hotel reservations (VS, filled by the caller); the picked one can be cancelled (Sts 2).</summary>
+    public class FrmShowReserv : RowsScreen
+    {
+        public readonly C1.Win.C1FlexGrid.C1FlexGrid VS = new C1.Win.C1FlexGrid.C1FlexGrid { Dock = DockStyle.Fill, Cols = { Count = 10, Fixed = 0 }, Rows = { Count = 1, Fixed = 1 } };
+        private readonly Button butCancel = new Button { Dock = DockStyle.Bottom, Height = 32 };
+
+        public FrmShowReserv() : base("الحجوزات", "Reservations")
+        {
+            Controls.Remove(Grid);
+            Controls.Add(VS);
+            Controls.Add(butCancel);
+            string[] heads = { "#", "ResrvNo", "Dat", "PerNm", "Nat", "IdNo", "Rom", "Sts", "Sts", "Dat2" };
+            for (int i = 0; i < heads.Length; i++) VS.SetData(0, i, heads[i]);
+            butCancel.Click += (s, e) => CancelReservation();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            butCancel.Text = LangArEn == 0 ? "إلغاء الحجز" : "Cancel reservation";
+        }
+
+        /// <summary>Marks the reservation on the current row cancelled.</summary>
+        public void CancelReservation()
+        {
+            if (VS.Row < 1) return;
+            int no = Convert.ToInt32(VS.GetData(VS.Row, 1));
+            using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+            {
+                T_Reserv r = db.T_Reservs.FirstOrDefault(x => x.ResrvNo == no);
+                if (r == null) return;
+                r.Sts = 2;
+                db.SubmitChanges();
+            }
+            VS.SetData(VS.Row, 7, LangArEn == 0 ? "ألغي الحجز" : "Cancelled");
+            VS.SetData(VS.Row, 8, 2);
+        }
+    }
+
+    /// <summary>Drops the databases the user picks from the list the caller read (never the one in use).</summary>
+    public class FrmDeleteDataBase : RowsScreen
+    {
+        private readonly CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+        private readonly Button butDelete = new Button { Dock = DockStyle.Bottom, Height = 32 };
+
+        public FrmDeleteDataBase(List<string> vNames) : base("حذف قواعد البيانات", "Delete databases")
+        {
+            Controls.Remove(Grid);
+            Controls.Add(list);
+            Controls.Add(butDelete);
+            foreach (string n in vNames ?? new List<string>()) list.Items.Add(n);
+            butDelete.Click += (s, e) => DeleteChecked();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            butDelete.Text = LangArEn == 0 ? "حذف" : "Delete";
+        }
+
+        private void DeleteChecked()
+        {
+            if (list.CheckedItems.Count == 0) return;
+            if (MessageBox.Show(LangArEn == 0 ? "هل تريد حذف قواعد البيانات المحددة؟" : "Delete the checked databases?", VarGeneral.ProdectNam, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+            var b = new SqlConnectionStringBuilder(VarGeneral.BranchRt) { InitialCatalog = "master" };
+            using (var con = new SqlConnection(b.ConnectionString))
+            {
+                con.Open();
+                foreach (string n in list.CheckedItems.Cast<string>().ToList())
+                {
+                    if (n == VarGeneral.DBNo) continue;
+                    using (var cmd = new SqlCommand("DECLARE @s nvarchar(300) = N'DROP DATABASE ' + QUOTENAME(@n); EXEC (@s)", con))
+                    {
+                        cmd.Parameters.AddWithValue("@n", n);
+                        cmd.ExecuteNonQuery();
+                    }
+                    list.Items.Remove(n);
+                }
+            }
+        }
+    }
+
+    /// <summary>Picks a closed-year database file; the caller reads the choice from VarGeneral.brNm.</summary>
+    public class FrmEndYearsFiles : RowsScreen
+    {
+        private readonly ListBox list = new ListBox { Dock = DockStyle.Fill };
+        private readonly Button butOpen = new Button { Dock = DockStyle.Bottom, Height = 32 };
+
+        public FrmEndYearsFiles() : base("ملفات السنوات المقفلة", "Closed-year files")
+        {
+            Controls.Remove(Grid);
+            Controls.Add(list);
+            Controls.Add(butOpen);
+            butOpen.Click += (s, e) => { if (list.SelectedItem != null) { VarGeneral.brNm = (string)list.SelectedItem; Close(); } };
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            butOpen.Text = LangArEn == 0 ? "فتح" : "Open";
+            string dir = VarGeneral.MainPath_InitialDirectory();
+            foreach (string f in System.IO.Directory.GetFiles(dir, "*.bak").Concat(System.IO.Directory.GetFiles(dir, "*.lck_bak")))
+                list.Items.Add(f);
+        }
+    }
+
+    /// <summary>Turns a Gregorian date into Hijri and back.</summary>
+    public class FrmTransDate : RowsScreen
+    {
+        public readonly TextBox txtGDate = new TextBox { Dock = DockStyle.Top }, txtHDate = new TextBox { Dock = DockStyle.Top };
+        private readonly Button butToH = new Button { Dock = DockStyle.Top, Height = 30 }, butToG = new Button { Dock = DockStyle.Top, Height = 30 };
+        private readonly HijriGregDates n = new HijriGregDates();
+
+        public FrmTransDate() : base("تحويل التاريخ", "Convert dates")
+        {
+            Controls.Remove(Grid);
+            Size = new Size(360, 200);
+            Controls.AddRange(new Control[] { butToG, txtHDate, butToH, txtGDate });
+            butToH.Click += (s, e) => { if (VarGeneral.CheckDate(txtGDate.Text)) txtHDate.Text = n.GregToHijri(txtGDate.Text, "yyyy/MM/dd"); };
+            butToG.Click += (s, e) => { if (n.IsHijri(txtHDate.Text)) txtGDate.Text = n.HijriToGreg(txtHDate.Text, "yyyy/MM/dd"); };
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            butToH.Text = LangArEn == 0 ? "ميلادي إلى هجري" : "Gregorian to Hijri";
+            butToG.Text = LangArEn == 0 ? "هجري إلى ميلادي" : "Hijri to Gregorian";
+        }
+    }
+
+    /// <summary>Shows the server's date in both calendars so the user can check the machine's date at start.</summary>
+    public class FrmTransDateSync : FrmTransDate
+    {
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Text = LangArEn == 0 ? "تاريخ اليوم" : "Today's date";
+            txtGDate.Text = VarGeneral.Gdate;
+            txtHDate.Text = VarGeneral.Hdate;
+        }
+    }
+}
