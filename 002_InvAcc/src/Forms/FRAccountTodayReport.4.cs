@@ -18,11 +18,9 @@ namespace InvAcc.Forms
             // While one lookup thread is running, further calls return here, so at most one thread
             // fills the fields at a time.
             if (stopFillAutoAcc) return;
-            // Only "ALL" gets past this point. Because of that, every AccType and invtyp_ test
-            // below is true and every field is filled.
-            if (AccType != "ALL") return;
+            // "ALL" fills every field; a payment kind with an invoice type fills that one field.
             // The database reads run off the UI thread so the form stays responsive. All control
-            // text updates below therefore go through BeginInvoke.
+            // text updates below go through Invoke, which runs before AccDef_ is reused.
             Thread thr = new Thread(() =>
             {
                 try
@@ -435,28 +433,28 @@ namespace InvAcc.Forms
                             // The code is trimmed before the lookup because stored codes may carry
                             // padding.
                             AccDef_ = db.StockAccDefWithOutBalance(slAccCredit0_.Trim());
-                            // BeginInvoke queues the update on the control's UI thread and returns
-                            // at once. LangArEn 0 selects the Arabic name, and any other value
+                            // Invoke runs the update on the control's UI thread and waits
+                            // for it. LangArEn 0 selects the Arabic name, and any other value
                             // selects the English name.
-                            txtSaleCash.BeginInvoke(new MethodInvoker(() => txtSaleCash.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtSaleCash.Invoke(new MethodInvoker(() => txtSaleCash.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 2)
                         {
                             txtPurchCash.Tag = slAccDebit0_;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccDebit0_.Trim());
-                            txtPurchCash.BeginInvoke(new MethodInvoker(() => txtPurchCash.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtPurchCash.Invoke(new MethodInvoker(() => txtPurchCash.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 3)
                         {
                             txtSaleReturnCash.Tag = prAccDebit0_;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccDebit0_.Trim());
-                            txtSaleReturnCash.BeginInvoke(new MethodInvoker(() => txtSaleReturnCash.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtSaleReturnCash.Invoke(new MethodInvoker(() => txtSaleReturnCash.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 4)
                         {
                             txtPurchReturnCash.Tag = prAccCredit0_;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccCredit0_.Trim());
-                            txtPurchReturnCash.BeginInvoke(new MethodInvoker(() => txtPurchReturnCash.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtPurchReturnCash.Invoke(new MethodInvoker(() => txtPurchReturnCash.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                     }
                     // Network payments use suffix 2 of each setting.
@@ -466,25 +464,25 @@ namespace InvAcc.Forms
                         {
                             txtSaleNetwork.Tag = slAccCredit2_;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccCredit2_.Trim());
-                            txtSaleNetwork.BeginInvoke(new MethodInvoker(() => txtSaleNetwork.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtSaleNetwork.Invoke(new MethodInvoker(() => txtSaleNetwork.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 2)
                         {
                             txtPurchNetwork.Tag = slAccDebit2_;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccDebit2_.Trim());
-                            txtPurchNetwork.BeginInvoke(new MethodInvoker(() => txtPurchNetwork.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtPurchNetwork.Invoke(new MethodInvoker(() => txtPurchNetwork.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 3)
                         {
                             txtSaleReturnNetwork.Tag = prAccDebit2_;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccDebit2_.Trim());
-                            txtSaleReturnNetwork.BeginInvoke(new MethodInvoker(() => txtSaleReturnNetwork.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtSaleReturnNetwork.Invoke(new MethodInvoker(() => txtSaleReturnNetwork.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 4)
                         {
                             txtPurchReturnNetwork.Tag = prAccCredit2_;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccCredit2_.Trim());
-                            txtPurchReturnNetwork.BeginInvoke(new MethodInvoker(() => txtPurchReturnNetwork.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtPurchReturnNetwork.Invoke(new MethodInvoker(() => txtPurchReturnNetwork.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                     }
                     // Transfer payments use suffix 5 of each setting.
@@ -494,25 +492,25 @@ namespace InvAcc.Forms
                         {
                             txtSaleTrans.Tag = slAccCredit5_;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccCredit5_.Trim());
-                            txtSaleTrans.BeginInvoke(new MethodInvoker(() => txtSaleTrans.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtSaleTrans.Invoke(new MethodInvoker(() => txtSaleTrans.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 2)
                         {
                             txtPurchTrans.Tag = slAccDebit5_;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccDebit5_.Trim());
-                            txtPurchTrans.BeginInvoke(new MethodInvoker(() => txtPurchTrans.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtPurchTrans.Invoke(new MethodInvoker(() => txtPurchTrans.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 3)
                         {
                             txtSaleReturnTrans.Tag = prAccDebit5_;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccDebit5_.Trim());
-                            txtSaleReturnTrans.BeginInvoke(new MethodInvoker(() => txtSaleReturnTrans.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtSaleReturnTrans.Invoke(new MethodInvoker(() => txtSaleReturnTrans.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 4)
                         {
                             txtPurchReturnTrans.Tag = prAccCredit5_;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccCredit5_.Trim());
-                            txtPurchReturnTrans.BeginInvoke(new MethodInvoker(() => txtPurchReturnTrans.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtPurchReturnTrans.Invoke(new MethodInvoker(() => txtPurchReturnTrans.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                     }
                     // Credit payments use suffix 1 of each setting.
@@ -522,25 +520,25 @@ namespace InvAcc.Forms
                         {
                             txtSaleCredit.Tag = slAccCredit1_;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccCredit1_.Trim());
-                            txtSaleCredit.BeginInvoke(new MethodInvoker(() => txtSaleCredit.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtSaleCredit.Invoke(new MethodInvoker(() => txtSaleCredit.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 2)
                         {
                             txtPurchCredit.Tag = slAccDebit1_;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccDebit1_.Trim());
-                            txtPurchCredit.BeginInvoke(new MethodInvoker(() => txtPurchCredit.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtPurchCredit.Invoke(new MethodInvoker(() => txtPurchCredit.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                         if (AccType == "ALL" || invtyp_ == 3)
                         {
                             txtSaleReturnCredit.Tag = prAccDebit1_;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccDebit1_.Trim());
-                            txtSaleReturnCredit.BeginInvoke(new MethodInvoker(() => txtSaleReturnCredit.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtSaleReturnCredit.Invoke(new MethodInvoker(() => txtSaleReturnCredit.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
-                        if (AccType == "ALL" || invtyp_ == 6)
+                        if (AccType == "ALL" || invtyp_ == 4)
                         {
                             txtPurchReturnCredit.Tag = prAccCredit1_;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccCredit1_.Trim());
-                            txtPurchReturnCredit.BeginInvoke(new MethodInvoker(() => txtPurchReturnCredit.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            txtPurchReturnCredit.Invoke(new MethodInvoker(() => txtPurchReturnCredit.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
                         }
                     }
                     // Opposite-side fields, the ones ending in 2. These show "***" whenever no
@@ -556,29 +554,29 @@ namespace InvAcc.Forms
                             AccDef_ = db.StockAccDefWithOutBalance(slAccDebit0.Trim());
                             // The null check comes first, so AccDef_ID is only read when a record
                             // came back. An ID of zero or less is treated as no account.
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleCash2.BeginInvoke(new MethodInvoker(() => txtSaleCash2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtSaleCash2.BeginInvoke(new MethodInvoker(() => txtSaleCash2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleCash2.Invoke(new MethodInvoker(() => txtSaleCash2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtSaleCash2.Invoke(new MethodInvoker(() => txtSaleCash2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 2)
                         {
                             txtPurchCash2.Tag = slAccCredit0;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccCredit0.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchCash2.BeginInvoke(new MethodInvoker(() => txtPurchCash2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtPurchCash2.BeginInvoke(new MethodInvoker(() => txtPurchCash2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchCash2.Invoke(new MethodInvoker(() => txtPurchCash2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtPurchCash2.Invoke(new MethodInvoker(() => txtPurchCash2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 3)
                         {
                             txtSaleReturnCash2.Tag = prAccDebit0;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccDebit0.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleReturnCash2.BeginInvoke(new MethodInvoker(() => txtSaleReturnCash2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtSaleReturnCash2.BeginInvoke(new MethodInvoker(() => txtSaleReturnCash2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleReturnCash2.Invoke(new MethodInvoker(() => txtSaleReturnCash2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtSaleReturnCash2.Invoke(new MethodInvoker(() => txtSaleReturnCash2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 4)
                         {
                             txtPurchReturnCash2.Tag = prAccCredit0;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccCredit0.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchReturnCash2.BeginInvoke(new MethodInvoker(() => txtPurchReturnCash2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtPurchReturnCash2.BeginInvoke(new MethodInvoker(() => txtPurchReturnCash2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchReturnCash2.Invoke(new MethodInvoker(() => txtPurchReturnCash2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtPurchReturnCash2.Invoke(new MethodInvoker(() => txtPurchReturnCash2.Text = "***"));
                         }
                     }
                     // Network opposite side, from suffix 2.
@@ -588,29 +586,29 @@ namespace InvAcc.Forms
                         {
                             txtSaleNetwork2.Tag = slAccDebit2;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccDebit2.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleNetwork2.BeginInvoke(new MethodInvoker(() => txtSaleNetwork2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtSaleNetwork2.BeginInvoke(new MethodInvoker(() => txtSaleNetwork2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleNetwork2.Invoke(new MethodInvoker(() => txtSaleNetwork2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtSaleNetwork2.Invoke(new MethodInvoker(() => txtSaleNetwork2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 2)
                         {
                             txtPurchNetwork2.Tag = slAccCredit2;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccCredit2.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchNetwork2.BeginInvoke(new MethodInvoker(() => txtPurchNetwork2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtPurchNetwork2.BeginInvoke(new MethodInvoker(() => txtPurchNetwork2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchNetwork2.Invoke(new MethodInvoker(() => txtPurchNetwork2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtPurchNetwork2.Invoke(new MethodInvoker(() => txtPurchNetwork2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 3)
                         {
                             txtSaleReturnNetwork2.Tag = prAccCredit2;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccCredit2.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleReturnNetwork2.BeginInvoke(new MethodInvoker(() => txtSaleReturnNetwork2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtSaleReturnNetwork2.BeginInvoke(new MethodInvoker(() => txtSaleReturnNetwork2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleReturnNetwork2.Invoke(new MethodInvoker(() => txtSaleReturnNetwork2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtSaleReturnNetwork2.Invoke(new MethodInvoker(() => txtSaleReturnNetwork2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 4)
                         {
                             txtPurchReturnNetwork2.Tag = prAccDebit2;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccDebit2.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchReturnNetwork2.BeginInvoke(new MethodInvoker(() => txtPurchReturnNetwork2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtPurchReturnNetwork2.BeginInvoke(new MethodInvoker(() => txtPurchReturnNetwork2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchReturnNetwork2.Invoke(new MethodInvoker(() => txtPurchReturnNetwork2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtPurchReturnNetwork2.Invoke(new MethodInvoker(() => txtPurchReturnNetwork2.Text = "***"));
                         }
                     }
                     // Transfer opposite side, from suffix 5.
@@ -620,29 +618,29 @@ namespace InvAcc.Forms
                         {
                             txtSaleTrans2.Tag = slAccDebit5;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccDebit5.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleTrans2.BeginInvoke(new MethodInvoker(() => txtSaleTrans2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtSaleTrans2.BeginInvoke(new MethodInvoker(() => txtSaleTrans2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleTrans2.Invoke(new MethodInvoker(() => txtSaleTrans2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtSaleTrans2.Invoke(new MethodInvoker(() => txtSaleTrans2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 2)
                         {
                             txtPurchTrans2.Tag = slAccCredit5;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccCredit5.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchTrans2.BeginInvoke(new MethodInvoker(() => txtPurchTrans2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtPurchTrans2.BeginInvoke(new MethodInvoker(() => txtPurchTrans2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchTrans2.Invoke(new MethodInvoker(() => txtPurchTrans2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtPurchTrans2.Invoke(new MethodInvoker(() => txtPurchTrans2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 3)
                         {
                             txtSaleReturnTrans2.Tag = prAccCredit5;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccCredit5.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleReturnTrans2.BeginInvoke(new MethodInvoker(() => txtSaleReturnTrans2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtSaleReturnTrans2.BeginInvoke(new MethodInvoker(() => txtSaleReturnTrans2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleReturnTrans2.Invoke(new MethodInvoker(() => txtSaleReturnTrans2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtSaleReturnTrans2.Invoke(new MethodInvoker(() => txtSaleReturnTrans2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 4)
                         {
                             txtPurchReturnTrans2.Tag = prAccDebit5;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccDebit5.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchReturnTrans2.BeginInvoke(new MethodInvoker(() => txtPurchReturnTrans2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtPurchReturnTrans2.BeginInvoke(new MethodInvoker(() => txtPurchReturnTrans2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchReturnTrans2.Invoke(new MethodInvoker(() => txtPurchReturnTrans2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtPurchReturnTrans2.Invoke(new MethodInvoker(() => txtPurchReturnTrans2.Text = "***"));
                         }
                     }
                     // Credit opposite side, from suffix 1.
@@ -652,29 +650,29 @@ namespace InvAcc.Forms
                         {
                             txtSaleCredit2.Tag = slAccDebit1;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccDebit1.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleCredit2.BeginInvoke(new MethodInvoker(() => txtSaleCredit2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtSaleCredit2.BeginInvoke(new MethodInvoker(() => txtSaleCredit2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleCredit2.Invoke(new MethodInvoker(() => txtSaleCredit2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtSaleCredit2.Invoke(new MethodInvoker(() => txtSaleCredit2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 2)
                         {
                             txtPurchCredit2.Tag = slAccCredit1;
                             AccDef_ = db.StockAccDefWithOutBalance(slAccCredit1.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchCredit2.BeginInvoke(new MethodInvoker(() => txtPurchCredit2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtPurchCredit2.BeginInvoke(new MethodInvoker(() => txtPurchCredit2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchCredit2.Invoke(new MethodInvoker(() => txtPurchCredit2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtPurchCredit2.Invoke(new MethodInvoker(() => txtPurchCredit2.Text = "***"));
                         }
                         if (AccType == "ALL" || invtyp_ == 3)
                         {
                             txtSaleReturnCredit2.Tag = prAccCredit1;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccCredit1.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleReturnCredit2.BeginInvoke(new MethodInvoker(() => txtSaleReturnCredit2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtSaleReturnCredit2.BeginInvoke(new MethodInvoker(() => txtSaleReturnCredit2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtSaleReturnCredit2.Invoke(new MethodInvoker(() => txtSaleReturnCredit2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtSaleReturnCredit2.Invoke(new MethodInvoker(() => txtSaleReturnCredit2.Text = "***"));
                         }
-                        if (AccType == "ALL" || invtyp_ == 6)
+                        if (AccType == "ALL" || invtyp_ == 4)
                         {
                             txtPurchReturnCredit2.Tag = prAccDebit1;
                             AccDef_ = db.StockAccDefWithOutBalance(prAccDebit1.Trim());
-                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchReturnCredit2.BeginInvoke(new MethodInvoker(() => txtPurchReturnCredit2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
-                            else txtPurchReturnCredit2.BeginInvoke(new MethodInvoker(() => txtPurchReturnCredit2.Text = "***"));
+                            if (AccDef_ != null && AccDef_.AccDef_ID > 0) txtPurchReturnCredit2.Invoke(new MethodInvoker(() => txtPurchReturnCredit2.Text = (LangArEn == 0) ? AccDef_.Arb_Des : AccDef_.Eng_Des));
+                            else txtPurchReturnCredit2.Invoke(new MethodInvoker(() => txtPurchReturnCredit2.Text = "***"));
                         }
                     }
                 }

@@ -123,6 +123,7 @@ namespace InvAcc.Forms
                 if (!string.IsNullOrEmpty(TaxAccPurch)) strTax = strTax + (string.IsNullOrEmpty(strTax) ? " " : " ,") + TaxAccPurch.Trim();
                 if (!string.IsNullOrEmpty(TaxAccSaleReturn)) strTax = strTax + (string.IsNullOrEmpty(strTax) ? " " : " ,") + TaxAccSaleReturn.Trim();
                 if (!string.IsNullOrEmpty(TaxAccPurchReturn)) strTax = strTax + (string.IsNullOrEmpty(strTax) ? " " : " ,") + TaxAccPurchReturn.Trim();
+                if (string.IsNullOrEmpty(strTax)) strTax = " '' ";
 
                 Where_ = Where_ + 
                 " and (((((T_GDDET.AccNoDestruction <> 4 and T_GDDET.AccNo Not IN (" + strTax + ")) and (select max(T_INVHED.InvCashPay) from T_INVHED where T_INVHED.GadeId = T_GDHEAD.gdhead_ID  or T_INVHED.TaxGaidID = T_GDHEAD.gdhead_ID ) = 1) " +
@@ -294,11 +295,11 @@ namespace InvAcc.Forms
                 && CheckDate(txtMToDate.Text) && txtMToDate.Text.Length == 10 && CheckTime(txtMFromTime.Text) && CheckTime(txtMToTime.Text))
             {
                 if (int.Parse(txtMFromDate.Text.Substring(0, 4)) < 1800)
-                    Where_ = Where_ + " and (( T_InvHed.HDat  = '" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim() + "'))  " +
-                                                                    "or ( T_InvHed.HDat  = '" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim() + "')))";
+                    Where_ = Where_ + " and (( T_InvHed.HDat  > '" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.HDat = '" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim() + "')))  " +
+                                                                    "and ( T_InvHed.HDat  < '" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.HDat = '" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim() + "'))))";
                 else
-                    Where_ = Where_ + " and (( T_InvHed.GDat  = '" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim() + "'))  " +
-                                                                    "or ( T_InvHed.GDat  = '" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim() + "')))";
+                    Where_ = Where_ + " and (( T_InvHed.GDat  > '" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.GDat = '" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim() + "')))  " +
+                                                                    "and ( T_InvHed.GDat  < '" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.GDat = '" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim() + "'))))";
 
 
             }

@@ -1033,9 +1033,9 @@ namespace InvAcc.Forms
             this.combobox_RepType.FormattingEnabled = true;
             this.combobox_RepType.Name = "combobox_RepType";
             this.combobox_RepType.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.combobox_RepType.SelectedIndexChanged += new System.EventHandler(this.CmbInvType_SelectedIndexChanged);
+            this.combobox_RepType.SelectedIndexChanged += new System.EventHandler(this.combobox_RepType_SelectedIndexChanged);
             this.combobox_RepType.SelectedValueChanged += new System.EventHandler(this.CmbInvType_SelectedValueChanged);
-            this.combobox_RepType.EnabledChanged += new System.EventHandler(this.CmbInvType_EnabledChanged);
+            this.combobox_RepType.EnabledChanged += new System.EventHandler(this.combobox_RepType_EnabledChanged);
             // 
             // label23
             // 

@@ -160,16 +160,16 @@ namespace InvAcc.Forms
                     && GeneralM.VarGeneral.CheckTime(txtMFromTime.Text) && GeneralM.VarGeneral.CheckTime(txtMToTime.Text))
                 {
                     if (checkBox_DatePay.Checked)
-                        SKel += " and (( T_InvHed.EstDat  = '" + DateHandler.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + SqlText(txtMFromTime.Text.Trim()) + "'))  "
-                                + "or ( T_InvHed.EstDat  = '" + DateHandler.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + SqlText(txtMToTime.Text.Trim()) + "')))";
+                        SKel += " and (( T_InvHed.EstDat  > '" + DateHandler.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.EstDat = '" + DateHandler.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + SqlText(txtMFromTime.Text.Trim()) + "')))  "
+                                + "and ( T_InvHed.EstDat  < '" + DateHandler.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.EstDat = '" + DateHandler.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + SqlText(txtMToTime.Text.Trim()) + "'))))";
                     else
                     {
                         if (int.Parse(txtMFromDate.Text.Substring(0, 4)) < 1800)
-                            SKel += " and (( T_InvHed.HDat  = '" + DateHandler.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + SqlText(txtMFromTime.Text.Trim()) + "'))  "
-                                + "or ( T_InvHed.HDat  = '" + DateHandler.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + SqlText(txtMToTime.Text.Trim()) + "')))";
+                            SKel += " and (( T_InvHed.HDat  > '" + DateHandler.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.HDat = '" + DateHandler.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + SqlText(txtMFromTime.Text.Trim()) + "')))  "
+                                + "and ( T_InvHed.HDat  < '" + DateHandler.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.HDat = '" + DateHandler.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + SqlText(txtMToTime.Text.Trim()) + "'))))";
                         else
-                            SKel += " and (( T_InvHed.GDat  = '" + DateHandler.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + SqlText(txtMFromTime.Text.Trim()) + "'))  "
-                                     + "or ( T_InvHed.GDat  = '" + DateHandler.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + SqlText(txtMToTime.Text.Trim()) + "')))";
+                            SKel += " and (( T_InvHed.GDat  > '" + DateHandler.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.GDat = '" + DateHandler.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + SqlText(txtMFromTime.Text.Trim()) + "')))  "
+                                     + "and ( T_InvHed.GDat  < '" + DateHandler.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "' or (T_InvHed.GDat = '" + DateHandler.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + SqlText(txtMToTime.Text.Trim()) + "'))))";
                     }
                 }
                 else

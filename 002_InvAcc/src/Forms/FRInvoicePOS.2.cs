@@ -225,7 +225,7 @@ namespace InvAcc.Forms
                 }
                 catch { }
             }
-            if (!string.IsNullOrEmpty(txtCustNo.Text))
+            if (!string.IsNullOrEmpty(txtCustNo.Text) || GeneralM.VarGeneral.RepAccAccounting)
             {
 
 
@@ -390,7 +390,7 @@ namespace InvAcc.Forms
                 }
                 catch { }
             }
-            if (!string.IsNullOrEmpty(txtCustNo.Text))
+            if (!string.IsNullOrEmpty(txtCustNo.Text) || GeneralM.VarGeneral.RepAccAccounting)
             {
                 if(GeneralM.VarGeneral.RepAccAccounting)
                 {

@@ -46,7 +46,7 @@ namespace InvAcc.Forms
                     }
                     try
                     {
-                        if ((txtCustNo.Text.Trim() == TaxAccSale.Trim() || txtCustNo.Text.Trim() == TaxAccSaleReturn.Trim() || txtCustNo.Text.Trim() == TaxAccPurch.Trim() || txtCustNo.Text.Trim() == TaxAccPurchReturn.Trim()) && checkBox_MixByGadNo.Checked)
+                        if ((Convert.ToString(txtAccNameR.Tag).Trim() == TaxAccSale.Trim() || Convert.ToString(txtAccNameR.Tag).Trim() == TaxAccSaleReturn.Trim() || Convert.ToString(txtAccNameR.Tag).Trim() == TaxAccPurch.Trim() || Convert.ToString(txtAccNameR.Tag).Trim() == TaxAccPurchReturn.Trim()) && checkBox_MixByGadNo.Checked)
                             checkBox_MixByGadNo.Checked = false;
                     }
                     catch { }

@@ -778,6 +778,7 @@ namespace InvAcc.Forms
             this.ChkCash.CheckSignSize = new System.Drawing.Size(170, 170);
             this.ChkCash.CheckState = System.Windows.Forms.CheckState.Checked;
             this.ChkCash.Name = "ChkCash";
+            this.ChkCash.Tag = " T_InvHed.InvCashPay ";
             this.ChkCash.Stretch = true;
             this.ChkCash.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.checkBoxItem1});
@@ -809,6 +810,7 @@ namespace InvAcc.Forms
             this.ChkCredit.CheckSignSize = new System.Drawing.Size(170, 170);
             this.ChkCredit.CheckState = System.Windows.Forms.CheckState.Checked;
             this.ChkCredit.Name = "ChkCredit";
+            this.ChkCredit.Tag = " T_InvHed.InvCashPay ";
             this.ChkCredit.Stretch = true;
             this.ChkCredit.TextColor = System.Drawing.SystemColors.HotTrack;
             resources.ApplyResources(this.ChkCredit, "ChkCredit");

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace InvAcc.Forms
 {
-    public class FRItemsTransfPOS : DevComponents.DotNetBar.Metro.MetroAppForm
+    public partial class FRItemsTransfPOS : DevComponents.DotNetBar.Metro.MetroAppForm
     {
 
         private Stock_Data.Stock_DataDataContext dbInstance;
@@ -2127,6 +2127,7 @@ namespace InvAcc.Forms
             this.ChkCash.CheckSignSize = new System.Drawing.Size(170, 170);
             this.ChkCash.CheckState = System.Windows.Forms.CheckState.Checked;
             this.ChkCash.Name = "ChkCash";
+            this.ChkCash.Tag = " T_InvHed.InvCashPay ";
             this.ChkCash.Stretch = true;
             this.ChkCash.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.checkBoxItem1});
@@ -2158,6 +2159,7 @@ namespace InvAcc.Forms
             this.ChkCredit.CheckSignSize = new System.Drawing.Size(170, 170);
             this.ChkCredit.CheckState = System.Windows.Forms.CheckState.Checked;
             this.ChkCredit.Name = "ChkCredit";
+            this.ChkCredit.Tag = " T_InvHed.InvCashPay ";
             this.ChkCredit.Stretch = true;
             this.ChkCredit.TextColor = System.Drawing.SystemColors.HotTrack;
             // 

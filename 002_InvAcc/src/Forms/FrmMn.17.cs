@@ -548,7 +548,7 @@ namespace InvAcc.Forms
                 }
                 catch { }
                 VarGeneral.InvType = 1;
-                FRInvoice Frm = new FRInvoice(1, LangArEn);
+                FRInvoiceOLD Frm = new FRInvoiceOLD(1, LangArEn);
                 Frm.Tag = LangArEn.ToString();
                 Frm._vInvTyp_ = 9000;
                 Frm._RepMethod_ = "BtnProfitDetails_Details";
@@ -615,11 +615,11 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReport_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
 
             // InvType must be set before the invoice form is constructed.
             VarGeneral.InvType = 1;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             Frm.TopMost = true;
             Frm.Show();

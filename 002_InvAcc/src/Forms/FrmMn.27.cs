@@ -417,9 +417,9 @@ namespace InvAcc.Forms
             {
                 // Setting 146 must be on; otherwise the transfer form is silently not opened.
                 if (!VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 146)) return;
-                if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+                if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
 
-                var FM = new FRItemsTransf();
+                var FM = new FRItemsTransfPOS(LangArEn);
                 FM.Tag = LangArEn;
                 FM.StartPosition = FormStartPosition.CenterScreen;
                 FM.PanelTORLADOR.Visible = true;

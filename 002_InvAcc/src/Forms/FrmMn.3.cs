@@ -157,12 +157,12 @@ namespace InvAcc.Forms
 
         private void buttonItem_ItemDataMove_Click(object sender, EventArgs e)
         {
-            // This is the only handler that sets no InvType before opening FRItemsTransf. The form
+            // This is the only handler that sets no InvType before opening FRItemsTransfPOS. The form
             // therefore sees whatever value an earlier handler left behind.
             try
             {
-                if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
-                FRItemsTransf InvRep = new FRItemsTransf();
+                if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
+                FRItemsTransfPOS InvRep = new FRItemsTransfPOS(LangArEn);
                 InvRep.Tag = LangArEn;
                 InvRep.StartPosition = FormStartPosition.CenterScreen;
                 InvRep.Text = buttonItem_ItemDataMove.Text;
@@ -174,13 +174,13 @@ namespace InvAcc.Forms
 
         private void buttonItem_MoveSalse_Click(object sender, EventArgs e)
         {
-            // FRItemsTransf is shared by every movement handler below, and each handler differs
+            // FRItemsTransfPOS is shared by every movement handler below, and each handler differs
             // only in the InvType it sets. The numbers match the screens they follow: 14 for
             // opening quantities, 17 for payment orders and 20 for payment order returns. That
             // keeps a movement report aligned with its entry screen.
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 1;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -189,9 +189,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MovePurchaseInv_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 2;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -200,9 +200,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MoveSalesReturn_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 3;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -211,11 +211,11 @@ namespace InvAcc.Forms
 
         private void buttonItem_MoveSalesReAdd_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             // The value 34 belongs to sales re-add, next to 3 for sales returns. In the same way,
             // 35 belongs to purchase re-add, next to 4 for purchase returns.
             GeneralM.VarGeneral.InvType = 34;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -224,9 +224,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MovePurchaseReturn_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 4;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -235,9 +235,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MovePurchaseReAdd_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 35;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -246,9 +246,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MoveTransferIn_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 5;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -257,9 +257,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MoveTransferOut_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 6;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -268,9 +268,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MoveCustQutation_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 7;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -279,9 +279,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MoveSuppQutation_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 8;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -290,9 +290,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MovePurchaseOrder_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 9;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -301,9 +301,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MoveStockAdjustment_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 10;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -312,9 +312,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MoveOpenQuantities_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 14;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -323,9 +323,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MovePaymentOrder_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 17;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -334,9 +334,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_MovePaymentOReturn_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransf")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRItemsTransfPOS")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 20;
-            FRItemsTransf Inv = new FRItemsTransf();
+            FRItemsTransfPOS Inv = new FRItemsTransfPOS(LangArEn);
             Inv.Tag = LangArEn;
             Inv.StartPosition = FormStartPosition.CenterScreen;
             Inv.TopMost = true;
@@ -345,12 +345,12 @@ namespace InvAcc.Forms
 
         private void buttonItem_RepAccRecords_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRAccount")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRAccountOLD")).ToList().Count > 0) return;
             // InvType 1 is reused by several screens: item data, sales movement, the account
             // records, the general ledger, the trial balance of movements and the customer
             // balance. Each form gives the number its own meaning.
             GeneralM.VarGeneral.InvType = 1;
-            FRAccount Inv = new FRAccount();
+            FRAccountOLD Inv = new FRAccountOLD();
             Inv.Tag = LangArEn;
             Inv.TopMost = true;
             Inv.Show();
@@ -370,9 +370,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_RepGeneralLed_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRAccountTranc")).ToList().Count > 0) return;
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRAccountReportOLD")).ToList().Count > 0) return;
             GeneralM.VarGeneral.InvType = 1;
-            FRAccountTranc InvRep = new FRAccountTranc();
+            FRAccountReportOLD InvRep = new FRAccountReportOLD();
             // These four invoice search controls are shown only when the main window's invoices
             // panel is visible. They are set after construction and before Show, so the form opens
             // with them already hidden or shown. The general daily handler below repeats the same
@@ -388,11 +388,11 @@ namespace InvAcc.Forms
 
         private void buttonItem_RepGeneralDaily_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRAccountTranc")).ToList().Count > 0) return;
-            // The general daily view opens the same FRAccountTranc form as the ledger, with
+            if (Application.OpenForms.OfType<Form>().Where(form => string.Equals(form.Name, "FRAccountReportOLD")).ToList().Count > 0) return;
+            // The general daily view opens the same FRAccountReportOLD form as the ledger, with
             // InvType 2 instead of 1. Only one of the two can be open at a time.
             GeneralM.VarGeneral.InvType = 2;
-            FRAccountTranc InvRep = new FRAccountTranc();
+            FRAccountReportOLD InvRep = new FRAccountReportOLD();
             InvRep.label10.Visible = sideBarPanelItem_Invioces.Visible;
             InvRep.txtInvNo.Visible = sideBarPanelItem_Invioces.Visible;
             InvRep.button_SrchInvNo.Visible = sideBarPanelItem_Invioces.Visible;

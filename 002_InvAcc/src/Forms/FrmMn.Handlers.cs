@@ -435,13 +435,13 @@ namespace InvAcc.Forms
             frm.Show();
         }
 
-        // Invoice reports: FRInvoice reads the invoice type from InvType (1 sales, 3 sales return,
+        // Invoice reports: FRInvoiceOLD reads the invoice type from InvType (1 sales, 3 sales return,
         // 2 purchases, 4 purchase return); the caption of the clicked item names the window.
         private void buttonItem_InvoiceReportSales_Short_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 1;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -450,9 +450,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportSales_Details_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 1;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -461,9 +461,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportSalesReturnShort_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 3;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -472,9 +472,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportSalesReturnDetails_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 3;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -483,9 +483,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportSalesAndReturn_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 1;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -494,9 +494,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportSalesAndReturnShort_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 1;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -505,9 +505,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportSalesAndReturnDetails_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 1;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -516,9 +516,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportProfit_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 1;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -527,9 +527,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportReturnProfit_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 3;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -538,9 +538,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportPurchShort_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 2;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -549,9 +549,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportPurchDetails_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 2;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -560,9 +560,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportPurchReturnShort_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 4;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -571,9 +571,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportPurchReturnDetails_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 4;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -582,9 +582,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportPurchAndReturnShort_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 2;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -593,9 +593,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportPurchAndReturnDetails_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = 2;
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;
@@ -604,9 +604,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_InvoiceReportVat_Click(object sender, EventArgs e)
         {
-            if (IsFormOpen(new FRInvoice(0, LangArEn))) return;
+            if (IsFormOpen(new FRInvoiceOLD(0, LangArEn))) return;
             VarGeneral.InvType = (sender == buttonItem_InvoiceReportVat2 ? 2 : 1);
-            FRInvoice Frm = new FRInvoice(0, LangArEn);
+            FRInvoiceOLD Frm = new FRInvoiceOLD(0, LangArEn);
             Frm.Tag = LangArEn.ToString();
             if (sender is DevComponents.DotNetBar.ButtonItem) Frm.Text = ((DevComponents.DotNetBar.ButtonItem)sender).Text;
             Frm.TopMost = true;

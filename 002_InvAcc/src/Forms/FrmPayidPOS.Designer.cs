@@ -1142,7 +1142,7 @@ namespace InvAcc.Forms
                     if (!Microsoft.VisualBasic.Information.IsNumeric(this.txtTax.Tag.ToString())) this.txtTax.Tag = "0";
                 }
                 catch { }
-                if (Payment_Loc + NetWork_Loc + Visa_Loc == 0)
+                if (Payment_Loc + NetWork_Loc + Trans_Loc + Visa_Loc == 0)
                     txtPaymentLoc.Value = vNet;
                 else
                 {
@@ -1248,7 +1248,7 @@ namespace InvAcc.Forms
             if (
                 Math.Round(IsTaxGaid ? this.txtPayment.Value + Math.Abs(this.txtSteel.Value) : this.txtPayment.Value + Math.Abs(this.txtSteel.Value), 2) !=
                 Math.Round(IsTaxGaid ? vNet : vNet, 2) ||
-                 !(Math.Round(txtPaymentLoc.Value + doubleInput_NetWorkLoc.Value + doubleInput_TransPayLoc.Value + doubleInput_VisaLoc.Value, 2) == Math.Round((IsTaxGaid ? vNet : vNet) - BankComm, 2)
+                 !(Math.Round(txtPaymentLoc.Value + doubleInput_NetWorkLoc.Value + doubleInput_TransPayLoc.Value + doubleInput_VisaLoc.Value, 2) == Math.Round((IsTaxGaid ? vNet : vNet) - ((IsGaidBankComm && BankComm > 0 && IsBankCommCalc) ? BankComm : 0), 2)
                  )
                 )
             {
@@ -1949,8 +1949,6 @@ namespace InvAcc.Forms
                 {
                     if (DirPosition == 1)
                     {
-                        if (FirstOpSts)
-                            button_Bac_Click(sender, e);
                         if (ControlNo == 1)
                             this.txtPaymentLoc.Text = Math.Truncate(double.Parse(txtPaymentLoc.Text)) + ".6";
                         else if (ControlNo == 2)

@@ -22,13 +22,13 @@ namespace InvAcc.Forms
     /// </summary>
     public class NearPayService
     {
-        private readonly string merchantUuid = VarGeneral.Settings_Sys.NewColumStr14;
-        private readonly string terminalId = VarGeneral.Settings_Sys.NewColumStr15;
+        private readonly string merchantUuid = VarGeneral.Settings_Sys?.NewColumStr14;
+        private readonly string terminalId = VarGeneral.Settings_Sys?.NewColumStr15;
         /// <summary>
         /// Settings are read once, when the instance is built. A null or empty URL setting falls
         /// back to the sandbox proxy.
         /// </summary>
-        private readonly string baseUrl = !string.IsNullOrEmpty(VarGeneral.Settings_Sys.NewColumStr13) ? VarGeneral.Settings_Sys.NewColumStr13 : "https://sandbox-api.nearpay.io/proxy/operations";
+        private readonly string baseUrl = !string.IsNullOrEmpty(VarGeneral.Settings_Sys?.NewColumStr13) ? VarGeneral.Settings_Sys.NewColumStr13 : "https://sandbox-api.nearpay.io/proxy/operations";
 
         public string Token { get; private set; }
         public string RoomId { get; private set; }

@@ -27,23 +27,23 @@ namespace InvAcc.Forms
         /// </summary>
         internal static string AddDays(string date, int days)
         {
-            try
-            {
-                if (!VarGeneral.CheckDate(date)) return date;
-                SSSDateTime.Date.HijriGreg.HijriGregDates n = new SSSDateTime.Date.HijriGreg.HijriGregDates();
-                Framework.Date.HijriGregDates H = new Framework.Date.HijriGregDates();
-                if (n.IsHijri(date))
-                {
-                    // Hijri text is moved through its Gregorian day and written back as Hijri.
-                    DateTime g = Convert.ToDateTime(H.FormatGreg(date, "yyyy/MM/dd")).AddDays(days);
-                    return H.FormatHijri(g.ToString("yyyy/MM/dd"), "yyyy/MM/dd");
-                }
-                return Convert.ToDateTime(H.FormatGreg(date, "yyyy/MM/dd")).AddDays(days).ToString("yyyy/MM/dd");
-            }
-            catch
-            {
-                return date;
-            }
+            if (!VarGeneral.CheckDate(date)) return date;
+            SSSDateTime.Date.HijriGreg.HijriGregDates n = new SSSDateTime.Date.HijriGreg.HijriGregDates();
+            string g = n.GDateAdd2(date, days);
+            if (g == "") return date;
+            return n.IsHijri(date) ? n.FormatHijri(g, "yyyy/MM/dd") : g;
+        }
+
+        /// <summary>
+        /// The Gregorian day (yyyy/MM/dd) a Gregorian or Hijri date moved by days lands on; the
+        /// callers format it back into the calendar the date was typed in. "" when the text is no date.
+        /// </summary>
+        internal static string GDateAdd2(this SSSDateTime.Date.HijriGreg.HijriGregDates n, string date, int days)
+        {
+            DateTime g;
+            if (!DateTime.TryParseExact(n.FormatGreg(date, "yyyy/MM/dd"), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out g))
+                return "";
+            return g.AddDays(days).ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace InvAcc.Screens
     public class TableScreen : Form
     {
         private readonly string titleA, titleE;
-        private readonly List<KeyValuePair<PropertyInfo, object>> filters = new List<KeyValuePair<PropertyInfo, object>>();
+        private readonly List<KeyValuePair<PropertyInfo, Func<object>>> filters = new List<KeyValuePair<PropertyInfo, Func<object>>>();
         private readonly List<object> deleted = new List<object>();
         private HashSet<object> loaded = new HashSet<object>();
         private PropertyInfo dateColumn;
@@ -34,14 +34,16 @@ namespace InvAcc.Screens
         private Type boundType;
         protected readonly bool ReadOnlyScreen;
         protected DataContext Db;
-        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells };
+        public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false };
         public readonly ToolStrip Bar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
         public readonly ToolStripTextBox txtFromDate = new ToolStripTextBox { Width = 90 }, txtToDate = new ToolStripTextBox { Width = 90 };
         private readonly ToolStripButton butAdd = new ToolStripButton(), butSave = new ToolStripButton(), butDelete = new ToolStripButton(), butShow = new ToolStripButton(), butClose = new ToolStripButton();
         private readonly ToolStripLabel lblFrom = new ToolStripLabel(), lblTo = new ToolStripLabel();
 
-        /// <summary>Raised before the changes are written, and after.</summary>
+        /// <summary>Raised before the changes are written to the database.</summary>
         public event EventHandler Saving;
+
+        /// <summary>Raised after the changes were written and the rows read again.</summary>
         public event EventHandler Saved;
 
         /// <summary>The rows on the grid (a BindingList of the entity type).</summary>
@@ -57,7 +59,8 @@ namespace InvAcc.Screens
             StartPosition = FormStartPosition.CenterScreen;
             Size = new Size(900, 560);
             Grid.ReadOnly = readOnlyScreen;
-            Grid.AllowUserToAddRows = !readOnlyScreen;
+            // New rows come from the Add button (the grid's own new-row line is left off).
+            Grid.AllowUserToAddRows = false;
             Grid.AllowUserToDeleteRows = !readOnlyScreen;
             Grid.UserDeletingRow += (s, e) => { if (e.Row.DataBoundItem != null) deleted.Add(e.Row.DataBoundItem); };
             Grid.DataError += (s, e) => { e.ThrowException = false; };
@@ -104,10 +107,20 @@ namespace InvAcc.Screens
         /// <summary>Keeps only the rows whose column has this value; a new row gets it too.</summary>
         protected TableScreen Where(string column, object value)
         {
-            PropertyInfo p = EntityType.GetProperty(column);
-            Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
-            filters.Add(new KeyValuePair<PropertyInfo, object>(p, value == null ? null : Convert.ChangeType(value, t)));
+            return WhereLater(column, () => value);
+        }
+
+        /// <summary>As Where, with the value read each time the rows are read (callers may set it after construction).</summary>
+        protected TableScreen WhereLater(string column, Func<object> value)
+        {
+            filters.Add(new KeyValuePair<PropertyInfo, Func<object>>(EntityType.GetProperty(column), value));
             return this;
+        }
+
+        private static object ValueFor(PropertyInfo p, Func<object> value)
+        {
+            object v = value();
+            return v == null ? null : Convert.ChangeType(v, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
         }
 
         /// <summary>The mapped columns of the entity, binary columns left out.</summary>
@@ -160,7 +173,7 @@ namespace InvAcc.Screens
             Db = CreateContext();
             Db.Log = VarGeneral.DebugLog;
             IEnumerable<object> rows = Db.GetTable(EntityType).Cast<object>().ToList()
-                .Where(r => filters.All(f => Equals(f.Key.GetValue(r, null), f.Value)));
+                .Where(r => filters.All(f => Equals(f.Key.GetValue(r, null), ValueFor(f.Key, f.Value))));
             if (ReadOnlyScreen && dateColumn != null)
             {
                 string from = txtFromDate.Text.Trim(), to = txtToDate.Text.Trim();
@@ -186,14 +199,16 @@ namespace InvAcc.Screens
 
         private void SetFilterValues(object row)
         {
-            foreach (var f in filters) f.Key.SetValue(row, f.Value, null);
+            foreach (var f in filters) f.Key.SetValue(row, ValueFor(f.Key, f.Value), null);
         }
 
         /// <summary>Puts a new row on the grid; it is inserted on the next save.</summary>
         public void AddRow(object row)
         {
             if (ReadOnlyScreen) return;
+            Grid.DataSource = null;
             Rows.Add(row);
+            Grid.DataSource = Rows;
         }
 
         /// <summary>Takes a row off the grid; it is deleted from the table on the next save.</summary>
@@ -201,7 +216,9 @@ namespace InvAcc.Screens
         {
             if (ReadOnlyScreen) return;
             deleted.Add(row);
+            Grid.DataSource = null;
             Rows.Remove(row);
+            Grid.DataSource = Rows;
         }
 
         /// <summary>Writes the added, changed and deleted rows to the database and reads them again.</summary>
@@ -209,6 +226,7 @@ namespace InvAcc.Screens
         {
             if (ReadOnlyScreen) return;
             Grid.EndEdit();
+            if (Rows != null) BindingContext[Rows].EndCurrentEdit();
             Saving?.Invoke(this, EventArgs.Empty);
             ITable table = Db.GetTable(EntityType);
             foreach (object r in Rows)

@@ -83,6 +83,13 @@ namespace InvAcc.Forms
         public void RepBankPeaperList() { Show("RepBankPeaperList"); }
         public void RepDateExpir() { Show("RepDateExpir"); }
         public void RepRequestAlarm() { Show("RepRequestAlarm"); }
+
+        /// <summary>The items to reorder: layout 0 lists them per store, 1 per item.</summary>
+        public void RepRequestAlarm(int vLayout)
+        {
+            Show("RepRequestAlarm");
+            Report.SetParameterValue("Layout", vLayout);
+        }
         public void VacRepHold() { Show("VacRepHold"); }
     }
 

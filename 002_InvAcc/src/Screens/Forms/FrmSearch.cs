@@ -196,10 +196,19 @@ namespace InvAcc.Forms
         }
     }
 
-    /// <summary>The point-of-sale customer and supplier search (vTy_ 0 customers, else suppliers).</summary>
+    /// <summary>
+    /// The point-of-sale customer and supplier search (vTy_ 0 customers, else suppliers); its
+    /// callers select the account in lists keyed by AccDef_No, so both results are the number.
+    /// </summary>
     public class FrmCustSearch : FrmSearch
     {
         public int vTy_;
+
+        public override void PickRows(IEnumerable<object> rows)
+        {
+            base.PickRows(rows);
+            Serach_No = SerachNo;
+        }
     }
 
     /// <summary>A picked item or account of FrmItemsCat.</summary>

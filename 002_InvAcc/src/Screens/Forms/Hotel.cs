@@ -24,7 +24,7 @@ namespace InvAcc.Forms
     public class FrmChickout : TableScreen { public FrmChickout() : base(typeof(T_per), "مغادرة النزلاء", "Guest check-out") { } }
     public class FrmCheckOutGaid : TableScreen { public FrmCheckOutGaid() : base(typeof(T_per), "قيود المغادرين", "Check-out entries", true) { } }
     /// <summary>Guest vouchers of the kind the caller set in VarGeneral.SndTyp (1 receipt, 2 payment).</summary>
-    public class FrmSnd : TableScreen { public FrmSnd() : base(typeof(T_Snd), "سندات النزلاء", "Guest vouchers") { Where("typ", VarGeneral.SndTyp); } }
+    public class FrmSnd : TableScreen { public FrmSnd() : base(typeof(T_Snd), "سندات النزلاء", "Guest vouchers") { WhereLater("typ", () => VarGeneral.SndTyp); } }
     public class FRAccountReportToGuest : TableScreen { public FRAccountReportToGuest(int vTyp) : base(typeof(T_Snd), "كشف حساب نزيل", "Guest account statement", true) { } }
 
     /// <summary>The hotel reports; the number the menu passes picks the table reported.</summary>

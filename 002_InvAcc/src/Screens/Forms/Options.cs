@@ -29,7 +29,7 @@ namespace InvAcc.Forms
     public class FrmLockInvAcc : TableScreen { public FrmLockInvAcc(int lang) : base(typeof(T_SYSSETTING), "إغلاق وفتح النظام", "Close and open the system") { } }
     public class FrmSMS : TableScreen { public FrmSMS(string vNo) : base(typeof(T_AccDef), "الرسائل", "Messages", true) { } }
     /// <summary>Customers (ImportDataType 4) or suppliers (5), as the caller set it.</summary>
-    public class FrmCustSuppImport : TableScreen { public FrmCustSuppImport() : base(typeof(T_AccDef), "استيراد العملاء والموردين", "Import customers and suppliers") { Where("AccCat", VarGeneral.ImportDataType == 5 ? 5 : 4); } }
+    public class FrmCustSuppImport : TableScreen { public FrmCustSuppImport() : base(typeof(T_AccDef), "استيراد العملاء والموردين", "Import customers and suppliers") { WhereLater("AccCat", () => VarGeneral.ImportDataType == 5 ? 5 : 4); } }
 
     /// <summary>
     /// The alarm screen; VarGeneral.vTabAutoAlarm, set by the caller before it is shown, picks
@@ -230,6 +230,51 @@ namespace InvAcc.Forms
             Text = LangArEn == 0 ? "تاريخ اليوم" : "Today's date";
             txtGDate.Text = VarGeneral.Gdate;
             txtHDate.Text = VarGeneral.Hdate;
+        }
+    }
+
+    /// <summary>Encrypts a settings file of the program (VarGeneral.Encrypt), or turns it back to text.</summary>
+    public class FrmEncryptSetting : RowsScreen
+    {
+        private readonly Button butEncrypt = new Button { Dock = DockStyle.Top, Height = 32 }, butDecrypt = new Button { Dock = DockStyle.Top, Height = 32 };
+
+        public FrmEncryptSetting() : base("تشفير ملف الإعدادات", "Encrypt the settings file")
+        {
+            Controls.Remove(Grid);
+            Size = new Size(360, 130);
+            Controls.AddRange(new Control[] { butDecrypt, butEncrypt });
+            butEncrypt.Click += (s, e) => Convert(true);
+            butDecrypt.Click += (s, e) => Convert(false);
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            butEncrypt.Text = LangArEn == 0 ? "تشفير ملف" : "Encrypt a file";
+            butDecrypt.Text = LangArEn == 0 ? "فك تشفير ملف" : "Decrypt a file";
+        }
+
+        /// <summary>Rewrites the file: its text encrypted, or its encrypted text back as text.</summary>
+        public static void ConvertFile(string path, bool encrypt)
+        {
+            string text = System.IO.File.ReadAllText(path);
+            System.IO.File.WriteAllText(path, encrypt ? VarGeneral.Encrypt(text) : VarGeneral.Decrypt(text));
+        }
+
+        private void Convert(bool encrypt)
+        {
+            using (var dlg = new OpenFileDialog { InitialDirectory = Application.StartupPath })
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                try
+                {
+                    ConvertFile(dlg.FileName, encrypt);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            }
         }
     }
 }

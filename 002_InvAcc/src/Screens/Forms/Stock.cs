@@ -32,8 +32,8 @@ namespace InvAcc.Forms
     public class FrmInvSale : TableScreen { public FrmInvSale(int lang) : base(typeof(T_INVHED), "فاتورة مبيعات", "Sales invoice") { Where("InvTyp", 1); } }
     public class FrmInvPuchaes : TableScreen { public FrmInvPuchaes(int lang) : base(typeof(T_INVHED), "فاتورة مشتريات", "Purchase invoice") { Where("InvTyp", 2); } }
     /// <summary>Sales returns (3) or debit notes (34), as the caller set VarGeneral.InvTyp.</summary>
-    public class FrmInvSalesReturn : TableScreen { public FrmInvSalesReturn(int lang) : base(typeof(T_INVHED), "مرتجع مبيعات", "Sales return") { Where("InvTyp", VarGeneral.InvTyp == 34 ? 34 : 3); } }
-    public class FrmInvPuchaesReturn : TableScreen { public FrmInvPuchaesReturn(int lang) : base(typeof(T_INVHED), "مرتجع مشتريات", "Purchase return") { Where("InvTyp", VarGeneral.InvTyp == 35 ? 35 : 4); } }
+    public class FrmInvSalesReturn : TableScreen { public FrmInvSalesReturn(int lang) : base(typeof(T_INVHED), "مرتجع مبيعات", "Sales return") { WhereLater("InvTyp", () => VarGeneral.InvTyp == 34 ? 34 : 3); } }
+    public class FrmInvPuchaesReturn : TableScreen { public FrmInvPuchaesReturn(int lang) : base(typeof(T_INVHED), "مرتجع مشتريات", "Purchase return") { WhereLater("InvTyp", () => VarGeneral.InvTyp == 35 ? 35 : 4); } }
     public class FMTransferIn : TableScreen { public FMTransferIn() : base(typeof(T_INVHED), "إدخال بضاعة", "Transfer in") { Where("InvTyp", 5); } }
     public class FMTransferOut : TableScreen { public FMTransferOut() : base(typeof(T_INVHED), "إخراج بضاعة", "Transfer out") { Where("InvTyp", 6); } }
     public class FMCustQutation : TableScreen { public FMCustQutation() : base(typeof(T_INVHED), "عرض سعر للعملاء", "Customer quotation") { Where("InvTyp", 7); } }
@@ -65,32 +65,12 @@ namespace InvAcc.Forms
     public class FrmInvCommMnd : TableScreen { public FrmInvCommMnd(int vTyp) : base(typeof(T_INVHED), "عمولات الفواتير", "Invoice commissions", true) { } }
 }
 
-namespace InvAcc.Sales.AddView
-{
-    /// <summary>The point-of-sale sales screen; DateSync tells it the date was already checked.</summary>
-    public class FrmInvSale : InvAcc.Screens.TableScreen
-    {
-        public bool DateSync;
-        public FrmInvSale(int lang) : base(typeof(T_INVHED), "نقطة البيع", "Point of sale") { Where("InvTyp", 1); }
-    }
-}
-
-namespace InvAcc.Purchase.AddView
-{
-    /// <summary>The point-of-sale purchase screen.</summary>
-    public class FrmMainPOS : InvAcc.Screens.TableScreen
-    {
-        public bool DateSync;
-        public FrmMainPOS(int lang) : base(typeof(T_INVHED), "مشتريات نقطة البيع", "Point-of-sale purchases") { Where("InvTyp", 2); }
-    }
-}
-
 namespace InvAcc.Forms
 {
     /// <summary>The touch sale screen; DateSync tells it the date was already checked.</summary>
     public class FrmInvSalePoint : TableScreen
     {
         public bool DateSync;
-        public FrmInvSalePoint(int lang) : base(typeof(T_INVHED), "فاتورة نقطة البيع", "Point-of-sale invoice") { Where("InvTyp", VarGeneral.InvTyp == 21 ? 21 : 1); }
+        public FrmInvSalePoint(int lang) : base(typeof(T_INVHED), "فاتورة نقطة البيع", "Point-of-sale invoice") { WhereLater("InvTyp", () => VarGeneral.InvTyp == 21 ? 21 : 1); }
     }
 }
