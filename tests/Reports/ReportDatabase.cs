@@ -13,8 +13,10 @@ namespace Tests.Reports
     /// <summary>
     /// A company made by the program's own Check_Data.Forms.FrmMain on the SQL Server stand-in, with
     /// the program's globals pointed at it (user 1, branch 1, Gregorian calendar), and January 2026
-    /// of a small shop entered: a cash sale of 100 + 15 tax (entry and invoice), its return of 20 + 3
-    /// and a receipt of 50 from a customer, each posted to its cost centre.
+    /// of a small shop entered, each invoice with its journal entry, all in one cost centre: a cash
+    /// sale of 100 + 15 tax, its return of 20 + 3, a receipt of 50 from a customer, a credit sale of
+    /// 50 + 7.5 and a card (network) sale of 20 + 3; the cash sale takes 3 of the 10 pieces of an
+    /// item (average cost 5) bought into store 1 earlier in the month.
     /// </summary>
     public sealed class ReportDatabase : IDisposable
     {
@@ -37,38 +39,50 @@ namespace Tests.Reports
                 VarGeneral.Settings_Sys = db.T_SYSSETTINGs.First();
                 var cst = new T_CstTbl { Cst_No = "1", Arb_Des = "الفرع", Eng_Des = "Shop" };
                 db.T_CstTbls.InsertOnSubmit(cst);
-                foreach (var a in new[] { ("1001", "الصندوق", "Cash", 1), ("2001", "عميل", "Customer", 4), ("3001", "المبيعات", "Sales", 3), ("4001", "الضريبة", "VAT", 2) })
+                foreach (var a in new[] { ("1001", "الصندوق", "Cash", 1), ("1002", "البنك", "Bank", 1), ("2001", "عميل", "Customer", 4), ("3001", "المبيعات", "Sales", 3), ("4001", "الضريبة", "VAT", 2) })
                     db.T_AccDefs.InsertOnSubmit(new T_AccDef { AccDef_No = a.Item1, Arb_Des = a.Item2, Eng_Des = a.Item3, AccCat = a.Item4, Lev = 4, Sts = 0, Trn = 2 });
                 db.SubmitChanges();
                 CostCentreId = cst.Cst_ID;
-                Entry(db, 1, "1", "2026/01/10", ("1001", 115), ("3001", -100), ("4001", -15));
-                Entry(db, 3, "1", "2026/01/11", ("3001", 20), ("4001", 3), ("1001", -23));
-                Entry(db, 12, "2", "2026/01/12", ("1001", 50), ("2001", -50));
-                Invoice(db, 1, "1", "2026/01/10", 100, 15, 60);
-                Invoice(db, 3, "1", "2026/01/11", 20, 3, 12);
+                // Payment lines carry their leg in Lin: 1 cash, 2 credit, 3 network.
+                int e1 = Entry(db, 1, "1", "2026/01/10", ("1001", 115, 1), ("3001", -100, 0), ("4001", -15, 0));
+                int e2 = Entry(db, 3, "1", "2026/01/11", ("3001", 20, 0), ("4001", 3, 0), ("1001", -23, 1));
+                Entry(db, 12, "2", "2026/01/12", ("1001", 50, 1), ("2001", -50, 1));
+                int e4 = Entry(db, 1, "2", "2026/01/13", ("2001", 57.5, 2), ("3001", -50, 0), ("4001", -7.5, 0));
+                int e5 = Entry(db, 1, "3", "2026/01/14", ("1002", 23, 3), ("3001", -20, 0), ("4001", -3, 0));
+                db.T_Items.InsertOnSubmit(new T_Item { Itm_No = "I1", Arb_Des = "صنف", Eng_Des = "Item", ItmTyp = 0, AvrageCost = 5, FirstCost = 4 });
+                // 10 bought into store 1 on the 5th, 3 sold on the 10th.
+                Invoice(db, 2, "1", "2026/01/05", 0, 50, 0, 0).T_INVDETs.Add(new T_INVDET { ItmNo = "I1", StoreNo = 1, Qty = 10, RealQty = 10, Price = 5, Amount = 50, Cost = 5 });
+                Invoice(db, 1, "1", "2026/01/10", e1, 100, 15, 60, cash: 115).T_INVDETs.Add(new T_INVDET { ItmNo = "I1", StoreNo = 1, Qty = 3, RealQty = -3, Price = 33.33, Amount = 100, Cost = 20 });
+                Invoice(db, 3, "1", "2026/01/11", e2, 20, 3, 12, cash: 23);
+                Invoice(db, 1, "2", "2026/01/13", e4, 50, 7.5, 30, credit: 57.5);
+                Invoice(db, 1, "3", "2026/01/14", e5, 20, 3, 12, network: 23);
                 db.SubmitChanges();
             }
             VarGeneral.RepSalesPOS = false;
             VarGeneral.RepAccAccounting = false;
         }
 
-        private void Entry(Stock_DataDataContext db, int type, string no, string date, params (string acc, double value)[] lines)
+        private int Entry(Stock_DataDataContext db, int type, string no, string date, params (string acc, double value, int lin)[] lines)
         {
             var h = new T_GDHEAD { gdTyp = type, gdNo = no, gdGDate = date, gdHDate = "", gdLok = false, gdUser = "1", gdTot = lines.Where(l => l.value > 0).Sum(l => l.value), CompanyID = VarGeneral.Settings_Sys.SYSSETTING_ID, AdminLock = false, salMonth = "", vColStr1 = "10:00:00" };
             db.T_GDHEADs.InsertOnSubmit(h);
             db.SubmitChanges();
             foreach (var l in lines)
-                db.T_GDDETs.InsertOnSubmit(new T_GDDET { gdID = h.gdhead_ID, gdNo = no, AccNo = l.acc, gdValue = l.value, gdDes = "entry " + no, gdDesE = "entry " + no, gdDetCstNo = CostCentreId, AccNoDestruction = "" });
+                db.T_GDDETs.InsertOnSubmit(new T_GDDET { gdID = h.gdhead_ID, gdNo = no, AccNo = l.acc, gdValue = l.value, Lin = l.lin, gdDes = "entry " + no, gdDesE = "entry " + no, gdDetCstNo = CostCentreId, AccNoDestruction = "" });
+            return h.gdhead_ID;
         }
 
-        private void Invoice(Stock_DataDataContext db, int type, string no, string date, double total, double tax, double cost)
+        private T_INVHED Invoice(Stock_DataDataContext db, int type, string no, string date, int entry, double total, double tax, double cost, double cash = 0, double credit = 0, double network = 0)
         {
-            db.T_INVHEDs.InsertOnSubmit(new T_INVHED
+            var h = new T_INVHED
             {
                 InvTyp = type, InvNo = no, GDat = date, HDat = "", LTim = "10:00:00", IfDel = 0, CusVenNo = "2001", CusVenNm = "Customer",
-                InvTotLocCur = total, InvAddTax = tax, IsTaxUse = true, InvNetLocCur = total + tax, CashPayLocCur = total + tax,
-                NetworkPayLocCur = 0, TransPayLocCur = 0, CreditPayLocCur = 0, Remming = 0, InvCost = cost, InvCashPay = 0, SalsManNo = "1", InvCstNo = CostCentreId
-            });
+                GadeId = entry, GadeNo = double.Parse(no), InvTotLocCur = total, InvAddTax = tax, IsTaxUse = true, InvNetLocCur = total + tax, InvNet = total + tax,
+                CashPay = cash, CashPayLocCur = cash, NetworkPay = network, NetworkPayLocCur = network, TransPayLocCur = 0, CreditPay = credit, CreditPayLocCur = credit,
+                Remming = 0, InvCost = cost, InvCashPay = credit > 0 ? 1 : 0, SalsManNo = "1", InvCstNo = CostCentreId, PaymentOrderTyp = 0
+            };
+            db.T_INVHEDs.InsertOnSubmit(h);
+            return h;
         }
 
         /// <summary>

@@ -47,9 +47,9 @@ namespace Tests.Reports
                 January(f);
                 DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"));
                 Assert.NotNull(rows);
-                Assert.Equal(8, rows.Rows.Count);
-                Assert.Equal(188, ReportDatabase.Sum(rows, "Debit"), 2);
-                Assert.Equal(188, ReportDatabase.Sum(rows, "Credit"), 2);
+                Assert.Equal(14, rows.Rows.Count);
+                Assert.Equal(268.5, ReportDatabase.Sum(rows, "Debit"), 2);
+                Assert.Equal(268.5, ReportDatabase.Sum(rows, "Credit"), 2);
             }
         }
 
@@ -109,9 +109,9 @@ namespace Tests.Reports
                 Field<DevComponents.DotNetBar.ButtonItem>(f, "BtnProfitShort").Checked = true;
                 DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"));
                 Assert.NotNull(rows);
-                Assert.Single(rows.Rows);
-                Assert.Equal(15, ReportDatabase.Sum(rows, "Tax"), 2);
-                Assert.Equal(40, ReportDatabase.Sum(rows, "Profit"), 2);
+                Assert.Equal(3, rows.Rows.Count);
+                Assert.Equal(25.5, ReportDatabase.Sum(rows, "Tax"), 2);
+                Assert.Equal(68, ReportDatabase.Sum(rows, "Profit"), 2);
             }
         }
 
@@ -126,10 +126,62 @@ namespace Tests.Reports
                 DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"));
                 Assert.NotNull(rows);
                 var byType = rows.Rows.Cast<DataRow>().ToDictionary(r => Convert.ToInt32(r["InvTyp"]));
-                Assert.Equal(100, Convert.ToDouble(byType[1]["Taxable"]), 2);
-                Assert.Equal(15, Convert.ToDouble(byType[1]["Tax"]), 2);
+                Assert.Equal(170, Convert.ToDouble(byType[1]["Taxable"]), 2);
+                Assert.Equal(25.5, Convert.ToDouble(byType[1]["Tax"]), 2);
                 Assert.Equal(3, Convert.ToDouble(byType[3]["Tax"]), 2);
             }
+        }
+
+        private static double CategoryTotal(DataTable rows, int category, string column) =>
+            rows.Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["TotToday1"]) == category).Sum(r => Convert.ToDouble(r[column]));
+
+        // The fund boxes come from the invoice settings' payment accounts (cash 1001, card 1002).
+        [Fact]
+        public void TodaysFundMovement_SplitsTheCashBoxByPaymentLeg()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(VarGeneral.BranchCS))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("UPDATE T_INVSETTING SET AccCredit0='3001', AccDebit0='1001', AccCredit1='3001', AccDebit1='2001', AccCredit2='3001', AccDebit2='1002', AccCredit5='3001', AccDebit5='1002', TaxCredit='4001', TaxDebit='4001' WHERE InvID IN (1,2,3,4)", con).ExecuteNonQuery();
+            }
+            using (var f = new FRAccountTodayReport { Tag = "0" })
+            {
+                f.Show();
+                // The form fills its account boxes on a background thread.
+                var until = DateTime.Now.AddSeconds(30);
+                while (DateTime.Now < until && (Field<bool>(f, "stopFillAutoAcc") || string.IsNullOrEmpty(Convert.ToString(Field<Control>(f, "txtPurchReturnTrans2").Tag))))
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                Assert.Equal("1001", Convert.ToString(Field<Control>(f, "txtSaleCash2").Tag));
+                Field<MaskedTextBox>(f, "txtMFromDate").Text = "2026/01/01";
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"));
+                Assert.NotNull(rows);
+                Assert.Equal(115, CategoryTotal(rows, 1, "Debit"), 2);   // cash sales
+                Assert.Equal(23, CategoryTotal(rows, 3, "Credit"), 2);   // cash paid back on a sales return
+                Assert.Equal(23, CategoryTotal(rows, 20, "Debit"), 2);   // card sales, on the opposite-side account
+                Assert.Equal(50, CategoryTotal(rows, 12, "Debit"), 2);   // receipt vouchers
+            }
+        }
+
+        // The trading account of the cost-centre ledger values the closing stock this way.
+        [Fact]
+        public void StockValue_ForThePeriod_IsTheBalanceAtAverageCost()
+        {
+            Assert.Equal(35, QtyPeriodClass.QtyLastPeriod("2026/01/01", "2026/01/31", "", 1), 2);
+            Assert.Equal(0, QtyPeriodClass.QtyLastPeriod("2026/01/01", "2026/01/31", "", 2), 2);
+            // Before the sale only the purchase counts.
+            Assert.Equal(50, QtyPeriodClass.QtyLastPeriod("2026/01/01", "2026/01/09", "", 1), 2);
+        }
+
+        [Fact]
+        public void DbHelper_RunsQueriesAndParameters_OnTheBranchDatabase()
+        {
+            Assert.Equal(5, DBHelper.Execute(db => db.T_AccDefs.Count()));
+            DataTable t = DBHelper.ExecuteDataTable("SELECT AccDef_No FROM T_AccDef WHERE AccCat = @cat", new System.Data.SqlClient.SqlParameter("@cat", 4));
+            Assert.Equal("2001", Assert.Single(t.Rows.Cast<DataRow>())["AccDef_No"]);
+            Assert.Equal("1", DBHelper.ExecuteRate(db => db.StockUser("1").UsrNo));
         }
     }
 }

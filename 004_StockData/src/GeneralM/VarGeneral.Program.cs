@@ -164,7 +164,7 @@ namespace GeneralM
         private static SymmetricAlgorithm FileCipher()
         {
             Aes aes = Aes.Create();
-            using (var kdf = new Rfc2898DeriveBytes(ProdectNam + ".DataFile", FileKeySalt, 10000))
+            using (var kdf = new Rfc2898DeriveBytes("InvAcc.DataFile", FileKeySalt, 10000))
                 aes.Key = kdf.GetBytes(32);
             return aes;
         }
@@ -186,7 +186,7 @@ namespace GeneralM
             }
         }
 
-        /// <summary>Reverses Encrypt; text that Encrypt did not make throws.</summary>
+        /// <summary>Reverses Encrypt; text that is not the Base64 of an IV and whole cipher blocks throws.</summary>
         public static string Decrypt(string text)
         {
             byte[] all = Convert.FromBase64String((text ?? "").Trim());
@@ -353,12 +353,12 @@ namespace GeneralM
             GC.Collect();
         }
 
-        /// <summary>Disposes a closed dialog and frees what it left behind.</summary>
+        /// <summary>Disposes a closed dialog (one still shown is left open) and frees what it left behind.</summary>
         public static void ClearMemoryLeak(Form frm)
         {
             try
             {
-                if (frm != null && !frm.IsDisposed) frm.Dispose();
+                if (frm != null && !frm.IsDisposed && !frm.Visible) frm.Dispose();
             }
             catch { }
             ClearMemoryLeak();
@@ -523,17 +523,19 @@ namespace GeneralM
             {
                 string tableName = table.TableName.Replace("[", "").Replace("]", "");
                 if (tableName.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase)) tableName = tableName.Substring(4);
-                List<string> existing;
+                // The table's columns as the server reports them; a table the database lacks is left alone.
+                var existing = new List<string>();
                 try
                 {
-                    existing = db.ExecuteQuery<string>("SELECT COLUMN_NAME FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = {0}", tableName).ToList();
+                    if (db.Connection.State != ConnectionState.Open) db.Connection.Open();
+                    using (var cmd = new SqlCommand("SELECT TOP 0 * FROM [" + tableName.Replace("]", "]]") + "]", (SqlConnection)db.Connection))
+                    using (SqlDataReader r = cmd.ExecuteReader())
+                        for (int i = 0; i < r.FieldCount; i++) existing.Add(r.GetName(i));
                 }
-                catch (Exception ex)
+                catch (SqlException)
                 {
-                    DebLog.writeLog("CheckTableColumns:", ex, true);
                     continue;
                 }
-                if (existing.Count == 0) continue;
                 foreach (MetaDataMember m in table.RowType.PersistentDataMembers)
                 {
                     if (m.IsAssociation || string.IsNullOrEmpty(m.DbType)) continue;
