@@ -85,6 +85,7 @@ namespace InvAcc.Forms
                 if (VarGeneral.RepData.Tables[0].Rows.Count == 0)
                 {
                     NewMessageBox box = new NewMessageBox(VarGeneral.ProdectNam, LangArEn == 0 ? "عفوا .. لا يوجد بيانات لعرضها في التقرير " : "Sorry .. there is no data to display in the report ");
+                    box.Tag = LangArEn;
                     box.TopMost = true;
                     box.ShowDialog();
                     VarGeneral.ClearMemoryLeak(box);

@@ -77,7 +77,7 @@ namespace InvAcc.Forms
         /// </summary>
         private void NewMessageBox_Load(object sender, EventArgs e)
         {
-            if (this.Tag.ToString() == "0")
+            if (Convert.ToString(this.Tag) != "1")
             {
                 // Arabic
 
@@ -174,6 +174,7 @@ namespace InvAcc.Forms
             this.KeyPreview = true;
             this.Name = "NewMessageBox";
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NewMessageBox_KeyDown);
+            this.Load += new System.EventHandler(this.NewMessageBox_Load);
             this.panelHeader.ResumeLayout(false);
             this.panelFooter.ResumeLayout(false);
             this.ResumeLayout(false);
