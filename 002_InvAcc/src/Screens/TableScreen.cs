@@ -152,6 +152,28 @@ namespace InvAcc.Screens
             Run(LoadRows);
         }
 
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            GoToDocument(VarGeneral.InvByInvNo);
+        }
+
+        /// <summary>
+        /// Makes the document with this number (InvNo of an invoice, gdNo of a voucher) the current
+        /// row: the main window opens a screen on the invoice picked on its dashboard this way.
+        /// </summary>
+        public void GoToDocument(string no)
+        {
+            PropertyInfo p = EntityType.GetProperty("InvNo") ?? EntityType.GetProperty("gdNo");
+            if (string.IsNullOrEmpty(no) || Rows == null || p == null || Grid.Columns.Count == 0) return;
+            for (int i = 0; i < Rows.Count; i++)
+                if (Convert.ToString(p.GetValue(Rows[i], null)) == no)
+                {
+                    Grid.CurrentCell = Grid.Rows[i].Cells[0];
+                    return;
+                }
+        }
+
         private void Run(Action action)
         {
             try
