@@ -400,6 +400,17 @@ namespace DevComponents.DotNetBar.Controls
         public eDotNetBarStyle Style { get; set; }
         public bool FocusHighlightEnabled { get; set; }
         public Color FocusHighlightColor { get; set; }
+
+        /// <summary>
+        /// A bound row whose display member is null shows as empty text, as on Windows (Mono
+        /// would show the row object's type name, which the forms then take for a typed filter).
+        /// </summary>
+        protected override void OnFormat(ListControlConvertEventArgs e)
+        {
+            if (!string.IsNullOrEmpty(DisplayMember) && e.ListItem != null && ReferenceEquals(e.Value, e.ListItem) && !(e.ListItem is string))
+                e.Value = "";
+            base.OnFormat(e);
+        }
     }
 
     public class MaskedTextBoxAdv : MaskedTextBox

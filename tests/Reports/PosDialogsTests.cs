@@ -15,10 +15,11 @@ namespace Tests.Reports
     [Collection("VarGeneral state")]
     public class PosDialogsTests
     {
+        // A refusal message (which would wait for a click) is closed as it comes up.
         private static void Press(Form f, string handler)
         {
-            f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Invoke(f, new object[] { f, EventArgs.Empty });
+            ReportDatabase.Run(f, () => f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(f, new object[] { f, EventArgs.Empty }));
         }
 
         private static T_SYSSETTING TwoDecimals()
@@ -89,6 +90,30 @@ namespace Tests.Reports
                     Press(f, "Button_Save_Click");
                     Assert.True(f.vStsOp);
                     Assert.Equal(100, f.PaymentLoc, 2);
+                }
+            }
+            finally
+            {
+                VarGeneral.Settings_Sys = old;
+            }
+        }
+
+        // The tender boxes must add up to the net: 30 cash + 60 card on 100 is refused.
+        [Fact]
+        public void TenderSplit_BoxesShortOfTheNet_IsRefused()
+        {
+            T_SYSSETTING old = VarGeneral.Settings_Sys;
+            VarGeneral.Settings_Sys = TwoDecimals();
+            try
+            {
+                using (var f = new FrmPayidPOS(100, false, false, 0, 0, false, false, 15) { Tag = "0" })
+                {
+                    f.Payment_Loc = 30;
+                    f.NetWork_Loc = 60;
+                    f.Show();
+                    Press(f, "Button_Save_Click");
+                    Assert.False(f.vStsOp);
+                    Assert.False(f.IsDisposed);
                 }
             }
             finally

@@ -116,6 +116,21 @@ namespace Tests.Reports
         }
 
         [Fact]
+        public void InvoiceReport_NoInvoicesInThePeriod_SaysSoWithoutAViewer()
+        {
+            using (var f = new FRInvoiceOLD(1, 0) { Tag = "0" })
+            {
+                f.Show();
+                Field<MaskedTextBox>(f, "txtMFromDate").Text = "2026/02/01";
+                Field<MaskedTextBox>(f, "txtMToDate").Text = "2026/02/28";
+                var seen = new List<string>();
+                Assert.Null(ReportDatabase.Run(f, () => Call(f, "ButOk_Click"), seen));
+                Assert.Contains(seen, s => s.StartsWith(nameof(NewMessageBox)));
+                Assert.DoesNotContain(nameof(FMRepShow), seen);
+            }
+        }
+
+        [Fact]
         public void InvoiceReport_VatReturn_TaxableAndTaxPerType()
         {
             using (var f = new FRInvoiceOLD(1, 0) { Tag = "0" })
@@ -182,6 +197,47 @@ namespace Tests.Reports
             DataTable t = DBHelper.ExecuteDataTable("SELECT AccDef_No FROM T_AccDef WHERE AccCat = @cat", new System.Data.SqlClient.SqlParameter("@cat", 4));
             Assert.Equal("2001", Assert.Single(t.Rows.Cast<DataRow>())["AccDef_No"]);
             Assert.Equal("1", DBHelper.ExecuteRate(db => db.StockUser("1").UsrNo));
+        }
+
+        // The POS screen's invoice report, with its column captions as the program writes them.
+        [Fact]
+        public void PosInvoiceReport_SalesOfTheMonth_OneLinePerInvoiceWithItsTender()
+        {
+            VarGeneral.InvType = 1;
+            VarGeneral.RepAccAccounting = false;
+            using (var f = new FRInvoicePOS(1, 0) { Tag = "0" })
+            {
+                f.Show();
+                January(f);
+                var seen = new List<string>();
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"), seen);
+                Assert.True(rows != null, string.Join(", ", seen));
+                Assert.Equal(3, rows.Rows.Count);
+                Assert.Equal(115, ReportDatabase.Sum(rows, "نقداَ"), 2);
+                Assert.Equal(23, ReportDatabase.Sum(rows, "شبكة"), 2);
+                Assert.Equal(57.5, ReportDatabase.Sum(rows, "آجل"), 2);
+                Assert.Contains(nameof(FMRepShow), seen);
+            }
+        }
+
+        // The item movement report the main window opens as FRItemsTransf, for sales (InvType 1).
+        [Fact]
+        public void ItemMovement_Sales_QuantityAmountCostAndProfitPerLine()
+        {
+            VarGeneral.InvType = 1;
+            using (var f = new FRItemsTransfPOS(0) { Tag = "0" })
+            {
+                f.Show();
+                January(f);
+                var seen = new List<string>();
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"), seen);
+                Assert.True(rows != null, string.Join(", ", seen));
+                DataRow line = Assert.Single(rows.Rows.Cast<DataRow>());
+                Assert.Equal(3, Convert.ToDouble(line["الكمية"]), 2);
+                Assert.Equal(100, Convert.ToDouble(line["الاجمالي"]), 2);
+                Assert.Equal(60, Convert.ToDouble(line["التكلفة"]), 2);
+                Assert.Equal(40, Convert.ToDouble(line["الربح"]), 2);
+            }
         }
     }
 }

@@ -21,7 +21,7 @@ namespace InvAcc.Forms
                 {
                     if (int.Parse(txtMFromDate.Substring(0, 4)) < 1800)
                     {
-                        fromValue = Dat.FormatHijri(txtMFromDate, "yyyy/MM/dd").Replace("/", null);
+                        fromValue = Dat.FormatGreg(txtMFromDate, "yyyy/MM/dd").Replace("/", null);
                     }
                     else
                     {
@@ -36,7 +36,7 @@ namespace InvAcc.Forms
                 {
                     if (int.Parse(txtMToDate.Substring(0, 4)) < 1800)
                     {
-                        toValue = Dat.FormatHijri(txtMToDate, "yyyy/MM/dd").Replace("/", null);
+                        toValue = Dat.FormatGreg(txtMToDate, "yyyy/MM/dd").Replace("/", null);
                     }
                     else
                     {
@@ -161,7 +161,7 @@ namespace InvAcc.Forms
                 {
                     if (int.Parse(txtMFromDate.Substring(0, 4)) < 1800)
                     {
-                        fromValue = Dat.FormatHijri(txtMFromDate, "yyyy/MM/dd").Replace("/", null);
+                        fromValue = Dat.FormatGreg(txtMFromDate, "yyyy/MM/dd").Replace("/", null);
                     }
                     else
                     {

@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using DevComponents.DotNetBar;
+using GeneralM;
+using Microsoft.Win32;
+using Stock_Data;
+using Xunit;
+
+namespace Tests.FrmMn
+{
+    [CollectionDefinition("FrmMn")]
+    public class FrmMnCollection : ICollectionFixture<FrmMnSession>
+    {
+    }
+
+    /// <summary>
+    /// The main window InvAcc.Forms.FrmMn, started once as the program starts it (FrmMnSession) on
+    /// the SQL Server stand-in, then its jobs run through its own handlers.
+    /// </summary>
+    [Collection("FrmMn")]
+    public class FrmMnTests
+    {
+        private readonly FrmMnSession s;
+        public FrmMnTests(FrmMnSession session) { s = session; }
+
+        private InvAcc.Forms.FrmMn Started()
+        {
+            if (s.StartError != null) throw new Exception("The start failed", s.StartError);
+            return s.Main;
+        }
+
+        private static string Flags(params int[] on)
+        {
+            var c = Enumerable.Repeat('0', 150).ToArray();
+            foreach (int i in on) c[i] = '1';
+            return new string(c);
+        }
+
+        [Fact]
+        public void Start_CreatesTheMissingDatabases_LogsInUser1_AndRunsInDemoAfterFrmReg()
+        {
+            var mn = Started();
+            Assert.True(new Rate_DataDataContext(VarGeneral.BranchRt).DatabaseExists());
+            Assert.True(new Stock_DataDataContext(VarGeneral.BranchCS).DatabaseExists());
+            Assert.Contains(s.Seen, w => w.StartsWith("FrmLog:"));
+            Assert.Contains(s.Seen, w => w.StartsWith("FrmReg:"));
+            Assert.Equal(1, VarGeneral.UserID);
+            Assert.Equal("1", mn.Permmission.UsrNo);
+            Assert.NotNull(VarGeneral.Settings_Sys.Seting);
+            Assert.True(VarGeneral.vDemo);
+            Assert.True(s.Ui(() => FrmMnSession.Field<LabelItem>(mn, "labelItem_Reg").Visible));
+            Assert.False(mn.IsDisposed);
+            Assert.True(s.Ui(() => mn.Visible), "the main window is no longer shown after Load; windows seen: " + string.Join(" | ", s.Seen));
+            using (var reg = Registry.CurrentUser.OpenSubKey(@"Software\VB and VBA Program Settings\BrariTor\Register"))
+                Assert.Equal("1", reg.GetValue("SSSActivationNo").ToString());
+        }
+
+        [Fact]
+        public void Licence_AStoredNumberThatDoesNotMatch_IsCountedOn_ShowsFrmReg_AndStaysDemo()
+        {
+            var mn = Started();
+            var seen = new List<string>();
+            string before;
+            using (var reg = Registry.CurrentUser.OpenSubKey(@"Software\VB and VBA Program Settings\BrariTor\Register"))
+                before = reg.GetValue("SSSActivationNo").ToString();
+            // A re-login runs Load again; the check runs once a process, so it is asked for again.
+            s.Ui(() =>
+            {
+                typeof(InvAcc.Forms.FrmMn).GetField("RunCheckRegForm", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mn, true);
+                FrmMnSession.Answering(seen, () => FrmMnSession.Call(mn, "FrmMn_Load", mn, EventArgs.Empty));
+            });
+            Assert.Contains(seen, w => w.StartsWith("FrmReg:"));
+            Assert.True(VarGeneral.vDemo);
+            using (var reg = Registry.CurrentUser.OpenSubKey(@"Software\VB and VBA Program Settings\BrariTor\Register"))
+                Assert.Equal((long.Parse(before) + 1).ToString(), reg.GetValue("SSSActivationNo").ToString());
+        }
+
+        [Fact]
+        public void Permmission_EnablesEachMenuItemFromItsFlag_LocksPayrollWhileSyncing_AndIgnoresAUserWithoutNumber()
+        {
+            var mn = s.BareWindow();
+            bool sync = VarGeneral.IsSynconline;
+            int uid = VarGeneral.UserID;
+            try
+            {
+                s.Ui(() =>
+                {
+                    var user = new T_User { UsrNo = "2", FilStr = Flags(0, 8), InvStr = Flags(4), SetStr = Flags(27, 28), SndStr = Flags(), StkRep = Flags(), AccRep = Flags() };
+                    VarGeneral.IsSynconline = false;
+                    mn.Permmission = user;
+                    Func<string, bool> on = n => FrmMnSession.Field<BaseItem>(mn, n).Enabled;
+                    Assert.True(on("buttonItem_itmeCat"));
+                    Assert.False(on("buttonItem_items"));
+                    Assert.False(on("buttonItem_items3"));
+                    Assert.True(on("buttonItem_unit"));
+                    Assert.False(on("buttonItem_SalesInv"));
+                    Assert.True(on("buttonItem_SalesReturnCredit"));
+                    Assert.True(on("buttonItem_CalcSalary"));
+                    Assert.True(on("buttonItem_RelaySalary"));
+
+                    VarGeneral.IsSynconline = true;
+                    VarGeneral.UserID = 2;
+                    mn.Permmission = user;
+                    Assert.False(on("buttonItem_CalcSalary"));
+                    Assert.False(on("buttonItem_RelaySalary"));
+                    Assert.True(on("buttonItem_itmeCat"));
+
+                    mn.Permmission = new T_User { UsrNo = "", FilStr = Flags(4) };
+                    Assert.Same(user, mn.Permmission);
+                    Assert.True(on("buttonItem_itmeCat"));
+                    Assert.False(on("buttonItem_items"));
+                });
+            }
+            finally
+            {
+                VarGeneral.IsSynconline = sync;
+                VarGeneral.UserID = uid;
+                s.Drop(mn);
+            }
+        }
+
+        [Fact]
+        public void Language_EnglishTurnsTheWindowLeftToRight_WithTheEnglishTexts_AndIsKeptForTheUser_ArabicTurnsItBack()
+        {
+            var mn = Started();
+            try
+            {
+                s.Ui(() => FrmMnSession.Call(mn, "radialMenu_Lang_ItemClick", new RadialMenuItem { Name = "radialMenuItem_English" }, EventArgs.Empty));
+                Assert.Equal(RightToLeft.No, s.Ui(() => mn.RightToLeft));
+                Assert.Equal("More..", s.Ui(() => FrmMnSession.Field<Control>(mn, "lblMore").Text));
+                Assert.Equal(1, VarGeneral.UserLang);
+                Assert.Equal(1, new Rate_DataDataContext(VarGeneral.BranchRt).Get_PermissionID(1).ProLng);
+            }
+            finally
+            {
+                s.Ui(() => FrmMnSession.Call(mn, "radialMenu_Lang_ItemClick", new RadialMenuItem { Name = "radialMenuItem_Arabic" }, EventArgs.Empty));
+            }
+            Assert.Equal(RightToLeft.Yes, s.Ui(() => mn.RightToLeft));
+            Assert.Equal("أكثر..", s.Ui(() => FrmMnSession.Field<Control>(mn, "lblMore").Text));
+            Assert.Equal(0, new Rate_DataDataContext(VarGeneral.BranchRt).Get_PermissionID(1).ProLng);
+        }
+
+        [Fact]
+        public void Clock_ShowsUserServerDatabaseBranchDateAndTime()
+        {
+            var mn = Started();
+            var labels = s.Ui(() =>
+            {
+                FrmMnSession.Call(mn, "timer1_Tick", null, EventArgs.Empty);
+                return new[] { "TTUSr", "TTServerName", "TTDataBase", "TTBranch", "TTDate", "TTTime" }.Select(n => FrmMnSession.Field<BaseItem>(mn, n).Text).ToArray();
+            });
+            Assert.EndsWith(VarGeneral.UserNameA, labels[0]);
+            Assert.EndsWith(s.Sql.Server, labels[1]);
+            Assert.EndsWith(s.DbNo, labels[2]);
+            Assert.EndsWith("1", labels[3]);
+            Assert.Equal(DateTime.Now.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), labels[4]);
+            Assert.Matches(@"^\d\d:\d\d:\d\d (AM|PM)$", labels[5]);
+        }
+
+        [Fact]
+        public void Backup_WritesTheBakFileOfTheDatabase_AndKeepsOnlyTheFourNewestOldOnes()
+        {
+            var mn = Started();
+            string dir = Path.Combine(Path.GetTempPath(), "frmmn-backup-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string back = VarGeneral._BackPath;
+            try
+            {
+                for (int i = 1; i <= 5; i++)
+                    File.WriteAllText(Path.Combine(dir, s.DbNo + "_2020_01_0" + i + "_1_1_1.bak"), "old");
+                VarGeneral._BackPath = dir;
+                s.Ui(() => FrmMnSession.Call(mn, "DBBackup", false));
+                var left = Directory.GetFiles(dir, s.DbNo + "_*.bak").Select(Path.GetFileName).OrderBy(n => n).ToList();
+                Assert.Equal(5, left.Count);
+                Assert.DoesNotContain(s.DbNo + "_2020_01_01_1_1_1.bak", left);
+                string made = left.Last();
+                Assert.StartsWith(s.DbNo + "_" + VarGeneral.Gdate.Replace("/", "_") + "_", made);
+                Assert.True(new FileInfo(Path.Combine(dir, made)).Length > 1000);
+                Assert.False(s.Ui(() => FrmMnSession.Field<Control>(mn, "label_AlarmBackup").Visible));
+            }
+            finally
+            {
+                VarGeneral._BackPath = back;
+                try { Directory.Delete(dir, true); } catch (IOException) { }
+                try { Directory.Delete(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", "")), true); } catch (IOException) { }
+            }
+        }
+
+        [Fact]
+        public void Close_IsCancelledWhileSyncRuns_AndWhenTheExitQuestionIsNotAnswered()
+        {
+            var mn = s.BareWindow();
+            try
+            {
+                s.Ui(() =>
+                {
+                    var e = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                    VarGeneral.SyncSeverTask = true;
+                    try { FrmMnSession.Call(mn, "FrmMn_FormClosing", mn, e); }
+                    finally { VarGeneral.SyncSeverTask = false; }
+                    Assert.True(e.Cancel);
+
+                    var seen = new List<string>();
+                    e = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                    FrmMnSession.Answering(seen, () => FrmMnSession.Call(mn, "FrmMn_FormClosing", mn, e));
+                    Assert.True(e.Cancel);
+                    Assert.Contains(seen, w => w.StartsWith("FrmShowPriceOption:"));
+                });
+            }
+            finally
+            {
+                s.Drop(mn);
+            }
+        }
+
+        [Fact]
+        public void StartHousekeeping_InDecember_MarksTheRecordsOfNovember()
+        {
+            var mn = Started();
+            string gdate = VarGeneral.Gdate;
+            var db = new Stock_DataDataContext(VarGeneral.BranchCS);
+            foreach (var (no, month) in new[] { (1, "2026/11"), (2, "2025/01"), (3, "2026/12") })
+                db.T_Adds.InsertOnSubmit(new T_Add { warnNo = no, EmpID = "1", SalDate = month, IFState = false, Note = "", warnDate = "" });
+            db.SubmitChanges();
+            try
+            {
+                VarGeneral.Gdate = "2026/12/15";
+                VarGeneral.Settings_Sys.Calendr = 0;
+                s.Ui(() => FrmMnSession.Answering(new List<string>(), () => FrmMnSession.Call(mn, "EmpsLoadMani")));
+            }
+            finally
+            {
+                VarGeneral.Gdate = gdate;
+            }
+            var marked = new Stock_DataDataContext(VarGeneral.BranchCS).T_Adds.Where(a => a.IFState).Select(a => a.SalDate).ToList();
+            Assert.Equal(new[] { "2026/11" }, marked);
+        }
+
+        [Fact]
+        public void DashboardRefresh_ClearsAllThreeDataColumnsOfTheTopItems()
+        {
+            var mn = Started();
+            var cells = s.Ui(() =>
+            {
+                var grid = FrmMnSession.Field<C1FlexGrid>(mn, "dataGridView_TopItems");
+                for (int c = 1; c <= 3; c++) grid.SetData(1, c, "stale");
+                FrmMnSession.Answering(new List<string>(), () => FrmMnSession.Call(mn, "buttonItem_SrchRefresh_Click", null, EventArgs.Empty));
+                return Enumerable.Range(1, 3).Select(c => Convert.ToString(grid.GetData(1, c))).ToArray();
+            });
+            Assert.Equal(new[] { "", "", "" }, cells);
+        }
+    }
+}
