@@ -5,7 +5,7 @@ using Stock_Data;
 using Tests.SqlServer;
 using Xunit;
 
-namespace Tests.InvAcc
+namespace Tests.SharedCode
 {
     /// <summary>
     /// The expiry alarm (VarGeneral.AlarmDataExpitem) on a database the program's own

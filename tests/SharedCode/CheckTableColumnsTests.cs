@@ -6,7 +6,7 @@ using Stock_Data;
 using Tests.SqlServer;
 using Xunit;
 
-namespace Tests.InvAcc
+namespace Tests.SharedCode
 {
     /// <summary>The maintenance job "check table columns" (VarGeneral.CheckTableColumns) on the SQL Server stand-in.</summary>
     [Collection("VarGeneral state")]

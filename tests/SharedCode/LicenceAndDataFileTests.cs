@@ -4,7 +4,7 @@ using System.Security.Cryptography;
 using GeneralM;
 using Xunit;
 
-namespace Tests.InvAcc
+namespace Tests.SharedCode
 {
     /// <summary>
     /// The licence check number and the encrypted support-date file (VarGeneral in 004). No valid

@@ -5,7 +5,7 @@ using Library.RepShow;
 using Tests.SqlServer;
 using Xunit;
 
-namespace Tests.InvAcc
+namespace Tests.SharedCode
 {
     /// <summary>
     /// RepShow.Save against the SQL Server stand-in: the company query the main window runs at

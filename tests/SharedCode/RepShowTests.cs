@@ -2,7 +2,7 @@ using GeneralM;
 using Library.RepShow;
 using Xunit;
 
-namespace Tests.InvAcc
+namespace Tests.SharedCode
 {
     /// <summary>The report query of the program (Library.RepShow).</summary>
     [Collection("VarGeneral state")]

@@ -1,7 +1,7 @@
 using GeneralM;
 using Xunit;
 
-namespace Tests.InvAcc
+namespace Tests.SharedCode
 {
     /// <summary>Rules of VarGeneral (004) that the report and backup jobs of the program rest on.</summary>
     [Collection("VarGeneral state")]
