@@ -64,13 +64,3 @@ namespace InvAcc.Forms
     public class FRItemsMovementPrint : TableScreen { public FRItemsMovementPrint(string vFrom, string vTo) : base(typeof(T_INVDET), "حركة الأصناف", "Items movement", true) { } }
     public class FrmInvCommMnd : TableScreen { public FrmInvCommMnd(int vTyp) : base(typeof(T_INVHED), "عمولات الفواتير", "Invoice commissions", true) { } }
 }
-
-namespace InvAcc.Forms
-{
-    /// <summary>The touch sale screen; DateSync tells it the date was already checked.</summary>
-    public class FrmInvSalePoint : TableScreen
-    {
-        public bool DateSync;
-        public FrmInvSalePoint(int lang) : base(typeof(T_INVHED), "فاتورة نقطة البيع", "Point-of-sale invoice") { WhereLater("InvTyp", () => VarGeneral.InvTyp == 21 ? 21 : 1); }
-    }
-}

@@ -2,9 +2,9 @@ using Stock_Data;
 
 namespace InvAcc.Purchase.AddView
 {
-    /// <summary>The point-of-sale screen of the mobile mode: the sales invoices (InvTyp 1) the main window sets.</summary>
-    public class FrmMainPOS : InvAcc.Screens.TableScreen
+    /// <summary>The point-of-sale screen of the mobile mode: the sale screen FrmInvSalePoint.</summary>
+    public class FrmMainPOS : InvAcc.Forms.FrmInvSalePoint
     {
-        public FrmMainPOS(int lang) : base(typeof(T_INVHED), "نقطة البيع", "Point of sale") { Where("InvTyp", 1); }
+        public FrmMainPOS(int lang) : base(lang) { }
     }
 }
