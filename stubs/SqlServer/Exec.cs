@@ -128,13 +128,13 @@ public sealed partial class Session
         string sql = tr.Statement(st);
         int cmd = first switch { "SELECT" => CmdSelect, "WITH" => CmdSelect, "INSERT" => CmdInsert, "DELETE" => CmdDelete, "TRUNCATE" => CmdDelete, "UPDATE" => CmdUpdate, _ => 0 };
         if (first == "SELECT" && st.Count > 2 && st[1].Kind == Tk.Param && st[2].Text == "=") { SelectAssign(st); return; }
-        Run(sql, null, w, cmd, tr.UsesSysTables, tr.TypeHints, tr.Unnamed);
+        Run(sql, null, w, cmd, tr.UsesSysTables, tr.TypeHints, tr.Unnamed, tr.Inferred);
     }
 
     static SqlError NoDb(string name) => new SqlError(911, "Database '" + name + "' does not exist. Make sure that the name is entered correctly.");
 
     /// <summary>Runs one SQLite statement and writes its rows or count.</summary>
-    void Run(string sql, Dictionary<string, object> extra, TdsWriter w, int cmd, bool sys, List<string> hints = null, List<bool> unnamed = null)
+    void Run(string sql, Dictionary<string, object> extra, TdsWriter w, int cmd, bool sys, List<string> hints = null, List<bool> unnamed = null, List<string> inferred = null)
     {
         var c = Open();
         if (sys) FillSysTables(c);
@@ -162,7 +162,7 @@ public sealed partial class Session
             for (int i = 0; i < r.FieldCount; i++)
             {
                 string name = unnamed != null && unnamed.Count == r.FieldCount && unnamed[i] ? "" : r.GetName(i);
-                cols.Add(Column(name, hints != null && i < hints.Count && hints[i] != null ? hints[i] : decl[i], rows, i));
+                cols.Add(Column(name, hints != null && i < hints.Count && hints[i] != null ? hints[i] : decl[i], rows, i, inferred != null && inferred.Count == r.FieldCount ? inferred[i] : null));
             }
             w.ColMetadata(cols);
             foreach (var row in rows) w.Row(cols, row);
@@ -173,7 +173,7 @@ public sealed partial class Session
 
     static readonly HashSet<string> Storage = new(StringComparer.OrdinalIgnoreCase) { "INTEGER", "REAL", "TEXT", "BLOB", "NUMERIC" };
 
-    static ColumnInfo Column(string name, string decl, List<object[]> rows, int i)
+    static ColumnInfo Column(string name, string decl, List<object[]> rows, int i, string inferred)
     {
         if (name.StartsWith("\"") || name.StartsWith("[")) name = name.Trim('"', '[', ']');
         var ci = new ColumnInfo { Name = name };
@@ -192,6 +192,20 @@ public sealed partial class Session
                 case string: anyText = true; break;
                 case byte[]: anyBlob = true; break;
             }
+        // the type SQL Server declares for the expression, where the values agree with it (all of them when
+        // there are none: no rows, or only NULLs); CASE .. THEN SUM(float) ELSE 0 END is float even when every row took ELSE
+        var inf = ColumnInfo.FromDeclared(inferred, out byte prec, out byte scale);
+        bool fits = inf switch
+        {
+            SqlType.NVarChar => !anyInt && !anyReal && !anyBlob,
+            SqlType.Float or SqlType.Real or SqlType.Money or SqlType.Decimal => !anyText && !anyBlob,
+            SqlType.Int => !anyText && !anyBlob && !anyReal && !big,
+            SqlType.BigInt => !anyText && !anyBlob && !anyReal,
+            SqlType.VarBinary => !anyInt && !anyReal && !anyText,
+            null => false,
+            _ => !anyInt && !anyReal && !anyText && !anyBlob
+        };
+        if (fits) { ci.Type = inf.Value; ci.Precision = prec; ci.Scale = scale; return ci; }
         ci.Type = anyText ? SqlType.NVarChar : anyBlob ? SqlType.VarBinary : anyReal ? SqlType.Float : anyInt ? (big ? SqlType.BigInt : SqlType.Int) : SqlType.Int;
         if (decl != null && decl.Equals("TEXT", StringComparison.OrdinalIgnoreCase) && !anyInt && !anyReal) ci.Type = SqlType.NVarChar;
         return ci;

@@ -334,25 +334,46 @@ public sealed partial class Session
     }
 
     HashSet<string> textColumns, otherColumns;
+    /// <summary>Declared type by "table.column", and by "column" where every table declaring it agrees (else null).</summary>
+    Dictionary<string, string> columnTypes;
+
+    void LoadColumns()
+    {
+        var c = Open();
+        if (textColumns != null) return;
+        textColumns = new(StringComparer.OrdinalIgnoreCase); otherColumns = new(StringComparer.OrdinalIgnoreCase);
+        columnTypes = new(StringComparer.OrdinalIgnoreCase);
+        using var cmd = c.CreateCommand();
+        cmd.CommandText = "SELECT p.name, p.type, m.name FROM sqlite_master m, pragma_table_info(m.name) p WHERE m.type = 'table'";
+        using var r = cmd.ExecuteReader();
+        while (r.Read())
+        {
+            string col = r.GetString(0), type = r.GetString(1);
+            (TSql.IsText(type) ? textColumns : otherColumns).Add(col);
+            columnTypes[r.GetString(2) + "." + col] = type;
+            columnTypes[col] = columnTypes.TryGetValue(col, out var seen) && (seen == null || ColumnInfo.FromDeclared(seen, out _, out _) != ColumnInfo.FromDeclared(type, out _, out _)) ? null : type;
+        }
+    }
+
+    /// <summary>The declared type of a column (of that table or alias when it is one), null when unknown.</summary>
+    public string ColumnType(string table, string column)
+    {
+        LoadColumns();
+        if (table != null && columnTypes.TryGetValue(table + "." + column, out var t)) return t;
+        return columnTypes.TryGetValue(column, out t) ? t : null;
+    }
 
     /// <summary>Whether a column of that name is declared as text in the current database (null: unknown).</summary>
     public bool? ColumnIsText(string name)
     {
-        var c = Open();
-        if (textColumns == null)
-        {
-            textColumns = new(StringComparer.OrdinalIgnoreCase); otherColumns = new(StringComparer.OrdinalIgnoreCase);
-            using var cmd = c.CreateCommand();
-            cmd.CommandText = "SELECT p.name, p.type FROM sqlite_master m, pragma_table_info(m.name) p WHERE m.type = 'table'";
-            using var r = cmd.ExecuteReader();
-            while (r.Read()) (TSql.IsText(r.GetString(1)) ? textColumns : otherColumns).Add(r.GetString(0));
-        }
+        LoadColumns();
         if (textColumns.Contains(name) && !otherColumns.Contains(name)) return true;
         if (otherColumns.Contains(name) && !textColumns.Contains(name)) return false;
         return null;
     }
 
     public bool? VariableIsText(string name) => vars.TryGetValue(name, out var v) ? v is string : null;
+    public object VariableValue(string name) => vars.TryGetValue(name, out var v) ? v : null;
 
     /// <summary>OBJECT_ID: a table, view, index, function or procedure of the current database.</summary>
     public long? ObjectId(string name)

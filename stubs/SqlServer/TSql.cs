@@ -185,6 +185,9 @@ public sealed class Translator
     public List<string> TypeHints = new();
     /// <summary>Top-level select items that are expressions without an alias: SQL Server names them "".</summary>
     public List<bool> Unnamed = new();
+    /// <summary>The type SQL Server declares for each top-level select item, judged from its form; it types a
+    /// column whose values tell nothing (no rows, or only NULLs).</summary>
+    public List<string> Inferred = new();
     public Translator(Session session) { s = session; }
 
     static readonly HashSet<string> SysViews = new(StringComparer.OrdinalIgnoreCase) { "databases", "master_files", "sysdatabases" };
@@ -192,7 +195,8 @@ public sealed class Translator
     public string Statement(List<Token> t)
     {
         t = Apply(t);
-        if (t[0].Is("SELECT")) Hints(t);
+        if (t[0].Is("SELECT")) Hints(t, 0);
+        if (t[0].Is("WITH")) Hints(t, MainSelect(t));
         if (t[0].Is("UPDATE")) return Update(t);
         if (t[0].Is("DELETE") && t.Count > 1 && !t[1].Is("FROM")) return "DELETE FROM " + Emit(t, 1, t.Count);
         if (t[0].Is("INSERT") && t.Count > 1 && !t[1].Is("INTO")) return "INSERT INTO " + Emit(t, 1, t.Count);
@@ -242,9 +246,10 @@ public sealed class Translator
     }
 
     /// <summary>The declared type of each top-level select item written as CONVERT(type,..)/CAST(.. AS type)/COUNT(..).</summary>
-    void Hints(List<Token> t)
+    void Hints(List<Token> t, int select)
     {
-        int i = 1, end = t.Count, d = 0;
+        if (select < 0) return;
+        int i = select + 1, end = t.Count, d = 0;
         if (i < end && (t[i].Is("DISTINCT") || t[i].Is("ALL"))) i++;
         if (i < end && t[i].Is("TOP")) { i++; if (i < end && t[i].Kind == Tk.LP) i = TSql.Match(t, i) + 1; else i++; if (i < end && t[i].Is("PERCENT")) i++; }
         for (int j = i; j < t.Count; j++) { if (t[j].Kind == Tk.LP) d++; else if (t[j].Kind == Tk.RP) d--; else if (d == 0 && (t[j].Is("FROM") || t[j].Is("UNION") || t[j].Is("ORDER") || t[j].Is("WHERE") || t[j].Is("INTO"))) { end = j; break; } }
@@ -263,11 +268,140 @@ public sealed class Translator
             else if (t[a].Kind == Tk.Param && (b - a == 1 || (b - a == 3 && t[a + 1].Is("AS")) || (b - a == 2 && t[a + 1].IsName)))
                 s.VarTypes.TryGetValue(t[a].Text, out hint);
             TypeHints.Add(hint);
+            int exprFrom = b - a == 3 && t[a + 1].Text == "=" && t[a].IsName ? a + 2 : a, exprEnd = b;
+            if (b - a >= 3 && t[b - 2].Is("AS")) exprEnd = b - 2;
+            else if (b - a >= 2 && t[b - 1].IsName && t[b - 2].Kind != Tk.Dot && t[b - 2].Kind != Tk.Op && !t[b - 2].Is("CASE") && !t[b - 1].Is("END")) exprEnd = b - 1;
+            try { Inferred.Add(TypeOf(t, exprFrom, exprEnd)); } catch (Exception) { Inferred.Add(null); }
             bool named = (b - a >= 2 && t[b - 2].Is("AS")) || (b - a >= 2 && t[b - 1].IsName && t[b - 2].Kind != Tk.Dot && t[b - 2].Kind != Tk.Op && !t[b - 2].Is("CASE") && !t[b - 1].Is("END"))
                 || Enumerable.Range(a, b - a).All(k => t[k].IsName || t[k].Kind == Tk.Dot || t[k].Text == "*")
                 || (b - a == 3 && t[a + 1].Text == "=" && t[a].IsName);
             Unnamed.Add(!named);
         }
+    }
+
+    // SQL Server's data type precedence, lowest first: an expression mixing types takes the highest.
+    static readonly SqlType[] Precedence = { SqlType.VarBinary, SqlType.NVarChar, SqlType.Guid, SqlType.Bit, SqlType.TinyInt, SqlType.SmallInt, SqlType.Int, SqlType.BigInt, SqlType.Money, SqlType.Decimal, SqlType.Real, SqlType.Float, SqlType.Date, SqlType.DateTime };
+
+    static string Wider(IEnumerable<string> types)
+    {
+        string best = null; int rank = -1;
+        foreach (var ty in types)
+        {
+            var st = ColumnInfo.FromDeclared(ty, out _, out _);
+            int r = st.HasValue ? Array.IndexOf(Precedence, st.Value) : -1;
+            if (r > rank) { rank = r; best = ty; }
+        }
+        return best;
+    }
+
+    /// <summary>The type SQL Server declares for the expression [a,b): literals, columns, variables, calls,
+    /// CASE, arithmetic and scalar subqueries; null when it cannot be told.</summary>
+    string TypeOf(List<Token> t, int a, int b)
+    {
+        if (b <= a) return null;
+        if (t[a].Kind == Tk.LP && TSql.Match(t, a) == b - 1)
+            return a + 1 < b && t[a + 1].Is("SELECT") ? SubqueryType(t, a + 2, b - 1) : TypeOf(t, a + 1, b - 1);
+        if (b - a == 1)
+        {
+            var k = t[a];
+            if (k.Kind == Tk.Str) return "nvarchar";
+            if (k.Kind == Tk.Num) return k.Text.Contains('.') || k.Text.Contains('e') || k.Text.Contains('E') ? "float" : long.TryParse(k.Text, out var n) && n <= int.MaxValue ? "int" : "bigint";
+            if (k.Kind == Tk.Param)
+            {
+                if (s.VarTypes.TryGetValue(k.Text, out var vt)) return vt;
+                return s.VariableValue(k.Text) switch { string => "nvarchar", long or int => "int", double or decimal => "float", bool => "bit", DateTime => "datetime", byte[] => "varbinary", _ => null };
+            }
+            return k.IsName && !k.Is("NULL") ? s.ColumnType(null, k.Text) : null;
+        }
+        if ((b - a) % 2 == 1 && Enumerable.Range(a, b - a).All(i => (i - a) % 2 == 0 ? t[i].IsName : t[i].Kind == Tk.Dot))
+            return s.ColumnType(t[b - 3].Text, t[b - 1].Text);
+        if (t[a].Is("CASE") && t[b - 1].Is("END"))
+        {
+            var results = new List<string>();
+            int d = 0, c = 0, start = -1;
+            for (int i = a + 1; i < b; i++)
+            {
+                if (t[i].Kind == Tk.LP) d++; else if (t[i].Kind == Tk.RP) d--;
+                if (d != 0) continue;
+                bool end = i == b - 1;
+                if (c == 0 && (end || t[i].Is("WHEN") || t[i].Is("ELSE") || t[i].Is("THEN")) && start >= 0) { results.Add(TypeOf(t, start, i)); start = -1; }
+                if (c == 0 && (t[i].Is("THEN") || t[i].Is("ELSE"))) start = i + 1;
+                if (t[i].Is("CASE")) c++; else if (t[i].Is("END") && !end) c--;
+            }
+            return Wider(results);
+        }
+        // a call: name(...) or schema.name(...)
+        int nameAt = t[a].IsName && a + 1 < b && t[a + 1].Kind == Tk.LP ? a : b - a >= 4 && t[a].IsName && t[a + 1].Kind == Tk.Dot && t[a + 2].IsName && t[a + 3].Kind == Tk.LP ? a + 2 : -1;
+        if (nameAt >= 0 && TSql.Match(t, nameAt + 1) == b - 1 && !IsKeywordBeforeParen(t[nameAt])) return CallType(t, t[nameAt], nameAt + 2, b - 1);
+        // arithmetic at the top level: the operands' widest type
+        var operands = new List<string>();
+        int depth = 0, from = a, ops = 0;
+        for (int i = a; i <= b; i++)
+        {
+            if (i < b && t[i].Kind == Tk.LP) depth++; else if (i < b && t[i].Kind == Tk.RP) depth--;
+            else if (i == b || (depth == 0 && t[i].Kind == Tk.Op && "+-*/%".Contains(t[i].Text)))
+            {
+                if (i > from) operands.Add(TypeOf(t, from, i));
+                if (i < b) ops++;
+                from = i + 1;
+            }
+            else if (depth == 0 && t[i].Kind == Tk.Op) return null;
+        }
+        return ops > 0 ? Wider(operands) : null;
+    }
+
+    string SubqueryType(List<Token> t, int a, int b)
+    {
+        if (a < b && (t[a].Is("DISTINCT") || t[a].Is("ALL"))) a++;
+        if (a < b && t[a].Is("TOP")) a = t[a + 1].Kind == Tk.LP ? TSql.Match(t, a + 1) + 1 : a + 2;
+        int d = 0, end = b;
+        for (int i = a; i < b; i++) { if (t[i].Kind == Tk.LP) d++; else if (t[i].Kind == Tk.RP) d--; else if (d == 0 && (t[i].Is("FROM") || t[i].Kind == Tk.Comma)) { end = i; break; } }
+        if (end - a >= 3 && t[end - 2].Is("AS")) end -= 2;
+        return TypeOf(t, a, end);
+    }
+
+    string CallType(List<Token> t, Token fn, int a, int b)
+    {
+        var args = TSql.Args(t, a, b);
+        string Arg(int n) => n < args.Count ? TypeOf(t, args[n].Item1, args[n].Item2) : null;
+        switch (fn.Text.ToUpperInvariant())
+        {
+            case "CONVERT": case "TRY_CONVERT": return args.Count > 0 ? TSql.Raw(t, args[0].Item1, args[0].Item2) : null;
+            case "CAST": case "TRY_CAST":
+                for (int k = b - 1; k > a; k--) if (t[k].Is("AS")) return TSql.Raw(t, k + 1, b);
+                return null;
+            case "COUNT": case "LEN": case "DATALENGTH": case "CHARINDEX": case "PATINDEX": case "DATEPART": case "DATEDIFF": case "YEAR": case "MONTH": case "DAY": case "ISNUMERIC": case "ASCII": case "UNICODE": return "int";
+            case "COUNT_BIG": return "bigint";
+            case "SUM": case "AVG":
+                {
+                    string ty = Arg(0);
+                    var st = ColumnInfo.FromDeclared(ty, out _, out _);
+                    return st is SqlType.TinyInt or SqlType.SmallInt or SqlType.Bit ? "int" : st == SqlType.Real ? "float" : ty;
+                }
+            case "MAX": case "MIN": case "ABS": case "ROUND": case "CEILING": case "FLOOR": case "SIGN": case "POWER": case "NULLIF": return Arg(0);
+            case "ISNULL": return Arg(0) ?? Arg(1);
+            case "COALESCE": return Wider(args.Select((_, i) => Arg(i)));
+            case "IIF": return Wider(new[] { Arg(1), Arg(2) });
+            case "LEFT": case "RIGHT": case "SUBSTRING": case "LTRIM": case "RTRIM": case "UPPER": case "LOWER": case "REPLACE": case "STR": case "SPACE": case "REPLICATE": case "DATENAME": case "DB_NAME": case "CHAR": case "NCHAR": case "CONCAT": return "nvarchar";
+            case "GETDATE": case "SYSDATETIME": case "GETUTCDATE": case "DATEADD": return "datetime";
+            case "NEWID": return "uniqueidentifier";
+        }
+        return s.FindRoutine(fn.Text, "FUNCTION")?.Returns;
+    }
+
+    /// <summary>WITH name [(columns)] AS (...) [, ...] SELECT: the index of that last SELECT (-1 when there is none).</summary>
+    static int MainSelect(List<Token> t)
+    {
+        int i = 1;
+        while (i < t.Count)
+        {
+            while (i < t.Count && !t[i].Is("AS")) i = t[i].Kind == Tk.LP ? TSql.Match(t, i) + 1 : i + 1;
+            if (i + 1 >= t.Count || t[i + 1].Kind != Tk.LP) return -1;
+            i = TSql.Match(t, i + 1) + 1;
+            if (i < t.Count && t[i].Kind == Tk.Comma) { i++; continue; }
+            return i < t.Count && t[i].Is("SELECT") ? i : -1;
+        }
+        return -1;
     }
 
     string Update(List<Token> t)

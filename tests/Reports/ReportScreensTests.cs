@@ -171,12 +171,57 @@ namespace Tests.Reports
                 }
                 Assert.Equal("1001", Convert.ToString(Field<Control>(f, "txtSaleCash2").Tag));
                 Field<MaskedTextBox>(f, "txtMFromDate").Text = "2026/01/01";
-                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"));
-                Assert.NotNull(rows);
+                var seen = new List<string>();
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"), seen);
+                // The invoice totals join in even where one of their queries finds no invoice (an empty result).
+                Assert.Equal(new[] { nameof(FrmReportsViewer) }, seen);
+                Assert.Equal(115, CategoryTotal(rows, 32, "Credit"), 2); // cash sales by invoice
                 Assert.Equal(115, CategoryTotal(rows, 1, "Debit"), 2);   // cash sales
                 Assert.Equal(23, CategoryTotal(rows, 3, "Credit"), 2);   // cash paid back on a sales return
                 Assert.Equal(23, CategoryTotal(rows, 20, "Debit"), 2);   // card sales, on the opposite-side account
                 Assert.Equal(50, CategoryTotal(rows, 12, "Debit"), 2);   // receipt vouchers
+            }
+        }
+
+        // Every field of the ledger is ticked when the screen opens; each account's movement in the
+        // shop's cost centre is totalled, with its balance on the side it falls.
+        [Fact]
+        public void CostCentreLedger_TheShopsCentre_TotalsEachAccountsMovement()
+        {
+            using (var f = new FRAccountTransCostCenter { Tag = "0" })
+            {
+                f.Show();
+                January(f);
+                var seen = new List<string>();
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"), seen);
+                Assert.Equal(new[] { nameof(FrmReportsViewer) }, seen);
+                var byAccount = rows.Rows.Cast<DataRow>().ToDictionary(r => Convert.ToString(r["AccDef_No"]));
+                Assert.Equal(new[] { "1001", "1002", "2001", "3001", "4001" }, byAccount.Keys.OrderBy(k => k).ToArray());
+                Assert.Equal(165, Convert.ToDouble(byAccount["1001"]["Debit"]), 2);
+                Assert.Equal(23, Convert.ToDouble(byAccount["1001"]["Credit"]), 2);
+                Assert.Equal(142, Convert.ToDouble(byAccount["1001"]["TotDebit"]), 2);
+                Assert.Equal(150, Convert.ToDouble(byAccount["3001"]["TotCreit"]), 2);
+            }
+        }
+
+        // The same screen's expense list: the centre's movement on the accounts asked for, under the
+        // trading total and the list's title (the stock valuation of the trading total replaces nothing).
+        [Fact]
+        public void CostCentreExpenseList_SalesAccount_IsTheCentresCreditUnderItsTitle()
+        {
+            using (var f = new FRAccountTransCostCenter { Tag = "0" })
+            {
+                f.Show();
+                January(f);
+                Field<DevComponents.DotNetBar.Controls.SwitchButton>(f, "switchButton_ByCostCenter").Value = true;
+                Field<Control>(f, "txtFromAccNo").Text = "3001";
+                Field<Control>(f, "txtIntoAccNo").Text = "3001";
+                var seen = new List<string>();
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"), seen);
+                Assert.Equal(new[] { nameof(FrmReportsViewer) }, seen);
+                Assert.Equal(2, rows.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["AccDef_No"]) == "----"));
+                DataRow centre = rows.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["AccDef_No"]) == "1");
+                Assert.Equal(150, Convert.ToDouble(centre["Credit"]), 2);
             }
         }
 
@@ -193,7 +238,7 @@ namespace Tests.Reports
         [Fact]
         public void DbHelper_RunsQueriesAndParameters_OnTheBranchDatabase()
         {
-            Assert.Equal(5, DBHelper.Execute(db => db.T_AccDefs.Count()));
+            Assert.Equal(9, DBHelper.Execute(db => db.T_AccDefs.Count()));   // the four main groups and the shop's five accounts
             DataTable t = DBHelper.ExecuteDataTable("SELECT AccDef_No FROM T_AccDef WHERE AccCat = @cat", new System.Data.SqlClient.SqlParameter("@cat", 4));
             Assert.Equal("2001", Assert.Single(t.Rows.Cast<DataRow>())["AccDef_No"]);
             Assert.Equal("1", DBHelper.ExecuteRate(db => db.StockUser("1").UsrNo));

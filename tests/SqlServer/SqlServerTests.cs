@@ -107,6 +107,29 @@ namespace Tests.SqlServer
             Assert.Equal((0.0, 0.0, 0.0), (bank.Debit.Value, bank.Credit.Value, bank.Balance.Value));
         }
 
+        // Report screens merge the result of one query into another's; an empty result must carry the
+        // column types SQL Server declares (literal text, CASE over a float column, MAX of text, SUM of float).
+        [Fact]
+        public void EmptyResult_HasTheDeclaredColumnTypes_AndMergesWithAFilledOne()
+        {
+            string cs = NewDatabase("Types", c => new Stock_DataDataContext(c));
+            var db = new Stock_DataDataContext(cs);
+            db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "1", InvTyp = 1, CashPay = 115 });
+            db.SubmitChanges();
+            System.Data.DataTable Fill(int type)
+            {
+                var t = new System.Data.DataTable();
+                new SqlDataAdapter("SELECT '' as CusVenNm, 0 as Lev, CASE WHEN CashPay > 0 THEN CashPay ELSE 0 END as Credit, MAX(InvNo) as InvNo, SUM(CashPay) as Total, COUNT(*) as N FROM T_INVHED WHERE InvTyp = " + type + " GROUP BY InvTyp, CashPay", cs).Fill(t);
+                return t;
+            }
+            var empty = Fill(2);
+            Assert.Empty(empty.Rows);
+            Assert.Equal(new[] { typeof(string), typeof(int), typeof(double), typeof(string), typeof(double), typeof(int) },
+                empty.Columns.Cast<System.Data.DataColumn>().Select(c => c.DataType).ToArray());
+            empty.Merge(Fill(1));
+            Assert.Equal(115.0, Assert.Single(empty.Rows.Cast<System.Data.DataRow>())["Total"]);
+        }
+
         [Fact]
         public void BackupThenRestore_WithMoveAndReplace_BringsBackTheBackedUpRows()
         {

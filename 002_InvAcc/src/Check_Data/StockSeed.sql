@@ -70,3 +70,10 @@ IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 13) INSERT INTO dbo.
 GO
 -- The company row.
 IF NOT EXISTS (SELECT * FROM dbo.T_Company) INSERT INTO dbo.T_Company (Cop_ID) VALUES (1)
+GO
+-- The main account groups (1 assets, 2 liabilities, 3 revenues, 4 expenses), at level 1: the ledger
+-- screens read their names by number.
+IF NOT EXISTS (SELECT * FROM dbo.T_AccDef WHERE AccDef_No = '1') INSERT INTO dbo.T_AccDef (AccDef_No, Arb_Des, Eng_Des, Lev) VALUES ('1', N'الأصول', N'Assets', 1)
+IF NOT EXISTS (SELECT * FROM dbo.T_AccDef WHERE AccDef_No = '2') INSERT INTO dbo.T_AccDef (AccDef_No, Arb_Des, Eng_Des, Lev) VALUES ('2', N'الخصوم', N'Liabilities', 1)
+IF NOT EXISTS (SELECT * FROM dbo.T_AccDef WHERE AccDef_No = '3') INSERT INTO dbo.T_AccDef (AccDef_No, Arb_Des, Eng_Des, Lev) VALUES ('3', N'الإيرادات', N'Revenues', 1)
+IF NOT EXISTS (SELECT * FROM dbo.T_AccDef WHERE AccDef_No = '4') INSERT INTO dbo.T_AccDef (AccDef_No, Arb_Des, Eng_Des, Lev) VALUES ('4', N'المصروفات', N'Expenses', 1)

@@ -225,8 +225,11 @@ namespace InvAcc.Forms
                                 vCostCNo = 0;
                             }
 
+                            // QtyPeriodClass leaves its stock rows in VarGeneral.RepData; the list built above is kept.
+                            var vList = GeneralM.VarGeneral.RepData;
                             var Q0 = QtyPeriodClass.QtyOpenPeriod(txtMFromDate.Text, txtMToDate.Text, vCostCNo > 0 ? vCostCNo.ToString() : "", 0);
                             var Q1 = QtyPeriodClass.QtyLastPeriod(txtMFromDate.Text, txtMToDate.Text, vCostCNo > 0 ? vCostCNo.ToString() : "", 0);
+                            GeneralM.VarGeneral.RepData = vList;
 
                             DataTable vRev = new();
                             DataRow vRow = vRev.NewRow();

@@ -81,7 +81,8 @@ namespace GeneralM
 
         private static string BuildConnection(string database)
         {
-            return "Server=" + gServerName + ";Database=" + database + ";UID=" + UsrName + ";PWD=" + UsrPass;
+            // A login to a missing database fails with 4060, which the client would otherwise retry after ten seconds.
+            return "Server=" + gServerName + ";Database=" + database + ";UID=" + UsrName + ";PWD=" + UsrPass + ";ConnectRetryCount=0";
         }
 
         /// <summary>
@@ -327,13 +328,13 @@ namespace GeneralM
                 return value ? "1" : "0";
             }
 
-            /// <summary>A grid cell's check value: true only for true (or its text); null and anything else give false.</summary>
+            /// <summary>A grid cell's check value: true for true or a number other than 0 (or their text); null and anything else give false.</summary>
             public static bool TEmptyBool(object value)
             {
                 if (value == null || value is DBNull) return false;
                 if (value is bool) return (bool)value;
-                bool b;
-                return bool.TryParse(value.ToString().Trim(), out b) && b;
+                bool b; double d;
+                return bool.TryParse(value.ToString().Trim(), out b) ? b : double.TryParse(value.ToString().Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out d) && d != 0;
             }
         }
 
