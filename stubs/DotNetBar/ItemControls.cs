@@ -85,7 +85,6 @@ namespace DevComponents.DotNetBar
                 if (!tile.TitleTextColor.IsEmpty) b.ForeColor = tile.TitleTextColor;
                 if (tile.TitleTextFont != null) b.Font = tile.TitleTextFont;
             }
-            if (!item.ForeColor.IsEmpty) b.ForeColor = item.ForeColor;
             if (!string.IsNullOrEmpty(item.Tooltip)) new ToolTip().SetToolTip(b, item.Tooltip);
             b.Click += (s, e) =>
             {
