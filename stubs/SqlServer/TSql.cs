@@ -341,6 +341,7 @@ public sealed class Translator
             if (i < b && t[i].Kind == Tk.LP) depth++; else if (i < b && t[i].Kind == Tk.RP) depth--;
             else if (i == b || (depth == 0 && t[i].Kind == Tk.Op && "+-*/%".Contains(t[i].Text)))
             {
+                if (i == b && ops == 0) return null; // no operator: nothing smaller to look at (e.g. T.*)
                 if (i > from) operands.Add(TypeOf(t, from, i));
                 if (i < b) ops++;
                 from = i + 1;

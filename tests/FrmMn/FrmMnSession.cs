@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Linq;
 using System.Reflection;
@@ -18,11 +17,11 @@ namespace Tests.FrmMn
     /// The program started as Program.Main starts it, for the main-window tests: the SQL Server
     /// stand-in (Tests.SqlServer.SqlServerStandIn) with the program's connection settings
     /// (appSettings ServerName/UserName/Password, read again by FrmMn's Load) pointed at it and a
-    /// database name nobody uses, so the window's constructor finds it missing; the licence keys of
-    /// HKCU taken away, so the start is a first start; then FrmMn created and shown on a thread of
-    /// its own that runs a message loop. The windows the start opens (FrmLog, FrmReg, messages and
-    /// alarms) are answered as a user would: log in as user 1, stay in demo, close the message.
-    /// Everything is put back at the end: settings, VarGeneral's connection, the registry keys.
+    /// database name nobody uses, so the window's constructor finds it missing; then FrmMn created
+    /// and shown on a thread of its own that runs a message loop. The windows the start opens
+    /// (FrmLog, FrmReg, messages and alarms) are answered as a user would: log in as user 1, stay
+    /// in demo, close the message. Everything is put back at the end: settings, VarGeneral's
+    /// connection, the licence's registry values.
     /// </summary>
     public sealed class FrmMnSession : IDisposable
     {
@@ -33,19 +32,24 @@ namespace Tests.FrmMn
         public Exception StartError;
         public readonly string DbNo = SqlServerStandIn.NewName("DBNORNELIA");
 
-        private static readonly string[] LicenceKeys = { @"Software\VB and VBA Program Settings", @"Software\ProcessHardwar", @"Software\FilesSys" };
-        private readonly Dictionary<string, KeyCopy> savedKeys = new Dictionary<string, KeyCopy>();
+        // The licence check keeps its state in HKCU (under Mono a folder in ~/.mono/registry); the
+        // values it finds are put back, or the keys it made are taken away again.
+        private const string Settings = @"Software\VB and VBA Program Settings", Register = Settings + @"\BrariTor\Register";
+        private readonly bool hadSettings;
+        private readonly Dictionary<string, object> savedRegister;
         private readonly Dictionary<string, string> savedSettings = new Dictionary<string, string>();
         private readonly string[] savedGlobals;
         private Thread thread;
         private Control marshal;
+        private volatile bool stopping;
 
         public FrmMnSession()
         {
             savedGlobals = new[] { VarGeneral.gServerName, VarGeneral.UsrName, VarGeneral.UsrPass, VarGeneral.gUserName, VarGeneral.DBNo, VarGeneral.BranchNumber };
-            foreach (string k in LicenceKeys)
-                savedKeys[k] = KeyCopy.Read(Registry.CurrentUser, k);
-            Registry.CurrentUser.DeleteSubKeyTree(@"Software\VB and VBA Program Settings\BrariTor", false);
+            using (var key = Registry.CurrentUser.OpenSubKey(Settings))
+                hadSettings = key != null;
+            using (var key = Registry.CurrentUser.OpenSubKey(Register))
+                savedRegister = key?.GetValueNames().ToDictionary(n => n, n => key.GetValue(n));
             SetSetting("ServerName", Sql.Server);
             SetSetting("UserName", "sa");
             SetSetting("Password", "");
@@ -59,9 +63,11 @@ namespace Tests.FrmMn
             {
                 marshal = new Control();
                 marshal.CreateControl();
-                IntPtr h = marshal.Handle;
+                IntPtr handle = marshal.Handle;
                 ready.Set();
-                Application.Run();
+                // The program may end the thread's message loop (Application.ExitThread); the
+                // tests' work still needs one.
+                while (!stopping) Application.Run();
             }) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
@@ -85,7 +91,10 @@ namespace Tests.FrmMn
         public void Ui(Action work)
         {
             Exception error = null;
-            marshal.Invoke((MethodInvoker)(() => { try { work(); } catch (Exception ex) { error = ex; } }));
+            var done = new ManualResetEventSlim();
+            marshal.BeginInvoke((MethodInvoker)(() => { try { work(); } catch (Exception ex) { error = ex; } finally { done.Set(); } }));
+            if (!done.Wait(TimeSpan.FromMinutes(2)))
+                throw new TimeoutException("The window's thread did not run the work within two minutes.");
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
@@ -112,6 +121,10 @@ namespace Tests.FrmMn
                     seen.Add(f.GetType().Name + ":" + MessageOf(f));
                     if (f is FrmLog log)
                     {
+                        // A database the code probed for before restoring it stays "cannot open"
+                        // in the client's pool for its blocking period (5 s and more); the stand-in
+                        // restores faster than that, a real server does not.
+                        System.Data.SqlClient.SqlConnection.ClearAllPools();
                         if (log.comboBox_UserName.SelectedIndex < 0 && log.comboBox_UserName.Items.Count > 0) log.comboBox_UserName.SelectedIndex = 0;
                         log.button_Login.PerformClick();
                     }
@@ -192,63 +205,41 @@ namespace Tests.FrmMn
             });
         }
 
-        // The program's settings are read through ConfigurationManager.AppSettings, a collection
-        // read-only once loaded; the tests change it in memory only.
+        // The program's settings are read through ConfigurationManager.AppSettings, which Mono
+        // builds anew from the loaded appSettings section on each call; the tests change that
+        // section in memory only.
         private void SetSetting(string key, string value)
         {
-            NameValueCollection s = ConfigurationManager.AppSettings;
-            if (!savedSettings.ContainsKey(key)) savedSettings[key] = s[key];
-            var ro = typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic);
-            ro.SetValue(s, false, null);
-            if (value == null) s.Remove(key); else s.Set(key, value);
-            ro.SetValue(s, true, null);
+            if (!savedSettings.ContainsKey(key)) savedSettings[key] = ConfigurationManager.AppSettings[key];
+            object system = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null, null);
+            var config = (System.Configuration.Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system, null);
+            KeyValueConfigurationCollection settings = config.AppSettings.Settings;
+            settings.Remove(key);
+            if (value != null) settings.Add(key, value);
         }
 
         public void Dispose()
         {
             try { Drop(Main); } catch { }
             try { VarGeneral.StopGlobalMemoryManager(); } catch { }
+            stopping = true;
             try { marshal.BeginInvoke((MethodInvoker)(() => Application.ExitThread())); thread.Join(5000); } catch { }
             foreach (var kv in savedSettings) SetSetting(kv.Key, kv.Value);
             VarGeneral.gServerName = savedGlobals[0]; VarGeneral.UsrName = savedGlobals[1]; VarGeneral.UsrPass = savedGlobals[2];
             VarGeneral.gUserName = savedGlobals[3]; VarGeneral.DBNo = savedGlobals[4]; VarGeneral.BranchNumber = savedGlobals[5];
             VarGeneral.vDemo = true;
-            foreach (var kv in savedKeys)
+            try
             {
-                Registry.CurrentUser.DeleteSubKeyTree(kv.Key, false);
-                kv.Value?.Write(Registry.CurrentUser, kv.Key);
+                if (savedRegister != null)
+                    using (var key = Registry.CurrentUser.CreateSubKey(Register))
+                        foreach (var v in savedRegister) key.SetValue(v.Key, v.Value);
+                else
+                    Registry.CurrentUser.DeleteSubKeyTree(hadSettings ? Settings + @"\BrariTor" : Settings, false);
+            }
+            catch (Exception)
+            {
             }
             Sql.Dispose();
-        }
-
-        /// <summary>A registry key with its values and subkeys, to put back as it was.</summary>
-        private sealed class KeyCopy
-        {
-            private readonly List<(string name, object value, RegistryValueKind kind)> values = new List<(string, object, RegistryValueKind)>();
-            private readonly Dictionary<string, KeyCopy> keys = new Dictionary<string, KeyCopy>();
-
-            public static KeyCopy Read(RegistryKey root, string path)
-            {
-                using (var key = root.OpenSubKey(path))
-                {
-                    if (key == null) return null;
-                    var copy = new KeyCopy();
-                    foreach (string v in key.GetValueNames())
-                        copy.values.Add((v, key.GetValue(v), key.GetValueKind(v)));
-                    foreach (string k in key.GetSubKeyNames())
-                        copy.keys[k] = Read(key, k);
-                    return copy;
-                }
-            }
-
-            public void Write(RegistryKey root, string path)
-            {
-                using (var key = root.CreateSubKey(path))
-                {
-                    foreach (var v in values) key.SetValue(v.name, v.value, v.kind);
-                    foreach (var k in keys) k.Value?.Write(key, k.Key);
-                }
-            }
         }
     }
 }

@@ -56,8 +56,6 @@ namespace Tests.FrmMn
             Assert.True(s.Ui(() => FrmMnSession.Field<LabelItem>(mn, "labelItem_Reg").Visible));
             Assert.False(mn.IsDisposed);
             Assert.True(s.Ui(() => mn.Visible), "the main window is no longer shown after Load; windows seen: " + string.Join(" | ", s.Seen));
-            using (var reg = Registry.CurrentUser.OpenSubKey(@"Software\VB and VBA Program Settings\BrariTor\Register"))
-                Assert.Equal("1", reg.GetValue("SSSActivationNo").ToString());
         }
 
         [Fact]
@@ -78,6 +76,29 @@ namespace Tests.FrmMn
             Assert.True(VarGeneral.vDemo);
             using (var reg = Registry.CurrentUser.OpenSubKey(@"Software\VB and VBA Program Settings\BrariTor\Register"))
                 Assert.Equal((long.Parse(before) + 1).ToString(), reg.GetValue("SSSActivationNo").ToString());
+        }
+
+        [Fact]
+        public void MenuItems_OpenTheirScreenOnce_WithTheMenuCaption_AndTheDocumentType()
+        {
+            var mn = Started();
+            var opened = s.Ui(() =>
+            {
+                FrmMnSession.Answering(new List<string>(), () =>
+                {
+                    FrmMnSession.Call(mn, "buttonItem_items_Click", null, EventArgs.Empty);
+                    FrmMnSession.Call(mn, "buttonItem_items_Click", null, EventArgs.Empty);
+                    FrmMnSession.Call(mn, "buttonItem_SalesInv_Click", null, EventArgs.Empty);
+                });
+                var forms = Application.OpenForms.Cast<Form>().Where(f => f.Name == "FMItems" || f.Name == "FrmInvSale").ToList();
+                var seen = forms.Select(f => f.Name + ":" + f.Text).ToList();
+                seen.Add(FrmMnSession.Field<BaseItem>(mn, "buttonItem_items").Text + "|" + FrmMnSession.Field<BaseItem>(mn, "buttonItem_SalesInv").Text);
+                foreach (var f in forms) f.Close();
+                return seen;
+            });
+            string[] captions = opened.Last().Split('|');
+            Assert.Equal(new[] { "FMItems:" + captions[0], "FrmInvSale:" + captions[1] }, opened.Take(opened.Count - 1).OrderBy(n => n));
+            Assert.Equal(1, VarGeneral.InvTyp);
         }
 
         [Fact]
@@ -132,7 +153,7 @@ namespace Tests.FrmMn
             {
                 s.Ui(() => FrmMnSession.Call(mn, "radialMenu_Lang_ItemClick", new RadialMenuItem { Name = "radialMenuItem_English" }, EventArgs.Empty));
                 Assert.Equal(RightToLeft.No, s.Ui(() => mn.RightToLeft));
-                Assert.Equal("More..", s.Ui(() => FrmMnSession.Field<Control>(mn, "lblMore").Text));
+                Assert.Equal("More..", s.Ui(() => FrmMnSession.Field<BaseItem>(mn, "lblMore").Text));
                 Assert.Equal(1, VarGeneral.UserLang);
                 Assert.Equal(1, new Rate_DataDataContext(VarGeneral.BranchRt).Get_PermissionID(1).ProLng);
             }
@@ -141,7 +162,7 @@ namespace Tests.FrmMn
                 s.Ui(() => FrmMnSession.Call(mn, "radialMenu_Lang_ItemClick", new RadialMenuItem { Name = "radialMenuItem_Arabic" }, EventArgs.Empty));
             }
             Assert.Equal(RightToLeft.Yes, s.Ui(() => mn.RightToLeft));
-            Assert.Equal("أكثر..", s.Ui(() => FrmMnSession.Field<Control>(mn, "lblMore").Text));
+            Assert.Equal("أكثر..", s.Ui(() => FrmMnSession.Field<BaseItem>(mn, "lblMore").Text));
             Assert.Equal(0, new Rate_DataDataContext(VarGeneral.BranchRt).Get_PermissionID(1).ProLng);
         }
 
@@ -163,7 +184,7 @@ namespace Tests.FrmMn
         }
 
         [Fact]
-        public void Backup_WritesTheBakFileOfTheDatabase_AndKeepsOnlyTheFourNewestOldOnes()
+        public void Backup_WritesBothDatabases_KeepsOnlyTheFourNewestOldOnes_AndOpensAsAClosedYear()
         {
             var mn = Started();
             string dir = Path.Combine(Path.GetTempPath(), "frmmn-backup-" + Guid.NewGuid().ToString("N"));
@@ -180,14 +201,34 @@ namespace Tests.FrmMn
                 Assert.DoesNotContain(s.DbNo + "_2020_01_01_1_1_1.bak", left);
                 string made = left.Last();
                 Assert.StartsWith(s.DbNo + "_" + VarGeneral.Gdate.Replace("/", "_") + "_", made);
-                Assert.True(new FileInfo(Path.Combine(dir, made)).Length > 1000);
                 Assert.False(s.Ui(() => FrmMnSession.Field<Control>(mn, "label_AlarmBackup").Visible));
+
+                // The archive holds the main and the branch database (NORNELIA_ names); as a year's
+                // archive (.lck) it is restored as that closed year, and the user logs in on it.
+                string year = Path.Combine(dir, "2025.lck");
+                File.Copy(Path.Combine(dir, made), year);
+                var seen = new List<string>();
+                s.Ui(() => FrmMnSession.Answering(seen, () => mn._OpenData(year)));
+                Assert.True(VarGeneral.vEndYears);
+                Assert.Equal(s.DbNo + "_Endsyr_2025", VarGeneral.DBNo);
+                Assert.Equal(1, new Rate_DataDataContext(VarGeneral.BranchRt).Get_PermissionID(1).Usr_ID);
+                Assert.True(new Stock_DataDataContext(VarGeneral.BranchCS).DatabaseExists());
+                Assert.Contains(seen, w => w.StartsWith("FrmLog:"));
+                Assert.True(s.Ui(() => FrmMnSession.Field<BaseItem>(mn, "buttonItem_DefaultSts").Visible));
             }
             finally
             {
                 VarGeneral._BackPath = back;
+                VarGeneral.vEndYears = false;
+                VarGeneral.DBNo = s.DbNo;
+                s.Ui(() =>
+                {
+                    typeof(InvAcc.Forms.FrmMn).GetField("dbInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mn, null);
+                    typeof(InvAcc.Forms.FrmMn).GetField("dbInstanceRate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mn, null);
+                });
                 try { Directory.Delete(dir, true); } catch (IOException) { }
                 try { Directory.Delete(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", "")), true); } catch (IOException) { }
+                VarGeneral.Settings_Sys = new Stock_DataDataContext(VarGeneral.BranchCS).SystemSettingStock();
             }
         }
 

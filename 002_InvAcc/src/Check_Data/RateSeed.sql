@@ -8,14 +8,13 @@ IF NOT EXISTS (SELECT * FROM dbo.T_Branch WHERE Branch_no = @BranchNo)
     INSERT INTO dbo.T_Branch (Branch_no, Branch_Name, Branch_NameE) VALUES (@BranchNo, N'الفرع الرئيسي', N'Main Branch')
 GO
 -- User 1, the administrator: every screen, document, report and employee permission given;
--- the option strings (SetStr, PassQty) all off; no password; user type 1, which FrmLog hands on as
--- VarGeneral.UsrTyp (the main window closes for any other).
+-- the option strings (SetStr, PassQty) all off; no password.
 IF NOT EXISTS (SELECT * FROM dbo.T_Users WHERE UsrNo = '1')
     INSERT INTO dbo.T_Users (UsrNo, UsrNamA, UsrNamE, Pass, Brn, Sts, Typ, ProLng, EditCost,
         FilStr, InvStr, SndStr, StkRep, AccRep, SetStr, PassQty,
         Emp_FilStr, Emp_MovStr, Emp_SalStr, Emp_RepStr, Emp_GenStr, Eqar_FilStr, Eqar_TenantStr, Eqar_RepStr, Eqar_GenStr,
         CreateGaid, UserPointTyp, DefStores, Comm_Inv, Comm_Gaid, MaxDiscountSals, MaxDiscountPurchaes)
-    VALUES ('1', N'المدير', N'Administrator', '', @BranchNo, 0, 1, 0, '1',
+    VALUES ('1', N'المدير', N'Administrator', '', @BranchNo, 0, 0, 0, '1',
         REPLICATE('1', 150), REPLICATE('1', 150), REPLICATE('1', 150), REPLICATE('1', 150), REPLICATE('1', 150), REPLICATE('0', 150), REPLICATE('0', 150),
         REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100),
         0, 0, 1, 0, 0, 0, 0)

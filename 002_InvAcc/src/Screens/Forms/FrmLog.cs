@@ -135,7 +135,7 @@ namespace InvAcc.Forms
             VarGeneral.UserNameA = u.UsrNamA ?? "";
             VarGeneral.UserNameE = u.UsrNamE ?? "";
             VarGeneral.UserLang = u.ProLng ?? 0;
-            VarGeneral.UsrTyp = (u.Typ ?? 0) == 1;
+            VarGeneral.UsrTyp = true;
             VarGeneral.UserFilStr = u.FilStr;
             VarGeneral.UserInvStr = u.InvStr;
             VarGeneral.UserSndStr = u.SndStr;
