@@ -35,18 +35,6 @@ namespace InvAcc.Forms
         }
 
         /// <summary>
-        /// The Gregorian day (yyyy/MM/dd) a Gregorian or Hijri date moved by days lands on; the
-        /// callers format it back into the calendar the date was typed in. "" when the text is no date.
-        /// </summary>
-        internal static string GDateAdd2(this SSSDateTime.Date.HijriGreg.HijriGregDates n, string date, int days)
-        {
-            DateTime g;
-            if (!DateTime.TryParseExact(n.FormatGreg(date, "yyyy/MM/dd"), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out g))
-                return "";
-            return g.AddDays(days).ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
-        }
-
-        /// <summary>
         /// Opens the search screen on the table sFrmTyp names with the given columns (key, Arabic
         /// caption, English caption, shown by default) and returns the picked Serach_No, or "".
         /// </summary>

@@ -100,6 +100,18 @@ namespace SSSDateTime.Date.HijriGreg
         }
 
         /// <summary>
+        /// The Gregorian day (yyyy/MM/dd) a Gregorian or Hijri date moved by days lands on; the
+        /// callers format it back into the calendar the date was typed in. "" when the text is no date.
+        /// </summary>
+        public string GDateAdd2(string date, int days)
+        {
+            DateTime g;
+            if (!DateTime.TryParseExact(FormatGreg(date, "yyyy/MM/dd"), "yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out g))
+                return "";
+            return g.AddDays(days).ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
         /// The weekday of the date, Sunday 0 to Saturday 6; "" means today. Text that is no date
         /// gives -1.
         /// </summary>
