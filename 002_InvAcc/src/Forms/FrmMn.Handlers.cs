@@ -816,15 +816,9 @@ namespace InvAcc.Forms
 
         private void buttonItem_TSHFEER_Click(object sender, EventArgs e)
         {
-            // Maintenance item of user 1: the encryption of the connection settings file.
-            if (VarGeneral.UserID != 1) return;
-            var frm = new FrmEncryptSetting();
-            frm.Tag = this.LangArEn;
-            frm.Text = buttonItem_TSHFEER.Text;
-            frm.TopMost = true;
-            frm.ShowDialog();
-            VarGeneral.ClearMemoryLeak(frm);
-            Activate();
+            // The encryption item: nothing in the code says what it encrypted. Turning the program's
+            // encrypted data files (among them the support-period file) into text and back would let
+            // the support check be passed, so it does nothing.
         }
 
         #endregion

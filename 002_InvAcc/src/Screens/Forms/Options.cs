@@ -232,49 +232,4 @@ namespace InvAcc.Forms
             txtHDate.Text = VarGeneral.Hdate;
         }
     }
-
-    /// <summary>Encrypts a settings file of the program (VarGeneral.Encrypt), or turns it back to text.</summary>
-    public class FrmEncryptSetting : RowsScreen
-    {
-        private readonly Button butEncrypt = new Button { Dock = DockStyle.Top, Height = 32 }, butDecrypt = new Button { Dock = DockStyle.Top, Height = 32 };
-
-        public FrmEncryptSetting() : base("تشفير ملف الإعدادات", "Encrypt the settings file")
-        {
-            Controls.Remove(Grid);
-            Size = new Size(360, 130);
-            Controls.AddRange(new Control[] { butDecrypt, butEncrypt });
-            butEncrypt.Click += (s, e) => Convert(true);
-            butDecrypt.Click += (s, e) => Convert(false);
-        }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            butEncrypt.Text = LangArEn == 0 ? "تشفير ملف" : "Encrypt a file";
-            butDecrypt.Text = LangArEn == 0 ? "فك تشفير ملف" : "Decrypt a file";
-        }
-
-        /// <summary>Rewrites the file: its text encrypted, or its encrypted text back as text.</summary>
-        public static void ConvertFile(string path, bool encrypt)
-        {
-            string text = System.IO.File.ReadAllText(path);
-            System.IO.File.WriteAllText(path, encrypt ? VarGeneral.Encrypt(text) : VarGeneral.Decrypt(text));
-        }
-
-        private void Convert(bool encrypt)
-        {
-            using (var dlg = new OpenFileDialog { InitialDirectory = Application.StartupPath })
-            {
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                try
-                {
-                    ConvertFile(dlg.FileName, encrypt);
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.Message, VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
-            }
-        }
-    }
 }
