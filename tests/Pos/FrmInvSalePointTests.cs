@@ -66,7 +66,8 @@ namespace Tests.Pos
         /// </summary>
         private static void Answer(Form screen, Action press, Action<Form> answer)
         {
-            var done = new HashSet<Form>();
+            // Forms other tests left open are not this press's windows.
+            var done = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
