@@ -85,6 +85,19 @@ namespace DevComponents.DotNetBar
                 if (!tile.TitleTextColor.IsEmpty) b.ForeColor = tile.TitleTextColor;
                 if (tile.TitleTextFont != null) b.Font = tile.TitleTextFont;
             }
+            // The item's text colour is meant for the container's drawn background; it is used only
+            // where the button's background (not drawn here) still sets it off.
+            if (!item.ForeColor.IsEmpty)
+            {
+                EventHandler fit = (s, e) =>
+                {
+                    Color back = b.BackColor;
+                    for (Control p = b.Parent; back.A < 255 && p != null; p = p.Parent) back = p.BackColor;
+                    b.ForeColor = Math.Abs(item.ForeColor.GetBrightness() - back.GetBrightness()) > 0.3f ? item.ForeColor : SystemColors.ControlText;
+                };
+                b.ParentChanged += fit;
+                b.BackColorChanged += fit;
+            }
             if (!string.IsNullOrEmpty(item.Tooltip)) new ToolTip().SetToolTip(b, item.Tooltip);
             b.Click += (s, e) =>
             {
