@@ -305,7 +305,7 @@ namespace InvAcc.Forms
             try
             {
                 List<Stock_Data.T_Item> lmsItems = db.ExecuteQuery<T_Item>(
-                    @"select T_Items.Itm_ID, T_Items.BarCod1 from T_Items where T_Items.BarCod1 like '%E+%'").ToList();
+                    @"select T_Items.Itm_ID, Itm_No, T_Items.BarCod1 from T_Items where T_Items.BarCod1 like '%E+%'").ToList();
                 for (int I1 = 0; I1 < lmsItems.Count; I1++)
                 {
                     try
@@ -325,7 +325,7 @@ namespace InvAcc.Forms
             try
             {
                 List<Stock_Data.T_Item> lmsItems = db.ExecuteQuery<T_Item>(
-                    @"select T_Items.Itm_ID, T_Items.BarCod2 from T_Items where T_Items.BarCod2 like '%E+%'").ToList();
+                    @"select T_Items.Itm_ID, Itm_No, T_Items.BarCod2 from T_Items where T_Items.BarCod2 like '%E+%'").ToList();
                 for (int I1 = 0; I1 < lmsItems.Count; I1++)
                 {
                     try

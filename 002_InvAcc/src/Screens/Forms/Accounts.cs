@@ -2,6 +2,7 @@ using DevComponents.DotNetBar.Controls;
 using GeneralM;
 using InvAcc.Screens;
 using Stock_Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace InvAcc.Forms
@@ -21,7 +22,44 @@ namespace InvAcc.Forms
     public class FrmRelayBoxesDet : TableScreen { public FrmRelayBoxesDet() : base(typeof(T_GDDET), "تفاصيل ترحيل الصناديق", "Cash box posting details", true) { } }
     public class FMCatchAndPay : TableScreen { public FMCatchAndPay() : base(typeof(T_GDHEAD), "القبض والصرف", "Receipts and payments") { } }
     public class FMGetAndSetMoney : TableScreen { public FMGetAndSetMoney() : base(typeof(T_GDHEAD), "الإيداع والسحب", "Deposits and withdrawals") { } }
-    public class FrmRepairGd : TableScreen { public FrmRepairGd() : base(typeof(T_GDHEAD), "إصلاح أرقام القيود", "Repair entry numbers") { } }
+    /// <summary>
+    /// Entry numbers: Repair numbers the unlocked entries of each type (gdTyp) 1, 2, 3 … again in
+    /// the order they were made (as MaxGDHEADsNo counts them), gives their lines (T_GDDET.gdNo) and
+    /// the invoices posted to them (T_INVHED.GadeNo) the new number, and saves.
+    /// </summary>
+    public class FrmRepairGd : TableScreen
+    {
+        private readonly ToolStripButton butRepair = new ToolStripButton();
+
+        public FrmRepairGd() : base(typeof(T_GDHEAD), "إصلاح أرقام القيود", "Repair entry numbers")
+        {
+            Bar.Items.Insert(0, butRepair);
+            butRepair.Click += (s, e) => Repair();
+        }
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            base.OnLoad(e);
+            butRepair.Text = LangArEn == 0 ? "إصلاح" : "Repair";
+        }
+
+        public void Repair()
+        {
+            var lines = Db.GetTable<T_GDDET>().ToLookup(d => d.gdID);
+            var invoices = Db.GetTable<T_INVHED>().ToLookup(i => i.GadeId);
+            foreach (var typ in Rows.Cast<T_GDHEAD>().Where(h => !h.gdLok).GroupBy(h => h.gdTyp))
+            {
+                int no = 0;
+                foreach (T_GDHEAD h in typ.OrderBy(h => h.gdhead_ID))
+                {
+                    h.gdNo = (++no).ToString();
+                    foreach (T_GDDET d in lines[h.gdhead_ID]) d.gdNo = h.gdNo;
+                    foreach (T_INVHED i in invoices[h.gdhead_ID]) i.GadeNo = no;
+                }
+            }
+            SaveRows();
+        }
+    }
 
     // Account reports.
     public class FRAccountExpense : TableScreen { public FRAccountExpense() : base(typeof(T_GDDET), "تقرير المصروفات", "Expenses report", true) { } }
