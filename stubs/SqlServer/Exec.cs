@@ -367,7 +367,8 @@ public sealed partial class Session
         int i = 1;
         if (i + 1 < st.Count && st[i].Kind == Tk.Param && st[i + 1].Text == "=") i += 2; // EXEC @ret = proc
         int nameEnd = i; while (nameEnd < st.Count && (st[nameEnd].IsName || st[nameEnd].Kind == Tk.Dot)) nameEnd++;
-        string name = Translator.NameAt(st, i, nameEnd);
+        // EXEC (@string): the text runs as sp_executesql runs it, with no parameters
+        string name = Translator.NameAt(st, i, nameEnd) ?? "sp_executesql";
         var named = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         var pos = new List<object>();
         foreach (var (a, b) in TSql.Args(st, nameEnd, st.Count))
@@ -391,6 +392,10 @@ public sealed partial class Session
                     var db = Server.Catalog.Find(Values.ToText(Arg("@dbname", 0))) ?? throw NoDb(Values.ToText(Arg("@dbname", 0)));
                     Server.Catalog.Remove(db); Done(w, 0, null); return;
                 }
+            case "xp_instance_regread":
+                // the server's backup folder is its data folder
+                Run("SELECT @v AS Value, @d AS Data WHERE @v = 'BackupDirectory' COLLATE NOCASE", new() { ["@v"] = Arg("@value_name", 2), ["@d"] = System.IO.Path.GetFullPath(Server.Catalog.Folder) }, w, CmdSelect, false);
+                return;
             case "sp_executesql":
                 {
                     var p = new Dictionary<string, object>(named, StringComparer.OrdinalIgnoreCase);

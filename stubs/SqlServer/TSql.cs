@@ -188,6 +188,8 @@ public sealed class Translator
     /// <summary>The type SQL Server declares for each top-level select item, judged from its form; it types a
     /// column whose values tell nothing (no rows, or only NULLs).</summary>
     public List<string> Inferred = new();
+    /// <summary>The name each top-level select item is read by from outside (its alias or column).</summary>
+    public List<string> Names = new();
     public Translator(Session session) { s = session; }
 
     static readonly HashSet<string> SysViews = new(StringComparer.OrdinalIgnoreCase) { "databases", "master_files", "sysdatabases" };
@@ -268,6 +270,7 @@ public sealed class Translator
             else if (t[a].Kind == Tk.Param && (b - a == 1 || (b - a == 3 && t[a + 1].Is("AS")) || (b - a == 2 && t[a + 1].IsName)))
                 s.VarTypes.TryGetValue(t[a].Text, out hint);
             TypeHints.Add(hint);
+            Names.Add(t[b - 1].Text);
             int exprFrom = b - a == 3 && t[a + 1].Text == "=" && t[a].IsName ? a + 2 : a, exprEnd = b;
             if (b - a >= 3 && t[b - 2].Is("AS")) exprEnd = b - 2;
             else if (b - a >= 2 && t[b - 1].IsName && t[b - 2].Kind != Tk.Dot && t[b - 2].Kind != Tk.Op && !t[b - 2].Is("CASE") && !t[b - 1].Is("END")) exprEnd = b - 1;
@@ -314,7 +317,7 @@ public sealed class Translator
             return k.IsName && !k.Is("NULL") ? s.ColumnType(null, k.Text) : null;
         }
         if ((b - a) % 2 == 1 && Enumerable.Range(a, b - a).All(i => (i - a) % 2 == 0 ? t[i].IsName : t[i].Kind == Tk.Dot))
-            return s.ColumnType(t[b - 3].Text, t[b - 1].Text);
+            return DerivedType(t, t[b - 3].Text, t[b - 1].Text) ?? s.ColumnType(t[b - 3].Text, t[b - 1].Text);
         if (t[a].Is("CASE") && t[b - 1].Is("END"))
         {
             var results = new List<string>();
@@ -349,6 +352,22 @@ public sealed class Translator
             else if (depth == 0 && t[i].Kind == Tk.Op) return null;
         }
         return ops > 0 ? Wider(operands) : null;
+    }
+
+    /// <summary>The type of a column of the derived table "(SELECT ...) [AS] alias" in t: that of its select item.</summary>
+    string DerivedType(List<Token> t, string alias, string column)
+    {
+        for (int i = 0; i + 1 < t.Count; i++)
+        {
+            if (t[i].Kind != Tk.LP || !t[i + 1].Is("SELECT")) continue;
+            int close = TSql.Match(t, i), n = close + 1 < t.Count && t[close + 1].Is("AS") ? close + 2 : close + 1;
+            if (n >= t.Count || !t[n].IsName || !string.Equals(t[n].Text, alias, StringComparison.OrdinalIgnoreCase)) continue;
+            var sub = new Translator(s);
+            sub.Hints(t.GetRange(i + 1, close - i - 1), 0);
+            int k = sub.Names.FindIndex(x => string.Equals(x, column, StringComparison.OrdinalIgnoreCase));
+            return k < 0 ? null : sub.TypeHints[k] ?? sub.Inferred[k];
+        }
+        return null;
     }
 
     string SubqueryType(List<Token> t, int a, int b)
@@ -637,6 +656,7 @@ public sealed class Translator
                 for (int k = b - 1; k > a; k--)
                     if (t[k].Is("AS")) return "t_convert('" + TSql.Raw(t, k + 1, b).Replace("'", "''") + "', " + Emit(t, a, k) + ")";
                 break;
+            case "QUOTENAME": return "('[' || replace(" + Arg(0) + ", ']', ']]') || ']')";
             case "ISNULL": return All("ifnull");
             case "LEN": return All("t_len");
             case "DATALENGTH": return All("t_datalength");
