@@ -80,7 +80,9 @@ namespace CrystalDecisions.Windows.Forms
             {
                 if (dlg.ShowDialog(FindForm()) != DialogResult.OK) return;
                 Report.PrintOptions.PrinterName = dlg.PrinterSettings.PrinterName;
-                Report.PrintToPrinter(dlg.PrinterSettings.Copies, dlg.PrinterSettings.Collate, 0, 0);
+                // no printer installed (or the one picked is not valid): the viewer says so and stays open
+                try { Report.PrintToPrinter(dlg.PrinterSettings.Copies, dlg.PrinterSettings.Collate, 0, 0); }
+                catch (System.Drawing.Printing.InvalidPrinterException ex) { MessageBox.Show(FindForm(), ex.Message, ReportOutput.Title(Report), MessageBoxButtons.OK, MessageBoxIcon.Error); }
             }
         }
 
