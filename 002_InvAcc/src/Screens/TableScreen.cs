@@ -36,7 +36,7 @@ namespace InvAcc.Screens
         protected DataContext Db;
         public readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false };
         public readonly ToolStrip Bar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
-        public readonly ToolStripTextBox txtFromDate = new ToolStripTextBox { Width = 90 }, txtToDate = new ToolStripTextBox { Width = 90 };
+        public readonly ToolStripTextBox txtFromDate = new ToolStripTextBox { Width = 90, TextBox = { MinimumSize = new Size(90, 0) } }, txtToDate = new ToolStripTextBox { Width = 90, TextBox = { MinimumSize = new Size(90, 0) } };
         private readonly ToolStripButton butAdd = new ToolStripButton(), butSave = new ToolStripButton(), butDelete = new ToolStripButton(), butShow = new ToolStripButton(), butClose = new ToolStripButton();
         private readonly ToolStripLabel lblFrom = new ToolStripLabel(), lblTo = new ToolStripLabel();
 
@@ -78,13 +78,13 @@ namespace InvAcc.Screens
             Controls.Add(Bar);
         }
 
-        /// <summary>One grid column per mapped column of the entity; the first column named for a date filters a report.</summary>
+        /// <summary>One grid column per mapped column of the entity; the first column named for a (Gregorian) date filters a report.</summary>
         private void BuildColumns()
         {
             boundType = EntityType;
             Grid.DataSource = null;
             Grid.Columns.Clear();
-            dateColumn = Columns().FirstOrDefault(p => p.Name.IndexOf("Dat", StringComparison.OrdinalIgnoreCase) >= 0
+            dateColumn = Columns().FirstOrDefault(p => p.Name.IndexOf("Dat", StringComparison.OrdinalIgnoreCase) >= 0 && p.Name.IndexOf("HDat", StringComparison.OrdinalIgnoreCase) < 0
                 && (p.PropertyType == typeof(string) || p.PropertyType == typeof(DateTime) || p.PropertyType == typeof(DateTime?)));
             lblFrom.Visible = txtFromDate.Visible = lblTo.Visible = txtToDate.Visible = dateColumn != null;
             foreach (PropertyInfo p in Columns())
@@ -188,7 +188,7 @@ namespace InvAcc.Screens
         }
 
         /// <summary>Reads the table's rows again (between the two dates on a report screen).</summary>
-        public void LoadRows()
+        public virtual void LoadRows()
         {
             if (boundType != EntityType) BuildColumns();
             if (Db != null) Db.Dispose();

@@ -2,6 +2,10 @@ using DevComponents.DotNetBar.Controls;
 using GeneralM;
 using InvAcc.Screens;
 using Stock_Data;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace InvAcc.Forms
@@ -25,28 +29,107 @@ namespace InvAcc.Forms
 
     // Account reports.
     public class FRAccountExpense : TableScreen { public FRAccountExpense() : base(typeof(T_GDDET), "تقرير المصروفات", "Expenses report", true) { } }
-    public class FRAccountReport : TableScreen { public FRAccountReport(int vTyp) : base(typeof(T_GDHEAD), "تقرير السندات", "Vouchers report", true) { } }
+    public class FRAccountReport : TableScreen { public FRAccountReport(int vTyp) : base(typeof(T_GDHEAD), "تقرير السندات", "Vouchers report", true) { if (vTyp != 0) Where("gdTyp", vTyp); } }
     public class FRAccountReportGabthSerf : TableScreen { public FRAccountReportGabthSerf() : base(typeof(T_GDHEAD), "قيود القبض والصرف", "Receipt and payment entries", true) { } }
     public class FRAccountTax : TableScreen { public FRAccountTax() : base(typeof(T_INVHED), "الإقرار الضريبي", "Tax return", true) { } }
     public class FRCustBalance : TableScreen { public FRCustBalance() : base(typeof(T_AccDef), "أرصدة العملاء", "Customer balances", true) { Where("AccCat", 4); } }
     public class FRSuppBalance : TableScreen { public FRSuppBalance() : base(typeof(T_AccDef), "أرصدة الموردين", "Supplier balances", true) { Where("AccCat", 5); } }
-    public class FRStatementOfAccount : TableScreen { public FRStatementOfAccount(string vFrom, string vTo) : base(typeof(T_GDDET), "طباعة كشوف الحسابات", "Print account statements", true) { } }
+    /// <summary>The journal lines of the accounts numbered from vFrom to vTo (an empty bound leaves that side open).</summary>
+    public class FRStatementOfAccount : TableScreen
+    {
+        private readonly string from, to;
+        public FRStatementOfAccount(string vFrom, string vTo) : base(typeof(T_GDDET), "طباعة كشوف الحسابات", "Print account statements", true) { from = vFrom; to = vTo; }
+
+        public override void LoadRows()
+        {
+            base.LoadRows();
+            foreach (T_GDDET d in Rows.Cast<T_GDDET>().ToList())
+                if (!string.IsNullOrEmpty(from) && string.CompareOrdinal(d.AccNo, from) < 0 || !string.IsNullOrEmpty(to) && string.CompareOrdinal(d.AccNo, to) > 0) Rows.Remove(d);
+        }
+    }
     public class FRAccountDirectory : TableScreen { public FRAccountDirectory() : base(typeof(T_AccDef), "دليل الحسابات", "Accounts directory", true) { } }
     public class FRAccountBanks : TableScreen { public FRAccountBanks() : base(typeof(T_Bank), "حسابات البنوك", "Bank accounts", true) { } }
     public class FRSndDiscount : TableScreen { public FRSndDiscount() : base(typeof(T_GDHEAD), "سندات الخصم", "Discount vouchers", true) { } }
     public class FrmGEDCommMnd : TableScreen { public FrmGEDCommMnd(int vTyp) : base(typeof(T_GDHEAD), "عمولات القيود", "Entry commissions", true) { } }
 
     /// <summary>
-    /// The trial balance family (VarGeneral.InvType 1 movement, 2 balances, 4 totals, 6 profit and
-    /// loss, 7 balance sheet) over the accounts' debit, credit and balance; switchButton_OpenValue
-    /// says whether opening balances count.
+    /// The trial balance family, computed from the unlocked journal for the period in the date boxes
+    /// (Gregorian): VarGeneral.InvType 1 the movement of the period, 2 the balances, 4 the totals
+    /// (opening values - 'OpenGD' entries and those before the period - count when
+    /// switchButton_OpenValue is on, as they do for the balances), 6 profit and loss (the accounts
+    /// under the main groups 3 revenues and 4 expenses, movement of the period), 7 the balance sheet
+    /// (the other accounts, everything up to the end of the period). Each line counts for its
+    /// account and the accounts above it (ParAcc); 6 and 7 end with the net profit (a credit).
+    /// The rows are shown on the grid and the report button hands them to the report viewer.
     /// </summary>
     public class FRAccountTrans : TableScreen
     {
         public readonly SwitchButton switchButton_OpenValue = new SwitchButton { Value = true };
+        private readonly ToolStripButton butReport = new ToolStripButton();
         public FRAccountTrans() : base(typeof(T_AccDef), "ميزان المراجعة", "Trial balance", true)
         {
-            Bar.Items.Add(new ToolStripControlHost(switchButton_OpenValue));
+            Bar.Items.AddRange(new ToolStripItem[] { new ToolStripControlHost(switchButton_OpenValue), butReport });
+            butReport.Click += (s, e) => Print();
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            butReport.Text = LangArEn == 0 ? "التقرير" : "Report";
+            base.OnLoad(e);
+        }
+
+        public override void LoadRows()
+        {
+            string from = txtFromDate.Text.Trim(), to = txtToDate.Text.Trim();
+            int type = VarGeneral.InvType;
+            bool open = type == 7 || switchButton_OpenValue.Value && (type == 2 || type == 4);
+            var table = new DataTable("AccountTrans");
+            foreach (string c in new[] { "AccDef_No", "Arb_Des", "Eng_Des", "Lev", "AccCat" }) table.Columns.Add(c);
+            foreach (string c in new[] { "Debit", "Credit", "Balance" }) table.Columns.Add(c, typeof(double));
+            using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+            {
+                Dictionary<string, T_AccDef> acc = db.T_AccDefs.ToList().Where(a => a.AccDef_No != null).GroupBy(a => a.AccDef_No).ToDictionary(g => g.Key, g => g.First());
+                Dictionary<int, T_AccCat> cats = db.T_AccCats.ToDictionary(c => c.AccCat_ID);
+                Func<T_AccDef, T_AccDef> parent = a => acc.TryGetValue(a.ParAcc ?? "", out T_AccDef p) && p != a ? p : null;
+                Func<T_AccDef, bool> profitAndLoss = a => { while (parent(a) != null) a = parent(a); return a.AccDef_No.StartsWith("3") || a.AccDef_No.StartsWith("4"); };
+                foreach (T_AccDef a in acc.Values) a.Debit = a.Credit = 0;
+                double net = 0;
+                var lines = from d in db.T_GDDETs join h in db.T_GDHEADs on d.gdID equals h.gdhead_ID where !h.gdLok select new { d.AccNo, d.gdValue, h.gdGDate, h.salMonth };
+                foreach (var l in lines.ToList())
+                {
+                    bool opening = l.salMonth == "OpenGD" || VarGeneral.CheckDate(from) && string.CompareOrdinal(l.gdGDate, from) < 0;
+                    if (l.AccNo == null || !acc.ContainsKey(l.AccNo) || (opening ? !open : VarGeneral.CheckDate(to) && string.CompareOrdinal(l.gdGDate, to) > 0)) continue;
+                    double v = l.gdValue ?? 0;
+                    if (profitAndLoss(acc[l.AccNo])) net += v;
+                    for (T_AccDef a = acc[l.AccNo]; a != null; a = parent(a))
+                        if (v > 0) a.Debit += v; else a.Credit -= v;
+                }
+                foreach (T_AccDef a in acc.Values.Where(a => (a.Debit != 0 || a.Credit != 0) && (type == 6 ? profitAndLoss(a) : type != 7 || !profitAndLoss(a))).OrderBy(a => a.AccDef_No, StringComparer.Ordinal))
+                {
+                    a.Balance = a.Debit - a.Credit;
+                    if (type == 2) { a.Debit = Math.Max(a.Balance.Value, 0); a.Credit = Math.Max(-a.Balance.Value, 0); }
+                    table.Rows.Add(a.AccDef_No, a.Arb_Des, a.Eng_Des, a.Lev, a.AccCat.HasValue && cats.ContainsKey(a.AccCat.Value) ? (LangArEn == 0 ? cats[a.AccCat.Value].Arb_Des : cats[a.AccCat.Value].Eng_Des) : "", a.Debit, a.Credit, a.Balance);
+                }
+                if (type == 6 || type == 7)
+                    table.Rows.Add("", "صافي الربح", "Net profit", null, "", Math.Max(net, 0), Math.Max(-net, 0), net);
+            }
+            Grid.AutoGenerateColumns = true;
+            Grid.DataSource = table;
+        }
+
+        /// <summary>Hands the rows on the grid to the report viewer ("AccountTrans").</summary>
+        public void Print()
+        {
+            VarGeneral.RepData = new DataSet();
+            VarGeneral.RepData.Tables.Add(((DataTable)Grid.DataSource).Copy());
+            VarGeneral.vTitle = Text;
+            VarGeneral._DTFrom = VarGeneral.CheckDate(txtFromDate.Text) ? txtFromDate.Text : "";
+            VarGeneral._DTTo = VarGeneral.CheckDate(txtToDate.Text) ? txtToDate.Text : "";
+            using (var frm = new FrmReportsViewer { Tag = LangArEn, Repvalue = "AccountTrans", TopMost = true })
+            {
+                frm.AccountTrans();
+                frm.ShowDialog();
+            }
         }
     }
 

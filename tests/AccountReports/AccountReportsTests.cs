@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using System.Linq;
+using GeneralM;
+using InvAcc.Forms;
+using Stock_Data;
+using Tests.Reports;
+using Tests.SqlServer;
+using Xunit;
+
+namespace Tests.AccountReports
+{
+    /// <summary>
+    /// A company made by the program's Check_Data.Forms.FrmMain (main groups 1 to 4) with cash (11),
+    /// capital (21), sales (31) and rent (41) under them: an opening entry of 100 cash against capital,
+    /// a sale of 30 in December, a sale of 50 and rent of 20 paid in January, a sale of 5 in February.
+    /// </summary>
+    public sealed class JournalDatabase : IDisposable
+    {
+        public readonly SqlServerStandIn Sql = new SqlServerStandIn();
+
+        public JournalDatabase()
+        {
+            VarGeneral.gServerName = Sql.Server;
+            VarGeneral.UsrName = "sa";
+            VarGeneral.UsrPass = "";
+            VarGeneral.DBNo = SqlServerStandIn.NewName("DBNORNELIA");
+            VarGeneral.BranchNumber = "1";
+            VarGeneral.UserNo = "1";
+            new Check_Data.Forms.FrmMain(Sql.Server, VarGeneral.DBNo, "1").Dispose();
+            using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+            {
+                foreach (var a in new[] { ("11", "1"), ("21", "2"), ("31", "3"), ("41", "4") })
+                    db.T_AccDefs.InsertOnSubmit(new T_AccDef { AccDef_No = a.Item1, ParAcc = a.Item2 });
+                Entry(db, "OpenGD", "2025/12/31", ("11", 100), ("21", -100));
+                Entry(db, "", "2025/12/15", ("11", 30), ("31", -30));
+                Entry(db, "", "2026/01/10", ("11", 50), ("31", -50));
+                Entry(db, "", "2026/01/20", ("41", 20), ("11", -20));
+                Entry(db, "", "2026/02/01", ("11", 5), ("31", -5));
+            }
+        }
+
+        private static void Entry(Stock_DataDataContext db, string salMonth, string date, params (string acc, double value)[] lines)
+        {
+            var h = new T_GDHEAD { gdTyp = 11, gdNo = date, gdGDate = date, gdHDate = "", gdLok = false, salMonth = salMonth };
+            db.T_GDHEADs.InsertOnSubmit(h);
+            db.SubmitChanges();
+            foreach (var l in lines)
+                db.T_GDDETs.InsertOnSubmit(new T_GDDET { gdID = h.gdhead_ID, AccNo = l.acc, gdValue = l.value });
+            db.SubmitChanges();
+        }
+
+        public void Dispose()
+        {
+            Sql.Dispose();
+        }
+    }
+
+    [Collection("VarGeneral state")]
+    public class AccountReportsTests : IClassFixture<JournalDatabase>
+    {
+        public AccountReportsTests(JournalDatabase data)
+        {
+        }
+
+        [Fact]
+        public void BalanceSheet_January_BalancesWithTheNetProfit()
+        {
+            VarGeneral.InvType = 7;
+            using (var f = new FRAccountTrans { Tag = "1" })
+            {
+                f.Show();
+                f.txtFromDate.Text = "2026/01/01";
+                f.txtToDate.Text = "2026/01/31";
+                f.LoadRows();
+                DataTable rows = ReportDatabase.Run(f, f.Print);
+                double Balance(string no) => rows.Rows.Cast<DataRow>().Where(r => (string)r["AccDef_No"] == no).Select(r => (double)r["Balance"]).Single();
+                Assert.Equal(new[] { "", "1", "11", "2", "21" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["AccDef_No"]).OrderBy(n => n));
+                Assert.Equal(160, Balance("1"));
+                Assert.Equal(-100, Balance("21"));
+                Assert.Equal(-60, Balance(""));
+            }
+        }
+
+        [Fact]
+        public void ListScreen_DateBoxesShowAndFilter()
+        {
+            using (var f = new FRAccountReport(11) { Tag = "1" })
+            {
+                f.Show();
+                Assert.True(f.txtFromDate.Bounds.Width > 0 && f.txtToDate.Bounds.Width > 0);
+                f.txtFromDate.Text = "2026/01/01";
+                f.txtToDate.Text = "2026/01/31";
+                f.LoadRows();
+                Assert.Equal(new[] { "2026/01/10", "2026/01/20" }, f.Rows.Cast<T_GDHEAD>().Select(h => h.gdGDate).OrderBy(d => d));
+            }
+        }
+    }
+}
