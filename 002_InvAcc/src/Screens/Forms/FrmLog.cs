@@ -9,7 +9,9 @@ using Stock_Data;
 namespace InvAcc.Forms
 {
     /// <summary>
-    /// Log in: comboBox_UserName lists the users of the main database (T_Users), the password is
+    /// Log in: comboBox_DataBase lists the main databases on the server (shown when there is more
+    /// than one) and the one picked becomes VarGeneral.DBNo, the database the program runs on;
+    /// comboBox_UserName lists the users of the main database (T_Users), the password is
     /// checked against the user's T_User.Pass, and a right one starts the session in VarGeneral
     /// (user id, number, names, language, permission strings, branch). With "log in as waiter"
     /// ticked the session runs the waiter screens for the waiter picked in comboBox_Waiter.
@@ -17,12 +19,13 @@ namespace InvAcc.Forms
     /// </summary>
     public class FrmLog : Form
     {
+        public readonly ComboBox comboBox_DataBase = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 260 };
         public readonly ComboBox comboBox_UserName = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 260 };
         public readonly ComboBox comboBox_Waiter = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 260 };
         public readonly TextBox textBox_Password = new TextBox { UseSystemPasswordChar = true, Width = 260 };
         public readonly CheckBox checkBox_Waiter = new CheckBox { AutoSize = true };
         public readonly Button button_Login = new Button { Width = 125, Height = 32 }, button_Exit = new Button { Width = 125, Height = 32 };
-        private readonly Label lblUser = new Label { AutoSize = true }, lblPass = new Label { AutoSize = true };
+        private readonly Label lblUser = new Label { AutoSize = true }, lblPass = new Label { AutoSize = true }, lblDataBase = new Label { AutoSize = true };
         private bool loggedIn;
 
         /// <summary>A user or waiter entry of the two lists.</summary>
@@ -40,18 +43,22 @@ namespace InvAcc.Forms
             StartPosition = FormStartPosition.CenterScreen;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
-            Size = new Size(320, 300);
+            Size = new Size(320, 360);
             var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(10) };
             var buttons = new FlowLayoutPanel { AutoSize = true };
             buttons.Controls.Add(button_Login);
             buttons.Controls.Add(button_Exit);
-            panel.Controls.AddRange(new Control[] { lblUser, comboBox_UserName, lblPass, textBox_Password, checkBox_Waiter, comboBox_Waiter, buttons });
+            panel.Controls.AddRange(new Control[] { lblDataBase, comboBox_DataBase, lblUser, comboBox_UserName, lblPass, textBox_Password, checkBox_Waiter, comboBox_Waiter, buttons });
             Controls.Add(panel);
             AcceptButton = button_Login;
             button_Login.Click += (s, e) => Login_Click();
             button_Exit.Click += (s, e) => Close();
             checkBox_Waiter.CheckedChanged += (s, e) => comboBox_Waiter.Enabled = checkBox_Waiter.Checked;
             // The lists are filled here: the callers pick their first entries before the window shows.
+            try { comboBox_DataBase.Items.AddRange(Databases().ToArray()); } catch (Exception ex) { VarGeneral.DebLog.writeLog("FrmLog.Databases:", ex); }
+            comboBox_DataBase.SelectedItem = VarGeneral.DBNo;
+            lblDataBase.Visible = comboBox_DataBase.Visible = comboBox_DataBase.Items.Count > 1;
+            comboBox_DataBase.SelectedIndexChanged += (s, e) => DataBase_Changed();
             try { FillUsers(); } catch (Exception ex) { VarGeneral.DebLog.writeLog("FrmLog.FillUsers:", ex); }
             try { FillWaiters(); } catch (Exception ex) { VarGeneral.DebLog.writeLog("FrmLog.FillWaiters:", ex); }
             comboBox_Waiter.Enabled = false;
@@ -65,11 +72,28 @@ namespace InvAcc.Forms
             Text = ar ? "تسجيل الدخول" : "Log in";
             RightToLeft = ar ? RightToLeft.Yes : RightToLeft.No;
             RightToLeftLayout = ar;
+            lblDataBase.Text = ar ? "قاعدة البيانات" : "Database";
             lblUser.Text = ar ? "المستخدم" : "User";
             lblPass.Text = ar ? "كلمة المرور" : "Password";
             checkBox_Waiter.Text = ar ? "دخول كويتر" : "Log in as waiter";
             button_Login.Text = ar ? "دخول" : "Log in";
             button_Exit.Text = ar ? "خروج" : "Exit";
+        }
+
+        /// <summary>The main databases on the server (DBNORNELIA_&lt;n&gt;, closed-year archives left out), by name.</summary>
+        public static List<string> Databases()
+        {
+            using (var dbc = new Rate_DataDataContext(VarGeneral.BranchRt))
+                return dbc.ExecuteQuery<string>("select name From master..sysdatabases Where name like 'DBNORNELIA_%' and name not like '%_Endsyr_%' order by name").ToList();
+        }
+
+        /// <summary>The picked database becomes the one the program runs on; its users and waiters are listed.</summary>
+        private void DataBase_Changed()
+        {
+            VarGeneral.DBNo = (string)comboBox_DataBase.SelectedItem;
+            try { FillUsers(); } catch (Exception ex) { VarGeneral.DebLog.writeLog("FrmLog.FillUsers:", ex); }
+            try { FillWaiters(); } catch (Exception ex) { VarGeneral.DebLog.writeLog("FrmLog.FillWaiters:", ex); }
+            if (comboBox_UserName.Items.Count > 0) comboBox_UserName.SelectedIndex = 0;
         }
 
         /// <summary>The users of the main database, by number.</summary>
@@ -144,6 +168,10 @@ namespace InvAcc.Forms
             VarGeneral.UserSetStr = u.SetStr;
             VarGeneral.UserPassQty = u.PassQty;
             if (!string.IsNullOrEmpty(u.Brn)) VarGeneral.BranchNumber = u.Brn.Trim();
+            T_Branch b;
+            using (var dbc = new Rate_DataDataContext(VarGeneral.BranchRt)) b = dbc.RateBranch(VarGeneral.BranchNumber);
+            VarGeneral.BranchNameA = b.Branch_Name ?? "";
+            VarGeneral.BranchNameE = b.Branch_NameE ?? "";
             VarGeneral._IsWaiter = waiterId > 0;
             VarGeneral._WaiterID = waiterId;
             loggedIn = true;

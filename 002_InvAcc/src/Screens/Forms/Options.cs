@@ -21,11 +21,67 @@ namespace InvAcc.Forms
     public class FrmUsr : RateTableScreen { public FrmUsr() : base(typeof(T_User), "المستخدمين والصلاحيات", "Users and permissions") { } }
     public class FrmUserPoint : RateTableScreen { public FrmUserPoint() : base(typeof(T_User), "مستخدمي نقاط البيع", "Point-of-sale users") { Where("UserPointTyp", 1); } }
     public class FrmUserPointReturn : RateTableScreen { public FrmUserPointReturn() : base(typeof(T_User), "مستخدمي مرتجع نقاط البيع", "Point-of-sale return users") { Where("UserPointTyp", 1); } }
-    public class FrmNewDB : RateTableScreen { public FrmNewDB() : base(typeof(T_Branch), "قواعد البيانات والفروع", "Databases and branches") { } }
     public class FrmNetWork : TableScreen { public FrmNetWork(int vTyp, string vTitle) : base(typeof(T_Waiter), vTitle, vTitle) { } }
     public class FrmSetYearAcc : TableScreen { public FrmSetYearAcc() : base(typeof(T_SYSSETTING), "السنة المالية", "Fiscal year") { } }
-    public class FrmPathSetting : TableScreen { public FrmPathSetting() : base(typeof(T_SYSSETTING), "مسارات النظام", "System paths") { } }
-    public class FrmEndYear : TableScreen { public FrmEndYear() : base(typeof(T_SYSSETTING), "إقفال السنة", "Year end") { } }
+    /// <summary>The system and backup folders; the saved ones are used from then on (VarGeneral._SysDirPath, _BackPath).</summary>
+    public class FrmPathSetting : TableScreen
+    {
+        public FrmPathSetting() : base(typeof(T_SYSSETTING), "مسارات النظام", "System paths")
+        {
+            Saved += (s, e) => { foreach (T_SYSSETTING r in Rows) { VarGeneral._SysDirPath = r.SysDir; VarGeneral._BackPath = r.BackPath; } };
+        }
+    }
+
+    /// <summary>
+    /// Closes the year: the main database and every branch database are backed up, one set after the
+    /// other, into the year's archive &lt;date&gt;.lck in the program's per-server folder, where the main
+    /// window's "open a closed year" lists and opens it (FrmEndYearsFiles, FrmMn._OpenData); then the
+    /// new year starts without the closed year's documents (invoices and journal entries with the rows
+    /// hanging on them). Accounts, items and the stock quantities kept with them stay as they are.
+    /// </summary>
+    public class FrmEndYear : TableScreen
+    {
+        private readonly ToolStripButton butEndYear = new ToolStripButton();
+
+        public FrmEndYear() : base(typeof(T_SYSSETTING), "إقفال السنة", "Year end")
+        {
+            Bar.Items.Insert(0, butEndYear);
+            butEndYear.Click += (s, e) =>
+            {
+                if (MessageBox.Show(LangArEn == 0 ? "هل تريد إقفال السنة؟" : "Close the year?", VarGeneral.ProdectNam, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+                try { CloseYear(); }
+                catch (Exception ex)
+                {
+                    VarGeneral.DebLog.writeLog(Name + ":", ex, true);
+                    MessageBox.Show(ex.Message, VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            };
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            butEndYear.Text = LangArEn == 0 ? "إقفال السنة" : "Close the year";
+        }
+
+        /// <summary>Writes the year's archive and starts the new year; returns the archive's path.</summary>
+        public string CloseYear()
+        {
+            string file = System.IO.Path.Combine(VarGeneral.MainPath_InitialDirectory(), VarGeneral.Gdate.Replace("/", "_") + ".lck");
+            List<string> names = new List<string> { VarGeneral.DBNo };
+            using (var dbc = new Rate_DataDataContext(VarGeneral.BranchRt))
+            {
+                names.AddRange(dbc.T_Branches.Select(b => b.Branch_no).ToList().Select(b => VarGeneral.DBNo.Replace("DBNORNELIA", "NORNELIA") + "_" + b.Trim()));
+                for (int i = 0; i < names.Count; i++)
+                    dbc.ExecuteCommand("BACKUP DATABASE [" + names[i].Replace("]", "]]") + "] TO DISK={0} WITH " + (i == 0 ? "INIT" : "NOINIT") + ", NAME = N'MyDB-FullBackup'", file);
+            }
+            foreach (string n in names.Skip(1))
+                using (var db = new Stock_DataDataContext(new SqlConnectionStringBuilder(VarGeneral.BranchRt) { InitialCatalog = n }.ConnectionString))
+                    db.ExecuteCommand("DELETE FROM T_SINVDET; DELETE FROM T_INVDET; DELETE FROM T_Tailor WHERE InvId IS NOT NULL; DELETE FROM T_SoftPosTransactions WHERE InvId IS NOT NULL; DELETE FROM T_INVHED; "
+                        + "DELETE FROM T_AttachFiles WHERE gdID IS NOT NULL; DELETE FROM T_BankPeaper WHERE gdID IS NOT NULL; DELETE FROM T_TenantPayment WHERE SndNo IS NOT NULL; DELETE FROM T_GDDET; DELETE FROM T_GDHEAD");
+            return file;
+        }
+    }
     public class FrmLockInvAcc : TableScreen { public FrmLockInvAcc(int lang) : base(typeof(T_SYSSETTING), "إغلاق وفتح النظام", "Close and open the system") { } }
     public class FrmSMS : TableScreen { public FrmSMS(string vNo) : base(typeof(T_AccDef), "الرسائل", "Messages", true) { } }
     /// <summary>Customers (ImportDataType 4) or suppliers (5), as the caller set it.</summary>
@@ -173,6 +229,35 @@ namespace InvAcc.Forms
         }
     }
 
+    /// <summary>Makes a new main database DBNORNELIA_&lt;n&gt; (the next number) with its branch database, as the first start does (Check_Data.Forms.FrmMain).</summary>
+    public class FrmNewDB : RowsScreen
+    {
+        private readonly ListBox list = new ListBox { Dock = DockStyle.Fill };
+        private readonly Button butNew = new Button { Dock = DockStyle.Bottom, Height = 32 };
+
+        public FrmNewDB() : base("قواعد البيانات", "Databases")
+        {
+            Controls.Remove(Grid);
+            Controls.Add(list);
+            Controls.Add(butNew);
+            butNew.Click += (s, e) => list.Items.Add(NewDataBase());
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            butNew.Text = LangArEn == 0 ? "قاعدة بيانات جديدة" : "New database";
+            list.Items.AddRange(FrmLog.Databases().ToArray());
+        }
+
+        public string NewDataBase()
+        {
+            int n = FrmLog.Databases().Select(d => int.TryParse(d.Substring("DBNORNELIA_".Length), out int i) ? i : 0).DefaultIfEmpty(0).Max() + 1;
+            new Check_Data.Forms.FrmMain(null, "DBNORNELIA_" + n, "");
+            return "DBNORNELIA_" + n;
+        }
+    }
+
     /// <summary>Picks a closed-year database file; the caller reads the choice from VarGeneral.brNm.</summary>
     public class FrmEndYearsFiles : RowsScreen
     {
@@ -192,7 +277,7 @@ namespace InvAcc.Forms
             base.OnLoad(e);
             butOpen.Text = LangArEn == 0 ? "فتح" : "Open";
             string dir = VarGeneral.MainPath_InitialDirectory();
-            foreach (string f in System.IO.Directory.GetFiles(dir, "*.bak").Concat(System.IO.Directory.GetFiles(dir, "*.lck_bak")))
+            foreach (string f in System.IO.Directory.GetFiles(dir, "*.bak").Concat(System.IO.Directory.GetFiles(dir, "*.lck")))
                 list.Items.Add(f);
         }
     }

@@ -14,7 +14,7 @@ namespace InvAcc.Forms
     public class FMStore : TableScreen { public FMStore() : base(typeof(T_Store), "المستودعات", "Stores") { } }
     public class FMCurrency : TableScreen { public FMCurrency() : base(typeof(T_Curency), "العملات", "Currencies") { } }
     public class FMCostCenter : TableScreen { public FMCostCenter() : base(typeof(T_CstTbl), "مراكز التكلفة", "Cost centers") { } }
-    public class FMBranches : RateTableScreen { public FMBranches() : base(typeof(T_Branch), "الفروع", "Branches") { } }
+    public class FMBranches : RateTableScreen { public FMBranches() : base(typeof(T_Branch), "الفروع", "Branches") { Saved += (s, e) => { foreach (T_Branch b in Rows) new Check_Data.Forms.FrmMain(null, null, b.Branch_no.Trim()); }; } }
     public class FMDrivers : TableScreen { public FMDrivers() : base(typeof(T_Chauffeur), "السائقين", "Drivers") { } }
     public class Frmwaiter : TableScreen { public Frmwaiter() : base(typeof(T_Waiter), "الويترية", "Waiters") { } }
     public class FrmTableManage : TableScreen { public FrmTableManage() : base(typeof(T_Room), "الطاولات", "Tables") { } }

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GeneralM;
+using InvAcc.Forms;
+using Stock_Data;
+using Tests.FrmMn;
+using Tests.SqlServer;
+using Xunit;
+
+namespace Tests.Databases
+{
+    /// <summary>New database, database choice at log-in, branch databases and the path setting, on databases the program makes at its first start.</summary>
+    [Collection("SqlServer")]
+    public class DatabasesTests : IDisposable
+    {
+        private readonly string[] saved = { VarGeneral.gServerName, VarGeneral.UsrName, VarGeneral.UsrPass, VarGeneral.DBNo, VarGeneral.BranchNumber, VarGeneral.BranchNameA, VarGeneral.BranchNameE, VarGeneral._BackPath, VarGeneral._SysDirPath };
+        private readonly int userId = VarGeneral.UserID;
+
+        public DatabasesTests(SqlServerStandIn server)
+        {
+            VarGeneral.gServerName = server.Server;
+            VarGeneral.UsrName = "sa";
+            VarGeneral.UsrPass = "";
+            VarGeneral.DBNo = SqlServerStandIn.NewName("DBNORNELIA");
+            VarGeneral.BranchNumber = "1";
+            new Check_Data.Forms.FrmMain(null, null, "");
+        }
+
+        public void Dispose()
+        {
+            VarGeneral.gServerName = saved[0]; VarGeneral.UsrName = saved[1]; VarGeneral.UsrPass = saved[2]; VarGeneral.DBNo = saved[3]; VarGeneral.BranchNumber = saved[4];
+            VarGeneral.BranchNameA = saved[5]; VarGeneral.BranchNameE = saved[6]; VarGeneral._BackPath = saved[7]; VarGeneral._SysDirPath = saved[8];
+            VarGeneral.UserID = userId;
+        }
+
+        private static bool Exists(string database)
+        {
+            return new Stock_DataDataContext(new SqlConnectionStringBuilder(VarGeneral.BranchRt) { InitialCatalog = database }.ConnectionString).DatabaseExists();
+        }
+
+        [Fact]
+        public void FrmNewDB_MakesTheNextDatabasePair_WhichFrmLogOpens_AndTheLogInNamesItsBranch()
+        {
+            string made = new FrmNewDB().NewDataBase();
+            Assert.True(Exists(made.Replace("DBNORNELIA", "NORNELIA") + "_1"));
+            using (var log = new FrmLog())
+            {
+                log.comboBox_DataBase.SelectedItem = made;
+                Assert.Equal(made, VarGeneral.DBNo);
+                Assert.True(log.LogIn("1", "", 0));
+            }
+            Assert.Equal("Main Branch", VarGeneral.BranchNameE);
+        }
+
+        [Fact]
+        public void FMBranches_ASavedBranchGetsItsDatabase()
+        {
+            using (var f = new FMBranches())
+            {
+                f.LoadRows();
+                f.AddRow(new T_Branch { Branch_no = "2", Branch_Name = "فرع", Branch_NameE = "Branch 2" });
+                f.SaveRows();
+            }
+            Assert.True(Exists(VarGeneral.DBNo.Replace("DBNORNELIA", "NORNELIA") + "_2"));
+        }
+
+        [Fact]
+        public void FrmPathSetting_TheSavedFoldersAreUsedFromThenOn()
+        {
+            using (var f = new FrmPathSetting())
+            {
+                f.LoadRows();
+                ((T_SYSSETTING)f.Rows[0]).BackPath = "/tmp/back";
+                ((T_SYSSETTING)f.Rows[0]).SysDir = "/tmp/sys";
+                f.SaveRows();
+            }
+            Assert.Equal(("/tmp/back", "/tmp/sys"), (VarGeneral._BackPath, VarGeneral._SysDirPath));
+        }
+    }
+
+    /// <summary>The year closed by FrmEndYear, opened again through the main window's own path (FrmMn._OpenData).</summary>
+    [Collection("FrmMn")]
+    public class EndYearTests
+    {
+        private readonly FrmMnSession s;
+        public EndYearTests(FrmMnSession session) { s = session; }
+
+        [Fact]
+        public void FrmEndYear_ArchivesTheYear_StartsTheNewOneWithoutItsDocuments_AndTheArchiveOpensAsTheClosedYear()
+        {
+            if (s.StartError != null) throw new Exception("The start failed", s.StartError);
+            var mn = s.Main;
+            string file = null;
+            try
+            {
+                using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+                {
+                    db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "7", InvTyp = 1 });
+                    db.SubmitChanges();
+                }
+                file = new FrmEndYear().CloseYear();
+                Assert.Empty(new Stock_DataDataContext(VarGeneral.BranchCS).T_INVHEDs);
+
+                var seen = new List<string>();
+                s.Ui(() => FrmMnSession.Answering(seen, () => mn._OpenData(file)));
+                Assert.True(VarGeneral.vEndYears);
+                Assert.Equal(s.DbNo + "_Endsyr_" + Path.GetFileNameWithoutExtension(file), VarGeneral.DBNo);
+                Assert.Equal("7", new Stock_DataDataContext(VarGeneral.BranchCS).T_INVHEDs.Single().InvNo);
+            }
+            finally
+            {
+                VarGeneral.vEndYears = false;
+                VarGeneral.DBNo = s.DbNo;
+                s.Ui(() =>
+                {
+                    typeof(InvAcc.Forms.FrmMn).GetField("dbInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mn, null);
+                    typeof(InvAcc.Forms.FrmMn).GetField("dbInstanceRate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mn, null);
+                });
+                if (file != null) File.Delete(file);
+                try { Directory.Delete(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", "")), true); } catch (IOException) { }
+            }
+        }
+    }
+}
