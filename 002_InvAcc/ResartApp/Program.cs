@@ -1,4 +1,3 @@
-using System;
 using System.Diagnostics;
 using System.IO;
 
@@ -9,7 +8,7 @@ namespace ResartApp
         /// <summary>Starts InvAcc.exe, which lies beside it, again.</summary>
         private static void Main()
         {
-            Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "InvAcc.exe"));
+            Process.Start(Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "InvAcc.exe"));
         }
     }
 }
