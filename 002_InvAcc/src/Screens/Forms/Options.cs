@@ -67,13 +67,16 @@ namespace InvAcc.Forms
         /// <summary>Writes the year's archive and starts the new year; returns the archive's path.</summary>
         public string CloseYear()
         {
-            string file = System.IO.Path.Combine(VarGeneral.MainPath_InitialDirectory(), VarGeneral.Gdate.Replace("/", "_") + ".lck");
+            // The per-server folder whose closed years the main window lists (VarGeneral.MainPath_InitialDirectory).
+            string dir = System.IO.Path.Combine(Application.StartupPath, string.IsNullOrEmpty(VarGeneral.ServerName_) ? VarGeneral.DBNo.Replace("DBNORNELIA_", null) : VarGeneral.ServerName_);
+            System.IO.Directory.CreateDirectory(dir);
+            string file = System.IO.Path.Combine(dir, VarGeneral.Gdate.Replace("/", "_") + ".lck");
             List<string> names = new List<string> { VarGeneral.DBNo };
             using (var dbc = new Rate_DataDataContext(VarGeneral.BranchRt))
             {
                 names.AddRange(dbc.T_Branches.Select(b => b.Branch_no).ToList().Select(b => VarGeneral.DBNo.Replace("DBNORNELIA", "NORNELIA") + "_" + b.Trim()));
                 for (int i = 0; i < names.Count; i++)
-                    dbc.ExecuteCommand("BACKUP DATABASE [" + names[i].Replace("]", "]]") + "] TO DISK={0} WITH " + (i == 0 ? "INIT" : "NOINIT") + ", NAME = N'MyDB-FullBackup'", file);
+                    dbc.ExecuteCommand("BACKUP DATABASE [" + names[i].Replace("]", "]]") + "] TO DISK={0} WITH " + (i == 0 ? "INIT" : "NOINIT"), file);
             }
             foreach (string n in names.Skip(1))
                 using (var db = new Stock_DataDataContext(new SqlConnectionStringBuilder(VarGeneral.BranchRt) { InitialCatalog = n }.ConnectionString))
