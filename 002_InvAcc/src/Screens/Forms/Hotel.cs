@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneralM;
 using InvAcc.Screens;
 using Stock_Data;
@@ -20,8 +21,63 @@ namespace InvAcc.Forms
     public class FrmTel : TableScreen { public FrmTel() : base(typeof(T_tel), "استخدام الهاتف", "Phone use") { } }
     public class FrmTelToLeave : TableScreen { public FrmTelToLeave() : base(typeof(T_tel), "مكالمات المغادرين", "Calls of leaving guests") { } }
     public class FrmResv : TableScreen { public FrmResv() : base(typeof(T_Reserv), "الحجوزات", "Reservations") { } }
-    public class FrmGuests : TableScreen { public FrmGuests() : base(typeof(T_per), "النزلاء", "Guests") { } }
-    public class FrmChickout : TableScreen { public FrmChickout() : base(typeof(T_per), "مغادرة النزلاء", "Guest check-out") { } }
+    /// <summary>
+    /// Guests. Opened for check-in (VarGeneral.Trn 2) on the room picked on the main window's chart
+    /// (VarGeneral._hotelrom), a save puts the guest added in that room as the chart reads it
+    /// (state 3, the guest in perno, the room its own head), logs it and closes.
+    /// </summary>
+    public class FrmGuests : TableScreen
+    {
+        private T_per guest;
+
+        public FrmGuests() : base(typeof(T_per), "النزلاء", "Guests")
+        {
+            if (VarGeneral.Trn != 2) return;
+            Saving += (s, e) => guest = Rows.Cast<T_per>().FirstOrDefault(p => p.perno == 0);
+            Saved += (s, e) =>
+            {
+                if (guest == null) return;
+                Stock_DataDataContext db = (Stock_DataDataContext)Db;
+                T_Rom rom = db.StockRoom(VarGeneral._hotelrom);
+                rom.state = 3;
+                rom.perno = guest.perno;
+                rom.hed = 1;
+                db.SubmitChanges();
+                LogRoom(db, 1, guest.perno, LangArEn);
+                Close();
+            };
+        }
+
+        /// <summary>
+        /// A T_romtrn row for the chart's room as the main window's room handlers write it
+        /// (typ 1 check-in, 2 check-out; 7 to 10 are its repair and cleaning).
+        /// </summary>
+        internal static void LogRoom(Stock_DataDataContext db, int typ, int perno, int lang)
+        {
+            db.T_romtrns.InsertOnSubmit(new T_romtrn { romno1 = VarGeneral._hotelrom, perno = perno, ID = db.MaxRoomTrnNo, dt = ReportFilterHelper.Today(),
+                tm = DateTime.Now.ToString("hh:mm:ss tt"), Usr = VarGeneral.UserNo, typ = typ, UsrNam = lang == 0 ? VarGeneral.UserNameA : VarGeneral.UserNameE });
+            db.SubmitChanges();
+        }
+    }
+
+    /// <summary>
+    /// Check-out (VarGeneral.Trn 3) of the guest of the room picked on the main window's chart: a
+    /// save empties the room (the data model's EmptyRom), logs it and closes.
+    /// </summary>
+    public class FrmChickout : TableScreen
+    {
+        public FrmChickout() : base(typeof(T_per), "مغادرة النزلاء", "Guest check-out")
+        {
+            WhereLater("perno", () => VarGeneral._hotelper);
+            Saved += (s, e) =>
+            {
+                Stock_DataDataContext db = (Stock_DataDataContext)Db;
+                db.EmptyRom(VarGeneral._hotelrom);
+                FrmGuests.LogRoom(db, 2, VarGeneral._hotelper, LangArEn);
+                Close();
+            };
+        }
+    }
     public class FrmCheckOutGaid : TableScreen { public FrmCheckOutGaid() : base(typeof(T_per), "قيود المغادرين", "Check-out entries", true) { } }
     /// <summary>Guest vouchers of the kind the caller set in VarGeneral.SndTyp (1 receipt, 2 payment).</summary>
     public class FrmSnd : TableScreen { public FrmSnd() : base(typeof(T_Snd), "سندات النزلاء", "Guest vouchers") { WhereLater("typ", () => VarGeneral.SndTyp); } }
