@@ -64,7 +64,7 @@ namespace DevComponents.DotNetBar
         {
             if (AutoCheckOnClick) Checked = !Checked;
             base.OnClick(e);
-            if (ShowSubItems && ItemViews.HasVisible(SubItems)) Expand();
+            if ((ShowSubItems || AutoExpandOnClick) && ItemViews.HasVisible(SubItems)) Expand();
         }
 
         /// <summary>Opens the sub-items as a menu beside the button.</summary>

@@ -19,7 +19,7 @@ namespace DevComponents.DotNetBar
             return item.Tooltip ?? "";
         }
 
-        internal static bool HasVisibleSubItems(BaseItem item) => item.ShowSubItems && HasVisible(item.SubItems);
+        internal static bool HasVisibleSubItems(BaseItem item) => (item.ShowSubItems || item.AutoExpandOnClick) && HasVisible(item.SubItems);
         internal static bool HasVisible(SubItemsCollection items)
         {
             foreach (BaseItem s in items) if (s.Visible) return true;
@@ -82,6 +82,7 @@ namespace DevComponents.DotNetBar
             {
                 b.AutoSize = false; b.Size = tile.TileSize.IsEmpty ? new Size(150, 80) : tile.TileSize;
                 b.Checked = tile.Checked;
+                if (!tile.TileStyle.BackColor.IsEmpty) b.BackColor = tile.TileStyle.BackColor;
                 if (!tile.TitleTextColor.IsEmpty) b.ForeColor = tile.TitleTextColor;
                 if (tile.TitleTextFont != null) b.Font = tile.TitleTextFont;
             }

@@ -180,8 +180,9 @@ namespace DevComponents.DotNetBar
             {
                 if (_checked == value) return;
                 _checked = value;
-                if (value && !string.IsNullOrEmpty(OptionGroup) && Parent != null)
-                    foreach (BaseItem s in Parent.SubItems)
+                var siblings = Parent?.SubItems ?? (Host as ItemControl)?.Items;
+                if (value && !string.IsNullOrEmpty(OptionGroup) && siblings != null)
+                    foreach (BaseItem s in siblings)
                         if (s != this && s is ButtonItem b && b.OptionGroup == OptionGroup) b.Checked = false;
                 CheckedChanged?.Invoke(this, EventArgs.Empty);
                 Changed();
@@ -192,7 +193,7 @@ namespace DevComponents.DotNetBar
         protected override void OnClick(EventArgs e)
         {
             if (!Enabled) return;
-            if (AutoCheckOnClick) Checked = !Checked;
+            if (AutoCheckOnClick) Checked = !Checked || !string.IsNullOrEmpty(OptionGroup);
             base.OnClick(e);
         }
     }
