@@ -76,5 +76,33 @@ namespace Tests.FrmMn
             });
             Assert.Equal(new[] { 100.0, 150.0 }, totals.Select(double.Parse));
         }
+        [Fact]
+        public void RoomChart_ShowsEachRoomInTheColourOfItsState()
+        {
+            Assert.Null(s.StartError);
+            var db = new Stock_DataDataContext(VarGeneral.BranchCS);
+            var floor = new T_RomChart { FName = "1", FNameE = "1" };
+            for (int i = 1; i <= 100; i++) typeof(T_RomChart).GetProperty("col" + i).SetValue(floor, (int?)(i <= 2 ? 900 + i : 0));
+            db.T_RomCharts.InsertOnSubmit(floor);
+            db.T_Roms.InsertOnSubmit(new T_Rom { romno = 901, state = 0 });
+            db.T_Roms.InsertOnSubmit(new T_Rom { romno = 902, state = 1 });
+            db.SubmitChanges();
+            var colours = s.Ui(() =>
+            {
+                var panel = FrmMnSession.Field<Control>(s.Main, "metroTilePanel");
+                // The hotel edition shows the chart.
+                panel.Visible = true;
+                try
+                {
+                    FrmMnSession.Call(s.Main, "FillRommChart", 0);
+                    Application.DoEvents();
+                    return new[] { "txtRRepair", "txtREmpty" }.Select(n => FrmMnSession.Field<Control>(s.Main, n).BackColor)
+                        .Concat(new[] { "901", "902" }.Select(t => All(panel).First(c => c.Text == t).BackColor)).ToArray();
+                }
+                finally { panel.Visible = false; }
+            });
+            Assert.NotEqual(colours[0], colours[1]);
+            Assert.Equal(colours.Take(2), colours.Skip(2));
+        }
     }
 }
