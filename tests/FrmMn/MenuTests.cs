@@ -39,7 +39,7 @@ namespace Tests.FrmMn
                 FrmMnSession.Answering(new List<string>(), () =>
                 {
                     Click(FrmMnSession.Field<BaseItem>(s.Main, "buttonItem_CardList"));
-                    // The open menu is one of the tool strips Windows Forms keeps.
+                    // The open menu is the shown context menu among the tool strips Mono's Windows Forms keeps.
                     var strips = (List<WeakReference>)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
                     var menu = strips.Select(w => w.Target).OfType<ContextMenuStrip>().Single(m => m.Visible);
                     menu.Items.Find("buttonItem_Store", false).Single().PerformClick();
