@@ -90,7 +90,7 @@ namespace Tests.Databases
         public EndYearTests(FrmMnSession session) { s = session; }
 
         [Fact]
-        public void FrmEndYear_ArchivesTheYear_StartsTheNewOneWithoutItsDocuments_AndTheArchiveOpensAsTheClosedYear()
+        public void FrmEndYear_ArchivesTheYear_StartsTheNewOneWithItsBalancesAndQuantities_AndTheArchiveOpensAsTheClosedYear()
         {
             if (s.StartError != null) throw new Exception("The start failed", s.StartError);
             var mn = s.Main;
@@ -100,10 +100,18 @@ namespace Tests.Databases
                 using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
                 {
                     db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "7", InvTyp = 1 });
+                    db.T_AccDefs.InsertOnSubmit(new T_AccDef { AccDef_No = "19", ParAcc = "1" });
+                    db.T_AccDefs.InsertOnSubmit(new T_AccDef { AccDef_No = "39", ParAcc = "3" });
+                    db.T_GDHEADs.InsertOnSubmit(new T_GDHEAD { gdTyp = 11, gdNo = "1", T_GDDETs = { new T_GDDET { AccNo = "19", gdValue = 100 }, new T_GDDET { AccNo = "39", gdValue = -100 } } });
+                    db.T_STKSQTies.InsertOnSubmit(new T_STKSQTY { itmNo = "I9", storeNo = 1, stkQty = 5 });
                     db.SubmitChanges();
                 }
                 file = new FrmEndYear().CloseYear();
-                Assert.Empty(new Stock_DataDataContext(VarGeneral.BranchCS).T_INVHEDs);
+                using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+                {
+                    Assert.Equal((100.0, 0.0), (db.OpenAccDebit("19"), db.OpenAccCredit("39")));
+                    Assert.Equal((14, 5.0), (db.T_INVHEDs.Single().InvTyp.Value, db.T_INVDETs.Single().RealQty.Value));
+                }
 
                 var seen = new List<string>();
                 s.Ui(() => FrmMnSession.Answering(seen, () => mn._OpenData(file)));

@@ -37,7 +37,9 @@ namespace InvAcc.Forms
     /// other, into the year's archive &lt;date&gt;.lck in the program's per-server folder, where the main
     /// window's "open a closed year" lists and opens it (FrmEndYearsFiles, FrmMn._OpenData); then the
     /// new year starts without the closed year's documents (invoices and journal entries with the rows
-    /// hanging on them). Accounts, items and the stock quantities kept with them stay as they are.
+    /// hanging on them), carrying forward in each branch database the balance of every account outside
+    /// the revenues (3) and expenses (4) as an opening journal entry ('OpenGD') and each item's store
+    /// quantity as an opening-quantities invoice (InvTyp 14). Accounts, items and T_STKSQTY stay as they are.
     /// </summary>
     public class FrmEndYear : TableScreen
     {
@@ -80,8 +82,24 @@ namespace InvAcc.Forms
             }
             foreach (string n in names.Skip(1))
                 using (var db = new Stock_DataDataContext(new SqlConnectionStringBuilder(VarGeneral.BranchRt) { InitialCatalog = n }.ConnectionString))
+                {
+                    // The balances of the accounts outside the main groups 3 (revenues) and 4 (expenses), as the balance sheet counts them (FRAccountTrans), and the stores' quantities.
+                    Dictionary<string, string> par = db.T_AccDefs.ToDictionary(a => a.AccDef_No, a => a.ParAcc);
+                    Func<string, string> root = a => { while (par.TryGetValue(a, out string p) && !string.IsNullOrEmpty(p) && p != a) a = p; return a; };
+                    List<T_GDDET> open = db.T_GDDETs.Where(d => !d.T_GDHEAD.gdLok && d.AccNo != null).ToList().GroupBy(d => d.AccNo).Select(g => new T_GDDET { AccNo = g.Key, gdValue = Math.Round(g.Sum(d => d.gdValue ?? 0), 3) })
+                        .Where(d => d.gdValue != 0 && !root(d.AccNo).StartsWith("3") && !root(d.AccNo).StartsWith("4")).ToList();
+                    List<T_STKSQTY> stock = db.T_STKSQTies.Where(q => q.stkQty != 0).ToList();
                     db.ExecuteCommand("DELETE FROM T_SINVDET; DELETE FROM T_INVDET; DELETE FROM T_Tailor WHERE InvId IS NOT NULL; DELETE FROM T_SoftPosTransactions WHERE InvId IS NOT NULL; DELETE FROM T_INVHED; "
                         + "DELETE FROM T_AttachFiles WHERE gdID IS NOT NULL; DELETE FROM T_BankPeaper WHERE gdID IS NOT NULL; DELETE FROM T_TenantPayment WHERE SndNo IS NOT NULL; DELETE FROM T_GDDET; DELETE FROM T_GDHEAD");
+                    // They open the new year: a journal entry (gdTyp 11) marked 'OpenGD', read as the opening balances, and an opening-quantities invoice (InvTyp 14).
+                    var gd = new T_GDHEAD { gdTyp = 11, gdNo = db.MaxGDHEADsNo.ToString(), salMonth = "OpenGD", gdLok = false, gdGDate = VarGeneral.Gdate, gdHDate = VarGeneral.Hdate, gdUser = VarGeneral.UserNumber, gdUserNam = VarGeneral.UserNameA, gdTot = open.Where(d => d.gdValue > 0).Sum(d => d.gdValue) };
+                    foreach (T_GDDET d in open) { d.gdNo = gd.gdNo; d.Lin = gd.T_GDDETs.Count + 1; gd.T_GDDETs.Add(d); }
+                    var inv = new T_INVHED { InvTyp = 14, InvNo = db.MaxInvheadNo.ToString(), IfDel = 0, PaymentOrderTyp = 0, GDat = VarGeneral.Gdate, HDat = VarGeneral.Hdate, CREATED_BY = VarGeneral.UserNumber, DATE_CREATED = DateTime.Now };
+                    foreach (T_STKSQTY q in stock) inv.T_INVDETs.Add(new T_INVDET { InvNo = inv.InvNo, ItmNo = q.itmNo, StoreNo = q.storeNo, Qty = q.stkQty, RealQty = q.stkQty, ItmUntPak = 1 });
+                    if (open.Count > 0) db.T_GDHEADs.InsertOnSubmit(gd);
+                    if (stock.Count > 0) db.T_INVHEDs.InsertOnSubmit(inv);
+                    db.SubmitChanges();
+                }
             return file;
         }
     }
