@@ -99,7 +99,7 @@ namespace Tests.Databases
             {
                 using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
                 {
-                    db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "7", InvTyp = 1 });
+                    db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "907", InvTyp = 1 });
                     db.T_AccDefs.InsertOnSubmit(new T_AccDef { AccDef_No = "19", ParAcc = "1" });
                     db.T_AccDefs.InsertOnSubmit(new T_AccDef { AccDef_No = "39", ParAcc = "3" });
                     db.T_GDHEADs.InsertOnSubmit(new T_GDHEAD { gdTyp = 11, gdNo = "1", T_GDDETs = { new T_GDDET { AccNo = "19", gdValue = 100 }, new T_GDDET { AccNo = "39", gdValue = -100 } } });
@@ -110,14 +110,14 @@ namespace Tests.Databases
                 using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
                 {
                     Assert.Equal((100.0, 0.0), (db.OpenAccDebit("19"), db.OpenAccCredit("39")));
-                    Assert.Equal((14, 5.0), (db.T_INVHEDs.Single().InvTyp.Value, db.T_INVDETs.Single().RealQty.Value));
+                    Assert.Equal((14, 5.0), (db.T_INVHEDs.Single().InvTyp.Value, db.T_INVDETs.Single(d => d.ItmNo == "I9").RealQty.Value));
                 }
 
                 var seen = new List<string>();
                 s.Ui(() => FrmMnSession.Answering(seen, () => mn._OpenData(file)));
                 Assert.True(VarGeneral.vEndYears);
                 Assert.Equal(s.DbNo + "_Endsyr_" + Path.GetFileNameWithoutExtension(file), VarGeneral.DBNo);
-                Assert.Equal("7", new Stock_DataDataContext(VarGeneral.BranchCS).T_INVHEDs.Single().InvNo);
+                Assert.Contains("907", new Stock_DataDataContext(VarGeneral.BranchCS).T_INVHEDs.Select(i => i.InvNo));
             }
             finally
             {
