@@ -19,7 +19,7 @@ IF NOT EXISTS (SELECT * FROM dbo.T_Users WHERE UsrNo = '1')
         CreateGaid, UserPointTyp, DefStores, Comm_Inv, Comm_Gaid, MaxDiscountSals, MaxDiscountPurchaes)
     VALUES ('1', N'المدير', N'Administrator', '', @BranchNo, 0, 0, 0, '1',
         REPLICATE('1', 150), REPLICATE('1', 150), REPLICATE('1', 150), REPLICATE('1', 150), REPLICATE('1', 150),
-        REPLICATE('1', 52) + '00001' + REPLICATE('0', 38) + '11' + REPLICATE('0', 53), REPLICATE('1', 21) + REPLICATE('0', 129),
+        REPLICATE('1', 52) + '00001' + REPLICATE('0', 38) + '11' + REPLICATE('0', 53), '111111111111111111111' + REPLICATE('0', 129),
         REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100),
         REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100), REPLICATE('1', 100),
         0, 0, 1, 0, 0, 0, 0)
