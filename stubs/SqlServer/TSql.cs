@@ -631,7 +631,7 @@ public sealed class Translator
         var fn = t[i - 1];
         if (fn.Is("CONVERT")) return TSql.IsText(t[i + 1].Text);
         if (fn.Is("CAST")) return TSql.IsText(t[rp - 1].Text) || (rp >= 2 && t[rp - 1].Kind == Tk.RP && TSql.IsText(t[rp - 4 >= 0 ? rp - 4 : 0].Text));
-        return fn.Is("SUBSTRING") || fn.Is("LEFT") || fn.Is("RIGHT") || fn.Is("LTRIM") || fn.Is("RTRIM") || fn.Is("REPLACE") || fn.Is("STR") || fn.Is("UPPER") || fn.Is("LOWER");
+        return fn.Is("SUBSTRING") || fn.Is("LEFT") || fn.Is("RIGHT") || fn.Is("LTRIM") || fn.Is("RTRIM") || fn.Is("REPLACE") || fn.Is("STR") || fn.Is("REPLICATE") || fn.Is("UPPER") || fn.Is("LOWER");
     }
 
     static readonly HashSet<string> ParenKeywords = new(StringComparer.OrdinalIgnoreCase)
