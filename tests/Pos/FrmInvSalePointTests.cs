@@ -15,7 +15,7 @@ namespace Tests.Pos
     /// <summary>
     /// The POS sale screen (FrmInvSalePoint) on a company made by the program's own
     /// Check_Data.Forms.FrmMain on the SQL Server stand-in, with one item (barcode 6281000000017,
-    /// 10 a piece, 15% sales tax, average cost 6). The dialogs the screen opens are answered as they
+    /// 10 a piece, 15% sales tax, average cost 6, 11 in store 1). The dialogs the screen opens are answered as they
     /// come up: the tender split through its own keys and Save, messages are read and closed.
     /// </summary>
     [Collection("SqlServer")]
@@ -41,7 +41,8 @@ namespace Tests.Pos
             using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
             {
                 VarGeneral.Settings_Sys = db.T_SYSSETTINGs.First();
-                db.T_Items.InsertOnSubmit(new T_Item { Itm_No = "I1", Arb_Des = "عصير", Eng_Des = "Juice", BarCod1 = Barcode, ItmTyp = 0, UntPri1 = 10, TaxSales = 15, AvrageCost = 6 });
+                db.T_Items.InsertOnSubmit(new T_Item { Itm_No = "I1", Arb_Des = "عصير", Eng_Des = "Juice", BarCod1 = Barcode, ItmTyp = 0, UntPri1 = 10, TaxSales = 15, AvrageCost = 6, OpenQty = 11 });
+                db.T_STKSQTies.InsertOnSubmit(new T_STKSQTY { itmNo = "I1", storeNo = 1, stkQty = 11 });
                 db.SubmitChanges();
             }
         }
@@ -107,9 +108,10 @@ namespace Tests.Pos
         }
 
         // Two scans of the same barcode make one line of 2; paid all cash, the sale is saved as
-        // sales invoice 1 with that line, its tax and the tender the split handed back.
+        // sales invoice 1 with that line, its tax and the tender the split handed back; the store
+        // keeps 9 and the entry takes the cash into the box (assets), 20 to sales and 3 to VAT.
         [Fact]
-        public void Sale_ByBarcode_PaidInTheSplit_SavesInvoiceWithItsLine()
+        public void Sale_ByBarcode_PaidInTheSplit_SavesInvoiceLowersStoreAndPostsEntry()
         {
             using (var f = new FrmInvSalePoint(0) { Tag = 0 })
             {
@@ -140,6 +142,12 @@ namespace Tests.Pos
                 Assert.Equal(15, d.ItmTax.Value, 2);
                 Assert.Equal(23, d.Amount.Value, 2);
                 Assert.Empty(db.T_SoftPosTransactions);
+                Assert.Equal(9, db.T_STKSQTies.Single().stkQty.Value, 3);
+                Assert.Equal(9, db.T_Items.Single().OpenQty.Value, 3);
+                T_GDHEAD g = db.T_GDHEADs.Single();
+                Assert.Equal(g.gdhead_ID, h.GadeId);
+                Assert.Equal((1, "1", 23.0), (g.gdTyp.Value, g.gdNo, g.gdTot.Value));
+                Assert.Equal(new[] { ("1", 23.0, 1), ("3", -20.0, 1), ("2", -3.0, 1) }, g.T_GDDETs.Select(l => (l.AccNo, Math.Round(l.gdValue.Value, 2), l.Lin.Value)).ToArray());
             }
         }
 
@@ -170,6 +178,27 @@ namespace Tests.Pos
                 Assert.Equal(6, t.ApprovalCode.Length);
                 Assert.Contains("11.50", t.ResponseJson);
             }
+        }
+
+        // The screen's Reports button opens the POS invoice report; its Print shows the sale just
+        // made in the POS report window.
+        [Fact]
+        public void Reports_OpensThePosInvoiceReport_ThatPrintsTheSale()
+        {
+            var seen = new List<string>();
+            using (var f = new FrmInvSalePoint(0) { Tag = 0 })
+            {
+                f.Show();
+                f.AddItem("I1");
+                Answer(f, () => f.Pay(), PayWith(Keys.F7));
+                var report = (Button)typeof(FrmInvSalePoint).GetField("button_Report", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                Answer(f, report.PerformClick, r =>
+                {
+                    seen.Add(r.GetType().Name);
+                    if (r is FRInvoicePOS) Answer(r, () => Call(r, "ButOk_Click", EventArgs.Empty), v => seen.Add(v.GetType().Name));
+                });
+            }
+            Assert.Equal(new[] { nameof(FRInvoicePOS), nameof(FMRepShow) }, seen);
         }
 
         // An unknown code is told in the message the program's NewMessageBox knows as the

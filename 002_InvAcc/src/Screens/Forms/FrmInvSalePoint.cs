@@ -20,7 +20,8 @@ namespace InvAcc.Forms
     /// or, without one, to the NearPay proxy named by T_SYSSETTING.NewColumStr13; an approved card
     /// result is kept in T_SoftPosTransactions with the invoice, a refused one stops the save.
     /// The sale is saved as a sales invoice (InvTyp 1): T_INVHED with its T_INVDET lines, numbered
-    /// by the DataContext's MaxInvheadNo. Line tax is the item's TaxSales percent (the amount
+    /// by the DataContext's MaxInvheadNo; it lowers the store's quantity and makes its journal entry
+    /// (Post). Reports opens the POS invoice report (FRInvoicePOS). Line tax is the item's TaxSales percent (the amount
     /// carries it, IsTaxLines); with system setting 60 the prices shown and keyed include the tax,
     /// setting 49 rounds to 3 decimals instead of 2. The language comes from Tag (0 Arabic, else
     /// English) as the main window passes it. DateSync tells it the date was already checked.
@@ -37,7 +38,7 @@ namespace InvAcc.Forms
         public readonly Label lblTotal = new Label { AutoSize = true }, lblTax = new Label { AutoSize = true }, lblNet = new Label { AutoSize = true };
         private readonly Label lblBarcode = new Label { AutoSize = true, Padding = new Padding(0, 6, 0, 0) };
         private readonly Button button_Qty = new Button { Width = 110, Height = 40 }, button_Price = new Button { Width = 110, Height = 40 }, button_Delete = new Button { Width = 110, Height = 40 },
-            button_Pay = new Button { Width = 130, Height = 40 }, button_Close = new Button { Width = 110, Height = 40 };
+            button_Pay = new Button { Width = 130, Height = 40 }, button_Report = new Button { Width = 110, Height = 40 }, button_Close = new Button { Width = 110, Height = 40 };
 
         /// <summary>The lines of the sale being entered.</summary>
         public readonly List<T_INVDET> Lines = new List<T_INVDET>();
@@ -56,7 +57,7 @@ namespace InvAcc.Forms
             var totals = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.TopDown, Padding = new Padding(6) };
             totals.Controls.AddRange(new Control[] { lblTotal, lblTax, lblNet });
             var bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, Padding = new Padding(6) };
-            bottom.Controls.AddRange(new Control[] { button_Qty, button_Price, button_Delete, button_Pay, button_Close, totals });
+            bottom.Controls.AddRange(new Control[] { button_Qty, button_Price, button_Delete, button_Pay, button_Report, button_Close, totals });
             Controls.Add(Grid);
             Controls.Add(top);
             Controls.Add(bottom);
@@ -70,6 +71,7 @@ namespace InvAcc.Forms
             button_Price.Click += (s, e) => Run(() => EditLine(true));
             button_Delete.Click += (s, e) => { int i = CurrentLine(); if (i >= 0) { Lines.RemoveAt(i); ShowLines(); } };
             button_Pay.Click += (s, e) => Run(() => Pay());
+            button_Report.Click += (s, e) => Run(() => { VarGeneral.RepSalesPOS = true; using (var r = new FRInvoicePOS(1, LangArEn) { Tag = LangArEn }) r.ShowDialog(this); VarGeneral.RepSalesPOS = false; VarGeneral.InvTyp = 1; });
             button_Close.Click += (s, e) => Close();
         }
 
@@ -104,6 +106,7 @@ namespace InvAcc.Forms
             button_Price.Text = ar ? "السعر" : "Price";
             button_Delete.Text = ar ? "حذف السطر" : "Delete line";
             button_Pay.Text = ar ? "الدفع" : "Pay";
+            button_Report.Text = ar ? "التقارير" : "Reports";
             button_Close.Text = ar ? "خروج" : "Close";
             ShowLines();
             ActiveControl = txtBarcode;
@@ -281,12 +284,68 @@ namespace InvAcc.Forms
                 }
                 if (network > 0 && !PayByCard(head, network)) return false;
                 db.T_INVHEDs.InsertOnSubmit(head);
+                // The store's quantity falls as FrmMn's Repair Qty rebuilds it (purchases less sales
+                // per store; item types 2 and 3 hold none), and the item's OpenQty with it.
+                foreach (T_INVDET l in Lines.Where(l => l.ItmTyp != 2 && l.ItmTyp != 3))
+                {
+                    T_STKSQTY q = db.T_STKSQTies.FirstOrDefault(t => t.itmNo == l.ItmNo && t.storeNo == store);
+                    if (q == null) db.T_STKSQTies.InsertOnSubmit(q = new T_STKSQTY { itmNo = l.ItmNo, storeNo = store, stkQty = 0 });
+                    q.stkQty += l.RealQty;
+                    T_Item item = db.T_Items.Single(i => i.Itm_No == l.ItmNo);
+                    item.OpenQty = (item.OpenQty ?? 0) + l.RealQty;
+                }
+                Post(db, head, setting);
                 db.SubmitChanges();
             }
             Lines.Clear();
             ShowLines();
             txtBarcode.Focus();
             return true;
+        }
+
+        /// <summary>
+        /// The sale's journal entry as FrmMn's VAT correction and journal lock read it: entry GadeId
+        /// (gdTyp 1, unlocked) where each paid leg debits its payment account AccDebitN of the
+        /// invoice settings (N: 0 cash, 1 credit, 2 network, 5 transfer) and credits AccCreditN, both
+        /// lines carrying the leg in Lin (1 cash, 2 credit, 3 network, 4 transfer). The tax comes out
+        /// of the first leg above it (cash, network, transfer, credit; credit first on a credit sale)
+        /// onto TaxCredit: in the same entry, or with IsTaxGaid in an entry of its own (TaxGaidID)
+        /// that debits that leg's payment account. Saves the invoice with its entries.
+        /// </summary>
+        private static void Post(Stock_DataDataContext db, T_INVHED head, T_INVSETTING s)
+        {
+            var legs = new List<(int lin, double pay, string debit, string credit)> { (1, head.CashPay ?? 0, s.AccDebit0, s.AccCredit0), (3, head.NetworkPay ?? 0, s.AccDebit2, s.AccCredit2), (4, head.TransPay ?? 0, s.AccDebit5, s.AccCredit5) };
+            legs.Insert(head.InvCashPay == 1 ? 0 : 3, (2, head.CreditPay ?? 0, s.AccDebit1, s.AccCredit1));
+            legs.RemoveAll(l => l.pay <= 0);
+            double tax = head.InvAddTax ?? 0;
+            int t = Math.Max(0, legs.FindIndex(l => l.pay > tax));
+            bool own = head.IsTaxGaid == true && tax > 0;
+            int no = db.MaxGDHEADsNo;
+            T_GDHEAD Entry(int n)
+            {
+                var g = new T_GDHEAD { gdTyp = 1, gdNo = n.ToString(CultureInfo.InvariantCulture), gdGDate = head.GDat, gdHDate = head.HDat, gdLok = false, AdminLock = false, gdTot = 0, CurTyp = 1, CompanyID = head.CompanyID,
+                    gdUser = head.SalsManNo, gdUserNam = head.SalsManNam, gdMem = s.InvNamA + " " + head.InvNo, salMonth = "", vColStr1 = head.LTim, IsTaxGaid = head.IsTaxGaid, CREATED_BY = head.CREATED_BY, DATE_CREATED = head.DATE_CREATED };
+                db.T_GDHEADs.InsertOnSubmit(g);
+                return g;
+            }
+            void Line(T_GDHEAD g, string acc, double value, int lin)
+            {
+                g.T_GDDETs.Add(new T_GDDET { gdNo = g.gdNo, AccNo = acc, gdValue = value, Lin = lin, gdDes = s.InvNamA + " " + head.InvNo, gdDesE = s.InvNamE + " " + head.InvNo, AccNoDestruction = "" });
+                if (value > 0) g.gdTot += value;
+            }
+            T_GDHEAD gd = Entry(no), taxGd = own ? Entry(no + 1) : gd;
+            for (int i = 0; i < legs.Count; i++)
+            {
+                double part = i == t ? legs[i].pay - tax : legs[i].pay;
+                Line(gd, legs[i].debit, own ? part : legs[i].pay, legs[i].lin);
+                Line(gd, legs[i].credit, -part, legs[i].lin);
+            }
+            if (own) Line(taxGd, legs[t].debit, tax, legs[t].lin);
+            if (tax > 0) Line(taxGd, s.TaxCredit, -tax, legs[t].lin);
+            db.SubmitChanges();
+            head.GadeId = gd.gdhead_ID;
+            head.GadeNo = no;
+            if (own) head.TaxGaidID = taxGd.gdhead_ID;
         }
 
         /// <summary>
