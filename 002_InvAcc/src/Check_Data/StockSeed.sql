@@ -54,11 +54,18 @@ IF NOT EXISTS (SELECT * FROM dbo.T_SYSSETTING)
         '', '', '', '')
 GO
 -- Invoice settings of the document types the program reads (1 sales, 2 purchases, 3 sales return,
--- 4 purchase return, and the others it lists by number).
-IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 1) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE) VALUES (1, N'فاتورة مبيعات', N'Sales Invoice')
-IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 2) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE) VALUES (2, N'فاتورة مشتريات', N'Purchase Invoice')
-IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 3) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE) VALUES (3, N'مرتجع مبيعات', N'Sales Return')
-IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 4) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE) VALUES (4, N'مرتجع مشتريات', N'Purchase Return')
+-- 4 purchase return, and the others it lists by number). The first four post their payment legs
+-- (AccDebitN / AccCreditN; N 0 cash, 1 credit, 2 network, 5 transfer) and tax (TaxDebit / TaxCredit)
+-- on the main account groups below: a sale debits assets and credits revenues, a purchase debits
+-- expenses and credits assets, a return the other way round; the tax goes to liabilities.
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 1) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE, AccDebit0, AccDebit1, AccDebit2, AccDebit5, AccCredit0, AccCredit1, AccCredit2, AccCredit5, TaxDebit, TaxCredit) VALUES (1, N'فاتورة مبيعات', N'Sales Invoice',
+    '1', '1', '1', '1', '3', '3', '3', '3', '2', '2')
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 2) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE, AccDebit0, AccDebit1, AccDebit2, AccDebit5, AccCredit0, AccCredit1, AccCredit2, AccCredit5, TaxDebit, TaxCredit) VALUES (2, N'فاتورة مشتريات', N'Purchase Invoice',
+    '4', '4', '4', '4', '1', '1', '1', '1', '2', '2')
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 3) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE, AccDebit0, AccDebit1, AccDebit2, AccDebit5, AccCredit0, AccCredit1, AccCredit2, AccCredit5, TaxDebit, TaxCredit) VALUES (3, N'مرتجع مبيعات', N'Sales Return',
+    '3', '3', '3', '3', '1', '1', '1', '1', '2', '2')
+IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 4) INSERT INTO dbo.T_INVSETTING (InvID, InvNamA, InvNamE, AccDebit0, AccDebit1, AccDebit2, AccDebit5, AccCredit0, AccCredit1, AccCredit2, AccCredit5, TaxDebit, TaxCredit) VALUES (4, N'مرتجع مشتريات', N'Purchase Return',
+    '1', '1', '1', '1', '4', '4', '4', '4', '2', '2')
 IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 5) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (5)
 IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 6) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (6)
 IF NOT EXISTS (SELECT * FROM dbo.T_INVSETTING WHERE InvID = 7) INSERT INTO dbo.T_INVSETTING (InvID) VALUES (7)
