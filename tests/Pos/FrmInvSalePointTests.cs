@@ -151,6 +151,31 @@ namespace Tests.Pos
             }
         }
 
+        // With the settings' tax entry (autoTaxGaid) the tax leaves the sale's entry for one of its
+        // own, named by the invoice's TaxGaidID, from the cash box to VAT.
+        [Fact]
+        public void Sale_WithTaxEntry_PostsTheTaxInAnEntryOfItsOwn()
+        {
+            using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+            {
+                db.StockInvSetting(1).autoTaxGaid = true;
+                db.SubmitChanges();
+            }
+            using (var f = new FrmInvSalePoint(0) { Tag = 0 })
+            {
+                f.Show();
+                f.AddItem("I1");
+                Answer(f, () => f.Pay(), PayWith(Keys.F7));
+            }
+            using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+            {
+                T_INVHED h = db.T_INVHEDs.Single();
+                var entries = db.T_GDHEADs.ToDictionary(g => g.gdhead_ID, g => g.T_GDDETs.Select(l => (l.AccNo, Math.Round(l.gdValue.Value, 2))).ToArray());
+                Assert.Equal(new[] { ("1", 10.0), ("3", -10.0) }, entries[(int)h.GadeId.Value]);
+                Assert.Equal(new[] { ("1", 1.5), ("2", -1.5) }, entries[(int)h.TaxGaidID.Value]);
+            }
+        }
+
         // All on network with a soft-POS device set: the card leg is paid on the device and its
         // approval is kept with the invoice.
         [Fact]

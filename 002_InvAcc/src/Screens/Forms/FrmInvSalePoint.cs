@@ -20,10 +20,10 @@ namespace InvAcc.Forms
     /// or, without one, to the NearPay proxy named by T_SYSSETTING.NewColumStr13; an approved card
     /// result is kept in T_SoftPosTransactions with the invoice, a refused one stops the save.
     /// The sale is saved as a sales invoice (InvTyp 1): T_INVHED with its T_INVDET lines, numbered
-    /// by the DataContext's MaxInvheadNo; it lowers the store's quantity and makes its journal entry
-    /// (Post). Reports opens the POS invoice report (FRInvoicePOS). Line tax is the item's TaxSales percent (the amount
-    /// carries it, IsTaxLines); with system setting 60 the prices shown and keyed include the tax,
-    /// setting 49 rounds to 3 decimals instead of 2. The language comes from Tag (0 Arabic, else
+    /// by the DataContext's MaxInvheadNo; it lowers the store's quantity and makes its journal
+    /// entry (Post). Reports opens the POS invoice report (FRInvoicePOS). Line tax is the item's
+    /// TaxSales percent (the amount carries it, IsTaxLines); with system setting 60 the prices shown
+    /// and keyed include the tax, setting 49 rounds to 3 decimals instead of 2. The language comes from Tag (0 Arabic, else
     /// English) as the main window passes it. DateSync tells it the date was already checked.
     /// </summary>
     public class FrmInvSalePoint : Form
