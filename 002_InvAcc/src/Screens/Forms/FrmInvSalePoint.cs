@@ -38,7 +38,7 @@ namespace InvAcc.Forms
         public readonly Label lblTotal = new Label { AutoSize = true }, lblTax = new Label { AutoSize = true }, lblNet = new Label { AutoSize = true };
         private readonly Label lblBarcode = new Label { AutoSize = true, Padding = new Padding(0, 6, 0, 0) };
         private readonly Button button_Qty = new Button { Width = 110, Height = 40 }, button_Price = new Button { Width = 110, Height = 40 }, button_Delete = new Button { Width = 110, Height = 40 },
-            button_Pay = new Button { Width = 130, Height = 40 }, button_Report = new Button { Width = 110, Height = 40 }, button_Close = new Button { Width = 110, Height = 40 };
+            button_Pay = new Button { Width = 130, Height = 40 }, button_Report = new Button { AutoSize = true }, button_Close = new Button { Width = 110, Height = 40 };
 
         /// <summary>The lines of the sale being entered.</summary>
         public readonly List<T_INVDET> Lines = new List<T_INVDET>();
@@ -53,11 +53,11 @@ namespace InvAcc.Forms
             foreach (string c in new[] { "ItmNo", "ItmDes", "Qty", "Price", "ItmTax", "Amount" })
                 Grid.Columns.Add(c, c);
             var top = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, Padding = new Padding(6) };
-            top.Controls.AddRange(new Control[] { lblBarcode, txtBarcode });
+            top.Controls.AddRange(new Control[] { lblBarcode, txtBarcode, button_Report });
             var totals = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.TopDown, Padding = new Padding(6) };
             totals.Controls.AddRange(new Control[] { lblTotal, lblTax, lblNet });
             var bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, Padding = new Padding(6) };
-            bottom.Controls.AddRange(new Control[] { button_Qty, button_Price, button_Delete, button_Pay, button_Report, button_Close, totals });
+            bottom.Controls.AddRange(new Control[] { button_Qty, button_Price, button_Delete, button_Pay, button_Close, totals });
             Controls.Add(Grid);
             Controls.Add(top);
             Controls.Add(bottom);
