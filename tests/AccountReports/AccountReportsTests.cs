@@ -83,6 +83,41 @@ namespace Tests.AccountReports
         }
 
         [Fact]
+        public void TrialBalanceFamily_January_MovementBalancesAndProfitAndLoss()
+        {
+            DataTable Report(int type)
+            {
+                VarGeneral.InvType = type;
+                using (var f = new FRAccountTrans { Tag = "1" })
+                {
+                    f.Show();
+                    f.txtFromDate.Text = "2026/01/01";
+                    f.txtToDate.Text = "2026/01/31";
+                    f.LoadRows();
+                    return (DataTable)f.Grid.DataSource;
+                }
+            }
+            string Row(DataTable t, string no) => t.Rows.Cast<DataRow>().Where(r => (string)r["AccDef_No"] == no).Select(r => r["Debit"] + "/" + r["Credit"]).SingleOrDefault();
+            DataTable movement = Report(1), balances = Report(2), profit = Report(6);
+            Assert.Equal("50/20", Row(movement, "11"));
+            Assert.Null(Row(movement, "21"));
+            Assert.Equal("160/0", Row(balances, "11"));
+            Assert.Equal("0/100", Row(balances, "21"));
+            Assert.Equal(new[] { "", "3", "31", "4", "41" }, profit.Rows.Cast<DataRow>().Select(r => (string)r["AccDef_No"]).OrderBy(n => n));
+            Assert.Equal(-30.0, profit.Rows.Cast<DataRow>().Single(r => (string)r["AccDef_No"] == "")["Balance"]);
+        }
+
+        [Fact]
+        public void StatementOfAccount_ShowsTheLinesOfTheAccountsBetweenItsArguments()
+        {
+            using (var f = new FRStatementOfAccount("21", "31") { Tag = "1" })
+            {
+                f.Show();
+                Assert.Equal(new[] { "21", "31", "31", "31" }, f.Rows.Cast<T_GDDET>().Select(d => d.AccNo).OrderBy(n => n));
+            }
+        }
+
+        [Fact]
         public void ListScreen_DateBoxesShowAndFilter()
         {
             using (var f = new FRAccountReport(11) { Tag = "1" })
