@@ -37,6 +37,7 @@ namespace Tests.SqlServer
                 db.getdate = "";
                 Assert.Equal(DateTime.Now.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture), VarGeneral.Gdate);
                 Assert.Equal(250, db.SystemSettingStock().Seting.Length);
+                Assert.False(db.SystemSettingStock().NewColumBool1.Value); // Sync Gmail (FrmMn.SendEmail): off sends by mail
                 Assert.Equal("Sales Invoice", db.StockInvSetting(1).InvNamE);
                 Assert.Equal(12, db.StockInvSettingList().Count);
 

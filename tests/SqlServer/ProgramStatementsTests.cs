@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using GeneralM;
 using InvAcc.Forms;
@@ -51,11 +53,32 @@ namespace Tests.SqlServer
         }
 
         [Fact]
-        public void DeleteDatabase_DropsTheCheckedDatabase_WhenTheUserSaysYes()
+        public void ExitBackup_HasWrittenTheFile_WhenTheBackupTheExitPathWaitsForReturns()
+        {
+            Assert.Null(s.StartError);
+            string back = VarGeneral._BackPath, dir = Path.Combine(Path.GetTempPath(), "exit-backup-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                VarGeneral._BackPath = dir;
+                // The exit path (FrmMn.14.cs) waits for the backup DBBackupBackground starts, then ends the process.
+                s.Ui(() => (FrmMnSession.Call(s.Main, "DBBackupBackground", false) as Task)?.Wait());
+                Assert.Single(Directory.GetFiles(dir, s.DbNo + "_*.bak"));
+            }
+            finally
+            {
+                VarGeneral._BackPath = back;
+                try { Directory.Delete(dir, true); } catch (IOException) { }
+                try { Directory.Delete(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", "")), true); } catch (IOException) { }
+            }
+        }
+
+        [Fact]
+        public void DeleteDatabase_DropsTheCheckedDatabaseAndItsBranchDatabase_WhenTheUserSaysYes()
         {
             Assert.Null(s.StartError);
             string name = SqlServerStandIn.NewName("DBNORNELIA");
-            new Rate_DataDataContext(s.Sql.ConnectionString(name)).CreateDatabase();
+            new Check_Data.Forms.FrmMain(null, name, "1");
             s.Ui(() =>
             {
                 var yes = new Timer { Interval = 150 };
@@ -70,6 +93,7 @@ namespace Tests.SqlServer
                 }
             });
             Assert.False(new Rate_DataDataContext(s.Sql.ConnectionString(name)).DatabaseExists());
+            Assert.False(new Stock_DataDataContext(s.Sql.ConnectionString(name.Replace("DBNORNELIA", "NORNELIA") + "_1")).DatabaseExists());
         }
     }
 }

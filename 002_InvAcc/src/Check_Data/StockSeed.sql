@@ -42,16 +42,17 @@ BEGIN
 END
 GO
 -- The system settings row (VarGeneral.Settings_Sys): option strings all off, Gregorian calendar,
--- no Hijri day shift, no automatic backup, no alarms.
+-- no Hijri day shift, no automatic backup, no alarms, Sync Gmail sends by mail (the Drive switch
+-- NewColumBool1 off).
 IF NOT EXISTS (SELECT * FROM dbo.T_SYSSETTING)
     INSERT INTO dbo.T_SYSSETTING (Seting, nTyp_Setting, Calendr, HDat, Fld_H, Fld_w, AutoBackup, IsAutoBackup, IsNotBackground,
         IsAlarmCarDoc, IsAlarmDepts, IsAlarmEmpContract, IsAlarmEmpDoc, IsAlarmEndVaction, IsAlarmFamilyPassport, IsAlarmGuarantorDoc, IsAlarmSecretariatsDoc, IsAlarmVisaGoBack,
         AlarmCarDocBefore, AlarmDeptsBefore, AlarmDueoBefore, AlarmEmpContractBefore, AlarmEmpDocBefore, AlarmEndVactionBefore, AlarmFamilyPassportBefore, AlarmGuarantorDocBefore, AlarmSecretariatsBefore, AlarmVisaGoBack,
-        TaxAcc, BackPath, SysDir, SyncPath)
+        TaxAcc, BackPath, SysDir, SyncPath, NewColumBool1)
     VALUES (REPLICATE('0', 250), REPLICATE('0', 250), 0, 0, 0, 0, 0, 0, 0,
         0, 0, 0, 0, 0, 0, 0, 0, 0,
         0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
-        '', '', '', '')
+        '', '', '', '', 0)
 GO
 -- Invoice settings of the document types the program reads (1 sales, 2 purchases, 3 sales return,
 -- 4 purchase return, and the others it lists by number). The first four post their payment legs

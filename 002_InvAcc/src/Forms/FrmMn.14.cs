@@ -678,9 +678,10 @@ namespace InvAcc.Forms
                             return;
                         }
                         VarGeneral.ClearMemoryLeak(frmO);
-                        // A choice value of 0 starts the background backup.
+                        // A choice value of 0 takes the backup. It is waited for, so the file is
+                        // written before the exit below ends the process.
                         if ((VarGeneral.Snd_Gaid_Des == 0))
-                            DBBackupBackground(false);
+                            DBBackupBackground(false)?.Wait();
                         }
                     }
                 }

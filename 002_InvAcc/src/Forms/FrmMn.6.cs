@@ -72,7 +72,11 @@ namespace InvAcc.Forms
 			}
 		}
 
-		private void DBBackupBackground(bool vMsg)
+		/// <summary>
+		/// Returns the started backup's task (null when none was started), for the exit path to
+		/// wait on.
+		/// </summary>
+		private Task DBBackupBackground(bool vMsg)
 		{
 			try
 			{
@@ -80,7 +84,7 @@ namespace InvAcc.Forms
 				if (!_dbBackupBusy)
 				{
 					_dbBackupBusy = true;
-					Task.Run(delegate
+					return Task.Run(delegate
 					{
 						try
 						{
@@ -112,6 +116,7 @@ namespace InvAcc.Forms
 				// blocked for good.
 				_dbBackupBusy = false;
 			}
+			return null;
 		}
 
 		private void DBBackupElectronicBackground(bool vMsg, int sts)

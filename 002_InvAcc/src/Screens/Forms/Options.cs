@@ -239,11 +239,18 @@ namespace InvAcc.Forms
                 foreach (string n in list.CheckedItems.Cast<string>().ToList())
                 {
                     if (n == VarGeneral.DBNo) continue;
-                    using (var cmd = new SqlCommand("DECLARE @s nvarchar(300) = N'DROP DATABASE ' + QUOTENAME(@n); EXEC (@s)", con))
-                    {
-                        cmd.Parameters.AddWithValue("@n", n);
-                        cmd.ExecuteNonQuery();
-                    }
+                    // Its branch databases (NORNELIA_<n>_<branch>, one for each row of its T_Branch; a branch
+                    // never opened has none) go with it, as New database makes them together. The branches
+                    // are read unpooled so no connection stays open on the database dropped.
+                    List<string> names;
+                    using (var dbc = new Rate_DataDataContext(new SqlConnectionStringBuilder(b.ConnectionString) { InitialCatalog = n, Pooling = false }.ConnectionString))
+                        names = dbc.FillBranch_2("").ToList().Select(r => n.Replace("DBNORNELIA", "NORNELIA") + "_" + r.Branch_no).ToList();
+                    foreach (string d in names.Concat(new[] { n }))
+                        using (var cmd = new SqlCommand("DECLARE @s nvarchar(300) = N'DROP DATABASE ' + QUOTENAME(@n); IF DB_ID(@n) IS NOT NULL EXEC (@s)", con))
+                        {
+                            cmd.Parameters.AddWithValue("@n", d);
+                            cmd.ExecuteNonQuery();
+                        }
                     list.Items.Remove(n);
                 }
             }
