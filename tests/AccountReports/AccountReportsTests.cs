@@ -79,6 +79,23 @@ namespace Tests.AccountReports
                 Assert.Equal(160, Balance("1"));
                 Assert.Equal(-100, Balance("21"));
                 Assert.Equal(-60, Balance(""));
+                Assert.Equal("Balance sheet", f.Text);
+            }
+        }
+
+        [Fact]
+        public void BalanceOfTotals_AnotherInvTypeBetweenShows_KeepsItsFigures()
+        {
+            VarGeneral.InvType = 4;
+            using (var f = new FRAccountTrans { Tag = "1" })
+            {
+                f.Show();
+                f.txtFromDate.Text = "2026/01/01";
+                f.txtToDate.Text = "2026/01/31";
+                f.LoadRows();
+                VarGeneral.InvType = 1;
+                f.LoadRows();
+                Assert.Equal("180/20", ((DataTable)f.Grid.DataSource).Rows.Cast<DataRow>().Where(r => (string)r["AccDef_No"] == "11").Select(r => r["Debit"] + "/" + r["Credit"]).Single());
             }
         }
 

@@ -97,13 +97,16 @@ namespace InvAcc.Forms
     /// under the main groups 3 revenues and 4 expenses, movement of the period), 7 the balance sheet
     /// (the other accounts, everything up to the end of the period). Each line counts for its
     /// account and the accounts above it (ParAcc); 6 and 7 end with the net profit (a credit).
-    /// The rows are shown on the grid and the report button hands them to the report viewer.
+    /// The rows are shown on the grid and the report button hands them to the report viewer. The type
+    /// and the title are those of VarGeneral.InvType when the window is made.
     /// </summary>
     public class FRAccountTrans : TableScreen
     {
         public readonly SwitchButton switchButton_OpenValue = new SwitchButton { Value = true };
         private readonly ToolStripButton butReport = new ToolStripButton();
-        public FRAccountTrans() : base(typeof(T_AccDef), "ميزان المراجعة", "Trial balance", true)
+        private readonly int type = VarGeneral.InvType;
+        public FRAccountTrans() : base(typeof(T_AccDef), VarGeneral.InvType == 6 ? "الأرباح والخسائر" : VarGeneral.InvType == 7 ? "الميزانية العمومية" : "ميزان المراجعة",
+            VarGeneral.InvType == 6 ? "Profit and loss" : VarGeneral.InvType == 7 ? "Balance sheet" : "Trial balance", true)
         {
             Bar.Items.AddRange(new ToolStripItem[] { new ToolStripControlHost(switchButton_OpenValue), butReport });
             butReport.Click += (s, e) => Print();
@@ -118,7 +121,6 @@ namespace InvAcc.Forms
         public override void LoadRows()
         {
             string from = txtFromDate.Text.Trim(), to = txtToDate.Text.Trim();
-            int type = VarGeneral.InvType;
             bool open = type == 7 || switchButton_OpenValue.Value && (type == 2 || type == 4);
             var table = new DataTable("AccountTrans");
             foreach (string c in new[] { "AccDef_No", "Arb_Des", "Eng_Des", "Lev", "AccCat" }) table.Columns.Add(c);
