@@ -226,6 +226,27 @@ namespace Tests.Pos
             Assert.Equal(new[] { nameof(FRInvoicePOS), nameof(FMRepShow) }, seen);
         }
 
+        // Today's sales in the invoice report, opened as the main window opens it: the POS sale
+        // carries its tax on the lines, and its Total is the amount before that tax.
+        [Fact]
+        public void InvoiceReport_OfTodaysSale_TotalLeavesOutTheTaxOnTheLines()
+        {
+            using (var f = new FrmInvSalePoint(0) { Tag = 0 })
+            {
+                f.Show();
+                f.AddItem("I1");
+                Answer(f, () => f.Pay(), PayWith(Keys.F7));
+            }
+            VarGeneral.InvType = 1;
+            using (var r = new FRInvoiceOLD(0, 0) { Tag = "0" })
+            {
+                r.Show();
+                System.Data.DataTable rows = ReportDatabase.Run(r, () => Call(r, "ButOk_Click", EventArgs.Empty));
+                Assert.Equal(10, ReportDatabase.Sum(rows, "Total"), 2);
+                Assert.Equal(1.5, ReportDatabase.Sum(rows, "Tax"), 2);
+            }
+        }
+
         // An unknown code is told in the message the program's NewMessageBox knows as the
         // barcode-not-found message, and adds nothing.
         [Fact]

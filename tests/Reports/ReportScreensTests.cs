@@ -235,6 +235,15 @@ namespace Tests.Reports
             Assert.Equal(50, QtyPeriodClass.QtyLastPeriod("2026/01/01", "2026/01/09", "", 1), 2);
         }
 
+        // With a To date the opening value of one cost centre counts that centre's invoices only:
+        // the shop's centre holds them all, another centre none.
+        [Fact]
+        public void StockValue_OpeningOfOneCostCentre_CountsThatCentreOnly()
+        {
+            Assert.Equal(35, QtyPeriodClass.QtyOpenPeriod("2026/01/01", "2026/01/31", data.CostCentreId.ToString(), 0), 2);
+            Assert.Equal(0, QtyPeriodClass.QtyOpenPeriod("2026/01/01", "2026/01/31", (data.CostCentreId + 1).ToString(), 0), 2);
+        }
+
         [Fact]
         public void DbHelper_RunsQueriesAndParameters_OnTheBranchDatabase()
         {

@@ -38,6 +38,7 @@ namespace InvAcc.Forms
                     return;
                 int dec = VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2;
                 string tax = " (case when T_InvHed.IsTaxUse = 1 then T_InvHed.InvAddTax else 0 end) ";
+                string tot = " (case when T_InvHed.IsTaxLines = 1 then (T_InvHed.InvTotLocCur - T_InvHed.InvAddTax) else T_InvHed.InvTotLocCur end) ";
                 string net = switchButton_CalclatTax.Value ? " T_InvHed.InvNetLocCur " : " (T_InvHed.InvNetLocCur - " + tax + ") ";
                 string typNm = LangArEn == 0 ? "T_INVSETTING.InvNamA" : "T_INVSETTING.InvNamE";
                 RepShow show = new RepShow();
@@ -48,7 +49,7 @@ namespace InvAcc.Forms
                 if (combobox_RepType.SelectedIndex == 1)
                 {
                     string sign = " (case when T_InvHed.InvTyp in (3, 4) then -1 else 1 end) ";
-                    show.Fields = " T_InvHed.InvTyp, max(" + typNm + ") as InvTypNm, count(*) as InvCount, Round(sum(T_InvHed.InvTotLocCur * " + sign + ")," + dec + ") as Total, Round(sum(" + tax + " * " + sign + ")," + dec + ") as Tax, Round(sum(" + net + " * " + sign + ")," + dec + ") as Net ";
+                    show.Fields = " T_InvHed.InvTyp, max(" + typNm + ") as InvTypNm, count(*) as InvCount, Round(sum(" + tot + " * " + sign + ")," + dec + ") as Total, Round(sum(" + tax + " * " + sign + ")," + dec + ") as Tax, Round(sum(" + net + " * " + sign + ")," + dec + ") as Net ";
                     show.Rule = rule + " group by T_InvHed.InvTyp order by T_InvHed.InvTyp ";
                 }
                 else if (combobox_RepType.SelectedIndex == 2)
@@ -58,7 +59,7 @@ namespace InvAcc.Forms
                 }
                 else if (RButShort.Value)
                 {
-                    show.Fields = " T_InvHed.GDat, count(*) as InvCount, Round(sum(T_InvHed.InvTotLocCur)," + dec + ") as Total, Round(sum(" + tax + ")," + dec + ") as Tax, Round(sum(" + net + ")," + dec + ") as Net, Round(sum(T_InvHed.CashPayLocCur)," + dec + ") as Cash, Round(sum(T_InvHed.NetworkPayLocCur)," + dec + ") as Network, Round(sum(T_InvHed.TransPayLocCur)," + dec + ") as Trans, Round(sum(T_InvHed.CreditPayLocCur)," + dec + ") as Credit ";
+                    show.Fields = " T_InvHed.GDat, count(*) as InvCount, Round(sum(" + tot + ")," + dec + ") as Total, Round(sum(" + tax + ")," + dec + ") as Tax, Round(sum(" + net + ")," + dec + ") as Net, Round(sum(T_InvHed.CashPayLocCur)," + dec + ") as Cash, Round(sum(T_InvHed.NetworkPayLocCur)," + dec + ") as Network, Round(sum(T_InvHed.TransPayLocCur)," + dec + ") as Trans, Round(sum(T_InvHed.CreditPayLocCur)," + dec + ") as Credit ";
                     show.Rule = rule + " group by T_InvHed.GDat order by T_InvHed.GDat ";
                 }
                 else
@@ -66,7 +67,7 @@ namespace InvAcc.Forms
                     bool profit = BtnProfitShort.Checked || BtnProfitDetails.Checked;
                     show.Fields = " T_InvHed.InvHed_ID, T_InvHed.InvNo, T_InvHed.GDat, T_InvHed.HDat, " + typNm + " as InvTypNm, T_InvHed.CusVenNo, T_InvHed.CusVenNm, T_InvHed.SalsManNo, "
                         + (LangArEn == 0 ? "T_CstTbl.Arb_Des" : "T_CstTbl.Eng_Des") + " as CstNm, " + (LangArEn == 0 ? "T_Mndob.Arb_Des" : "T_Mndob.Eng_Des") + " as MndNm, "
-                        + " Round(T_InvHed.InvTotLocCur," + dec + ") as Total, Round(" + tax + "," + dec + ") as Tax, Round(" + net + "," + dec + ") as Net, "
+                        + " Round(" + tot + "," + dec + ") as Total, Round(" + tax + "," + dec + ") as Tax, Round(" + net + "," + dec + ") as Net, "
                         + " Round(T_InvHed.CashPayLocCur," + dec + ") as Cash, Round(T_InvHed.NetworkPayLocCur," + dec + ") as Network, Round(T_InvHed.TransPayLocCur," + dec + ") as Trans, Round(T_InvHed.CreditPayLocCur," + dec + ") as Credit, Round(T_InvHed.Remming," + dec + ") as Remming "
                         + (profit ? ", Round(T_InvHed.InvCost," + dec + ") as Cost, Round(T_InvHed.InvNetLocCur - " + tax + " - T_InvHed.InvCost," + dec + ") as Profit " : "");
                     show.Rule = rule + " order by " + (switchButton_ByUser.Value ? "T_InvHed.SalsManNo, " : "")

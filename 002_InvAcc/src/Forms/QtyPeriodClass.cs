@@ -111,7 +111,8 @@ namespace InvAcc.Forms
                             -- شروط البحث المرنة بالتاريخ
                             WHERE 1 = 1
                               {(!string.IsNullOrWhiteSpace(fDate) ? " AND(@FromDate IS NULL OR H.GDat >= @FromDate)-- إذا كان FromDate فارغاً يتجاهل الشرط  " : " ")}
-                              {(!string.IsNullOrWhiteSpace(toDate) ? " AND(@ToDate IS NULL OR H.GDat <= @ToDate)-- إذا كان ToDate فارغاً يتجاهل الشرط  " : " ")}{where}
+                              {(!string.IsNullOrWhiteSpace(toDate) ? " AND(@ToDate IS NULL OR H.GDat <= @ToDate)-- إذا كان ToDate فارغاً يتجاهل الشرط  " : " ")}
+                              {where}
                               AND H.IfDel <> 1
                               AND H.InvTyp NOT IN(7, 8, 9, 21, 33)
                               AND I.ItmTyp NOT IN(2, 3)
