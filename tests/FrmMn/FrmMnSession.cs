@@ -208,7 +208,7 @@ namespace Tests.FrmMn
         // The program's settings are read through ConfigurationManager.AppSettings, which Mono
         // builds anew from the loaded appSettings section on each call; the tests change that
         // section in memory only.
-        private void SetSetting(string key, string value)
+        public void SetSetting(string key, string value)
         {
             if (!savedSettings.ContainsKey(key)) savedSettings[key] = ConfigurationManager.AppSettings[key];
             object system = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null, null);

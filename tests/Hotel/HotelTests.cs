@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using GeneralM;
 using InvAcc.Screens;
@@ -40,6 +43,47 @@ namespace Tests.Hotel
             if (error != null) throw error;
         }
 
+        /// <summary>The tiles of the window's room chart, floor by floor.</summary>
+        private static MetroTileItem[] Tiles(InvAcc.Forms.FrmMn mn) =>
+            FrmMnSession.Field<MetroTilePanel>(mn, "metroTilePanel").Items.OfType<ItemContainer>().SelectMany(c => c.SubItems.OfType<MetroTileItem>()).ToArray();
+
+        /// <summary>The hotel edition (SQL login "runsetting", Hotel.txt beside the program) shows the room chart as the main window loads.</summary>
+        [Fact]
+        public void HotelEdition_DrawsATilePerRoomAsTheWindowLoads()
+        {
+            Assert.Null(s.StartError);
+            using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+            {
+                var floor = new T_RomChart { FName = "2", FNameE = "2" };
+                for (int i = 1; i <= 100; i++) typeof(T_RomChart).GetProperty("col" + i).SetValue(floor, (int?)(i <= 3 ? 200 + i : 0));
+                db.T_RomCharts.InsertOnSubmit(floor);
+                for (int r = 201; r <= 203; r++) db.T_Roms.InsertOnSubmit(new T_Rom { romno = r, state = 1 });
+                db.SubmitChanges();
+            }
+            string hotel = Path.Combine(Application.StartupPath, "Hotel.txt"), lev = VarGeneral.SSSLev;
+            File.WriteAllText(hotel, "");
+            s.SetSetting("UserName", "runsetting");
+            VarGeneral.ReadConnectionSettings();
+            InvAcc.Forms.FrmMn mn = null;
+            try
+            {
+                var tiles = s.Ui(() =>
+                {
+                    FrmMnSession.Answering(new List<string>(), () => { mn = new InvAcc.Forms.FrmMn(); mn.Show(); Application.DoEvents(); });
+                    return Tiles(mn).Select(t => t.TitleText).ToList();
+                });
+                Assert.Superset(new HashSet<string> { "201", "202", "203" }, new HashSet<string>(tiles));
+            }
+            finally
+            {
+                File.Delete(hotel);
+                s.SetSetting("UserName", "sa");
+                VarGeneral.ReadConnectionSettings();
+                VarGeneral.SSSLev = lev;
+                s.Drop(mn);
+            }
+        }
+
         [Fact]
         public void CheckIn_OccupiesThePickedRoomWithTheNewGuest_CheckOutEmptiesIt_EachLogged()
         {
@@ -47,9 +91,17 @@ namespace Tests.Hotel
             using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
             {
                 db.T_Roms.InsertOnSubmit(new T_Rom { romno = 101, state = 1 });
+                var floor = new T_RomChart { FName = "1", FNameE = "1" };
+                for (int i = 1; i <= 100; i++) typeof(T_RomChart).GetProperty("col" + i).SetValue(floor, (int?)(i == 1 ? 101 : 0));
+                db.T_RomCharts.InsertOnSubmit(floor);
                 db.SubmitChanges();
             }
-            OnRoom("ToolStripMenuItem_UseRoom2_Click", f => { f.AddRow(new T_per { nm = "Guest 101" }); f.SaveRows(); });
+            // With the chart shown (hotel edition) the check-in draws it again; a guest given no kind is a daily one.
+            var panel = s.Ui(() => FrmMnSession.Field<Control>(s.Main, "metroTilePanel"));
+            s.Ui(() => panel.Visible = true);
+            try { OnRoom("ToolStripMenuItem_UseRoom2_Click", f => { f.AddRow(new T_per { nm = "Guest 101" }); f.SaveRows(); }); }
+            finally { s.Ui(() => panel.Visible = false); }
+            Assert.Equal(FrmMnSession.Field<Control>(s.Main, "txtRBussyDaily").BackColor, Tiles(s.Main).Single(t => t.TitleText == "101").TileStyle.BackColor);
             T_Rom rom;
             T_per guest;
             using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))

@@ -906,6 +906,8 @@ namespace InvAcc.Forms
                         item.MouseClick += mouseClick;
                     if (!VarGeneral.IsSynconline || VarGeneral.UserID == 1)
                         sideBar_itemMain.ExpandedPanel = sideBarPanelItem_Hotel;
+                    // The room chart the constructor made visible is drawn as the window shows.
+                    FillRommChart(LangArEn);
 
                     // A demo hotel session for a user other than 1 hides two items and does not
                     // open today's reservations.

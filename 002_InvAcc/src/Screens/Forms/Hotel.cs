@@ -33,7 +33,8 @@ namespace InvAcc.Forms
         public FrmGuests() : base(typeof(T_per), "النزلاء", "Guests")
         {
             if (VarGeneral.Trn != 2) return;
-            Saving += (s, e) => guest = Rows.Cast<T_per>().FirstOrDefault(p => p.perno == 0);
+            // The chart reads the guest's kind: a guest left without one is a daily guest (0).
+            Saving += (s, e) => { guest = Rows.Cast<T_per>().FirstOrDefault(p => p.perno == 0); if (guest != null && guest.KindPer == null) guest.KindPer = 0; };
             Saved += (s, e) =>
             {
                 if (guest == null) return;
