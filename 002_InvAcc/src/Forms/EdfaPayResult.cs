@@ -128,15 +128,14 @@ namespace InvAcc.Forms
 
                 // ── Success logic ─────────────────────────────────────────
                 string statusNorm = (r.Status ?? "").Trim();
-                // Only the Contains("approved") test can change the result; the Equals checks are
-                // all case-insensitive and each value either contains "approved" or is "SUCCESS".
-                // So "Status.Approved" and "PreApproved" both count, and a missing status (empty
-                // string) is never a success.
+                // The Equals checks are all case-insensitive, and a status ending in ".Approved"
+                // also counts. A status that merely contains "approved" (e.g. "Disapproved") does
+                // not count, and a missing status (empty string) is never a success.
                 r.Success = statusNorm.Equals("Approved",         StringComparison.OrdinalIgnoreCase)
                          || statusNorm.Equals("APPROVED",         StringComparison.OrdinalIgnoreCase)
                          || statusNorm.Equals("SUCCESS",          StringComparison.OrdinalIgnoreCase)
                          || statusNorm.Equals("Status.Approved",  StringComparison.OrdinalIgnoreCase)
-                         || statusNorm.ToLower().Contains("approved");
+                         || statusNorm.EndsWith(".Approved", StringComparison.OrdinalIgnoreCase);
             }
             catch (Exception ex)
             {
