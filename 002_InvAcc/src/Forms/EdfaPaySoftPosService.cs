@@ -119,14 +119,14 @@ namespace InvAcc.Forms
                     {
                         byte[] buffer = new byte[4096];
                         int read = 0;
-                        // Reading stops once no bytes are already buffered, so a reply arriving in
-                        // delayed chunks may be cut short; the first Read blocks up to TimeoutMs.
+                        // Reading continues until the reply's line ending arrives or the terminal
+                        // closes the connection; each Read blocks up to TimeoutMs.
                         do
                         {
                             read = stream.Read(buffer, 0, buffer.Length);
                             if (read > 0)
                                 ms.Write(buffer, 0, read);
-                        } while (stream.DataAvailable);
+                        } while (read > 0 && buffer[read - 1] != (byte)'\n');
 
                         // Trimming drops the terminal's line ending before the JSON is parsed.
                         string response = Encoding.UTF8.GetString(ms.ToArray()).Trim();
