@@ -27,9 +27,9 @@ namespace InvAcc.Forms
                 IsDate = 0;
                 Where = myWhere;
                 if (int.Parse(txtMFromDate.Text.Substring(0, 4)) < 1800 && int.Parse(txtMToDate.Text.Substring(0, 4)) < 1800)
-                    Where = Where + " and (( T_GDHEAD.gdHDate BETWEEN CAST('" + H.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + " " + txtMFromTime.Text.Trim().Replace("'", "''") + "' AS DATE) AND CAST('" + H.FormatHijri(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + " " + txtMToTime.Text.Trim().Replace("'", "''") + "' AS DATE)))";
+                    Where = Where + " and ((T_GDHEAD.gdHDate > CAST('" + H.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND T_GDHEAD.gdHDate < CAST('" + H.FormatHijri(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE)) or (T_GDHEAD.gdHDate = CAST('" + H.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND CONVERT(varchar,T_GDHEAD.vColStr1,108) >= '" + txtMFromTime.Text.Trim().Replace("'", "''") + "') or (T_GDHEAD.gdHDate = CAST('" + H.FormatHijri(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND CONVERT(varchar,T_GDHEAD.vColStr1,108) <= '" + txtMToTime.Text.Trim().Replace("'", "''") + "'))";
                 else
-                    Where = Where + " and (( T_GDHEAD.gdGDate BETWEEN CAST('" + H.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + " " + txtMFromTime.Text.Trim().Replace("'", "''") + "' AS DATE) AND CAST('" + H.FormatGreg(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + " " + txtMToTime.Text.Trim().Replace("'", "''") + "' AS DATE)))";
+                    Where = Where + " and ((T_GDHEAD.gdGDate > CAST('" + H.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND T_GDHEAD.gdGDate < CAST('" + H.FormatGreg(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE)) or (T_GDHEAD.gdGDate = CAST('" + H.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND CONVERT(varchar,T_GDHEAD.vColStr1,108) >= '" + txtMFromTime.Text.Trim().Replace("'", "''") + "') or (T_GDHEAD.gdGDate = CAST('" + H.FormatGreg(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND CONVERT(varchar,T_GDHEAD.vColStr1,108) <= '" + txtMToTime.Text.Trim().Replace("'", "''") + "'))";
             }
             else
             {
