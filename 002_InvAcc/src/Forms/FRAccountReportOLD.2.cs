@@ -347,6 +347,10 @@ namespace InvAcc.Forms
                 catch (Exception exception1)
                 {
                     MessageBox.Show(exception1.Message);
+                    VarGeneral.itmDes = "";
+                    ButOk.Enabled = true;
+                    VarGeneral.ClearMemoryLeak();
+                    return;
                 }
                 // This check reads VarGeneral.RepData, which is assigned only when Save succeeds.
                 if (VarGeneral.RepData.Tables[0].Rows.Count == 0)
