@@ -196,10 +196,10 @@ namespace InvAcc.Forms
                 FlexType.SetData(19, 1, "Payment Peaper");
                 FlexType.SetData(19, 2, "24");
                 FlexType.SetData(20, 0, true);
-                FlexType.SetData(20, 1, "Receipt Peaper");
+                FlexType.SetData(20, 1, "Bank Deposit");
                 FlexType.SetData(20, 2, "25");
                 FlexType.SetData(21, 0, true);
-                FlexType.SetData(21, 1, "Payment Peaper");
+                FlexType.SetData(21, 1, "Bank Withdrawal");
                 FlexType.SetData(21, 2, "26");
                 FlexType.SetData(22, 0, true);
                 FlexType.SetData(22, 1, "Credit Notice");
