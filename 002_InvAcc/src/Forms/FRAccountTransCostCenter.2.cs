@@ -126,8 +126,8 @@ namespace InvAcc.Forms
             // Voucher fields are wrapped in max() because the query is grouped, and the GROUP BY
             // comes from FlexField.Tag, which BuildRuleList appends. DebitPervious and
             // CreditPervious total only the 'OpenGD' opening entries, with no date bound.
-            // DebitBala and CreditBala use vDateWhereTo, so they total the rows matching the
-            // after-to-date condition. Each of these pairs becomes two constant zeros when the
+            // DebitBala and CreditBala use vDateWhereTo flipped to "<=", so they total the rows
+            // up to the to date. Each of these pairs becomes two constant zeros when the
             // switch is off.
             return Empty + ", max(T_GDHEAD.gdNo) as gdNo, max(T_INVSETTING.InvNamA) as InvNm,max(T_GDHEAD.gdHDate) as gdHDate,max(T_GDHEAD.gdGDate) as gdGDate,T_CstTbl.Arb_Des as CostCenteNm,T_AnalysisGeneral.Arb_Des as AnalyisPublic_Arb_Des " +
                    (switchButton_OpenValue.Value ? ",case when " +
@@ -166,13 +166,13 @@ namespace InvAcc.Forms
                               "LEFT OUTER JOIN T_CstTbl On x.gdDetCstNo = T_CstTbl.Cst_ID  " +
                                                                      "where x.AccNo = T_AccDef.AccDef_No and x.gdDetCstNo = T_GDDET.gdDetCstNo " +
                                                                      "and T_GDHEAD.gdLok = 0 and x.gdValue > 0 " +
-                                                                     vDateWhereTo +
+                                                                     vDateWhereTo.Replace(">", "<=") +
                                                                      " ) > 0 then " +
                                                                      "(select sum(gdValue) from T_GDDET x LEFT OUTER JOIN T_GDHEAD ON x.gdID = T_GDHEAD.gdhead_ID " +
                                                                      "LEFT OUTER JOIN T_CstTbl On x.gdDetCstNo = T_CstTbl.Cst_ID " +
                                                                                                      "where x.AccNo = T_AccDef.AccDef_No and x.gdDetCstNo = T_GDDET.gdDetCstNo " +
                                                                                                      "and T_GDHEAD.gdLok = 0 and x.gdValue > 0 " +
-                                                                                                     vDateWhereTo +
+                                                                                                     vDateWhereTo.Replace(">", "<=") +
                                                                                                      " ) else 0 end as DebitBala," +
                               "case when " +
                               "(select abs(sum(gdValue)) from T_GDDET x " +
@@ -180,13 +180,13 @@ namespace InvAcc.Forms
                               "LEFT OUTER JOIN T_CstTbl On x.gdDetCstNo = T_CstTbl.Cst_ID " +
                                                                      " where x.AccNo = T_AccDef.AccDef_No and x.gdDetCstNo = T_GDDET.gdDetCstNo " +
                                                                      "and T_GDHEAD.gdLok = 0 and x.gdValue < 0 " +
-                                                                     vDateWhereTo +
+                                                                     vDateWhereTo.Replace(">", "<=") +
                                                                      " ) > 0 then " +
                                                                      "(select abs(sum(gdValue)) from T_GDDET x LEFT OUTER JOIN T_GDHEAD ON x.gdID = T_GDHEAD.gdhead_ID " +
                                                                      "LEFT OUTER JOIN T_CstTbl On x.gdDetCstNo = T_CstTbl.Cst_ID " +
                                                                                                        " where x.AccNo = T_AccDef.AccDef_No and x.gdDetCstNo = T_GDDET.gdDetCstNo " +
                                                                                                        "and T_GDHEAD.gdLok = 0 and x.gdValue < 0  " +
-                                                                                                       vDateWhereTo +
+                                                                                                       vDateWhereTo.Replace(">", "<=") +
                                                                                                        " ) else 0 end as CreditBala" : " ,0 as DebitBala , 0 as CreditBala");
         }
 
