@@ -130,8 +130,11 @@ namespace InvAcc.Forms
                 }
                 else
                 {
-                    GeneralM.VarGeneral.InvTyp = int.Parse(CmbInvType.SelectedValue.ToString());
-                    GeneralM.VarGeneral.InvType = int.Parse(CmbInvType.SelectedValue.ToString());
+                    if (combobox_RepType.SelectedIndex <= 0)
+                    {
+                        GeneralM.VarGeneral.InvTyp = int.Parse(CmbInvType.SelectedValue.ToString());
+                        GeneralM.VarGeneral.InvType = int.Parse(CmbInvType.SelectedValue.ToString());
+                    }
                     if (combobox_RepType.SelectedIndex > 0)
                         CmbInvType.Enabled = false;
                     else
