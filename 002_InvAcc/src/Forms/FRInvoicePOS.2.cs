@@ -296,9 +296,9 @@ namespace InvAcc.Forms
                 GeneralM.VarGeneral.CheckTime(txtMFromTime.Text) == true && GeneralM.VarGeneral.CheckTime(txtMToTime.Text) == true)
             {
                 if (Int32.Parse(txtMFromDate.Text.Substring(0, 4)) < 1800)
-                    where = where + " and (( T_InvHed.HDat "  + " = '" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim().Replace("'", "''") + "'))  or ( T_InvHed.HDat " + " = '" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim().Replace("'", "''") + "')))";
+                    where = where + " and (( T_InvHed.HDat "  + " = '" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim().Replace("'", "''") + "'))  or ( T_InvHed.HDat " + " > '" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and T_InvHed.HDat " + " < '" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "')  or ( T_InvHed.HDat " + " = '" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim().Replace("'", "''") + "')))";
                 else
-                    where = where + " and (( T_InvHed.GDat " + " = '" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim().Replace("'", "''") + "'))  or ( T_InvHed.GDat " + " = '" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim().Replace("'", "''") + "')))";
+                    where = where + " and (( T_InvHed.GDat " + " = '" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim().Replace("'", "''") + "'))  or ( T_InvHed.GDat " + " > '" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and T_InvHed.GDat " + " < '" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "')  or ( T_InvHed.GDat " + " = '" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim().Replace("'", "''") + "')))";
 
             }
             else
@@ -436,9 +436,11 @@ namespace InvAcc.Forms
             {
                 if (Int32.Parse(txtMFromDate.Text.Substring(0, 4)) < 1800)
                     where = where + " and (( T_GDHEAD.gdHDate" + " = '" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "'" + " and (CONVERT(varchar,T_GDHEAD.vColStr1,108) >= '" + txtMFromTime.Text.Trim().Replace("'", "''") + "'))"
+                                            + " or ( T_GDHEAD.gdHDate " + " > '" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "'" + " and T_GDHEAD.gdHDate " + " < '" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "')"
                                             + " or ( T_GDHEAD.gdHDate " + " = '" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "'" + " and (CONVERT(varchar,T_GDHEAD.vColStr1,108) <= '" + txtMToTime.Text.Trim().Replace("'", "''") + "')))";
                 else
                     where = where + " and (( T_GDHEAD.gdGDate" + " = '" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "'" + " and (CONVERT(varchar,T_GDHEAD.vColStr1,108) >= '" + txtMFromTime.Text.Trim().Replace("'", "''") + "'))"
+                                            + " or ( T_GDHEAD.gdGDate " + " > '" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "'" + " and T_GDHEAD.gdGDate " + " < '" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "')"
                                             + " or ( T_GDHEAD.gdGDate " + " = '" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "'" + " and (CONVERT(varchar,T_GDHEAD.vColStr1,108) <= '" + txtMToTime.Text.Trim().Replace("'", "''") + "')))";
 
             }
