@@ -742,11 +742,15 @@ namespace InvAcc.Forms
                 Ruls += " and " + txtItemNo.Tag?.ToString() + " = '" + Convert.ToString(txtItemNo.SelectedValue).Trim().Replace("'", "''") + "'";
 
             }
+            if (!string.IsNullOrEmpty(txtMobile.Text))
+            {
+                Ruls += " and " + txtMobile.Tag?.ToString() + " = '" + txtMobile.Text.Trim().Replace("'", "''") + "'";
+            }
 
-            // When the two dates differ and both dates and both times are valid, this clause only
-            // matches invoices dated exactly on the from day at or after the from time, or exactly
-            // on the to day at or before the to time. Otherwise the else branch applies each bound
-            // on its own.
+            // When the two dates differ and both dates and both times are valid, this clause
+            // matches invoices on the from day at or after the from time, on the to day at or
+            // before the to time, or on any day in between. Otherwise the else branch applies each
+            // bound on its own.
             if (txtMFromDate.Text != txtMToDate.Text && VarGeneral.CheckDate(txtMFromDate.Text) && txtMFromDate.Text.Length == 10 && VarGeneral.CheckDate(txtMToDate.Text) && txtMToDate.Text.Length == 10 && VarGeneral.CheckTime(txtMFromTime.Text) && VarGeneral.CheckTime(txtMToTime.Text))
             {
                 // A four-digit year below 1800 is treated as Hijri and compared with HDat; any
@@ -754,9 +758,9 @@ namespace InvAcc.Forms
                 // 4) is the year. A non-numeric year throws here, and ButOk_Click's outer catch
                 // swallows it.
                 if (int.Parse(txtMFromDate.Text.Substring(0, 4)) < 1800)
-                    Ruls += " and (( T_InvHed.HDat  = '" + n.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim() + "'))  or ( T_InvHed.HDat  = '" + n.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim() + "')))";
+                    Ruls += " and (( T_InvHed.HDat  = '" + n.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim() + "'))  or ( T_InvHed.HDat  = '" + n.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim() + "'))  or ( T_InvHed.HDat  > '" + n.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd") + "' and T_InvHed.HDat  < '" + n.FormatHijri(txtMToDate.Text, "yyyy/MM/dd") + "'))";
                 else
-                    Ruls += " and (( T_InvHed.GDat  = '" + n.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim() + "'))  or ( T_InvHed.GDat  = '" + n.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim() + "')))";
+                    Ruls += " and (( T_InvHed.GDat  = '" + n.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and (CONVERT(varchar,T_INVHED.LTim,108) >= '" + txtMFromTime.Text.Trim() + "'))  or ( T_InvHed.GDat  = '" + n.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "'  and (CONVERT(varchar,T_INVHED.LTim,108) <= '" + txtMToTime.Text.Trim() + "'))  or ( T_InvHed.GDat  > '" + n.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd") + "' and T_InvHed.GDat  < '" + n.FormatGreg(txtMToDate.Text, "yyyy/MM/dd") + "'))";
             }
             else
             {
@@ -919,15 +923,15 @@ namespace InvAcc.Forms
 
                 try
                 {
-                    // If Save throws, the exception is swallowed and VarGeneral.RepData keeps
-                    // whatever it held before. The row-count check below then reads that older
-                    // value.
+                    // If Save throws, the exception is logged and passed to the outer catch, so
+                    // no report is shown.
                     repAcc = ((RepShow)repAcc.Save());
                     VarGeneral.RepData = repAcc.RepData;
                 }
                 catch (Exception ex)
                 {
-
+                    VarGeneral.DebLog.writeLog("ButOk_Click:", ex, true);
+                    throw;
                 }
 
                 // A null RepData or a missing table throws here and ends in the outer catch, so no
