@@ -280,13 +280,15 @@ namespace InvAcc.Forms
                                                 // database stays limited to one connection. The loop
                                                 // tries the whole sequence up to six times and stops
                                                 // at the first pass with no exception. If all six
-                                                // fail, nothing is reported here and the flow goes
-                                                // on.
+                                                // fail, the last error goes to the catch below,
+                                                // which reports it.
                                                 dbEnd.ExecuteCommand("USE [master] ALTER DATABASE [" + GeneralM.VarGeneral.DBNo + "] SET MULTI_USER WITH ROLLBACK IMMEDIATE");
                                                 break;
                                             }
                                             catch
                                             {
+                                                if (i == 5)
+                                                    throw;
                                             }
                                         }
 
@@ -452,6 +454,11 @@ namespace InvAcc.Forms
                                                             }
                                                             catch
                                                             {
+                                                                if (j == 5)
+                                                                {
+                                                                    System.Windows.Forms.MessageBox.Show(LangArEn == 0 ? "لم يتم استرجاع قاعدة البيانات بنجاح .. تأكد من صحة بيانات النسخة الإحتياطية" : "Error ! Not Restore the database successfully .. make sure the backup path", GeneralM.VarGeneral.ProdectNam, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly);
+                                                                    return;
+                                                                }
                                                             }
                                                         }
                                                     }
