@@ -190,6 +190,7 @@ namespace InvAcc.Forms
 
                             IList<string> sBrAp = new List<string>();
                             IList<string> sBrAp2 = new List<string>();
+                            IList<int> sBrPos = new List<int>();
 
                             // Probes backup set positions 1 to 99. RESTORE FILELISTONLY fails past
                             // the last set, and that failure ends the loop.
@@ -209,6 +210,7 @@ namespace InvAcc.Forms
                                         {
                                             sBrAp.Add(resultMaxBr[0]);
                                             sBrAp2.Add(resultMaxBr[1]);
+                                            sBrPos.Add(mnnn);
                                         }
                                     }
                                 }
@@ -218,8 +220,10 @@ namespace InvAcc.Forms
                                 }
                             }
                             // Removes repeated logical names from sets that appear more than once.
-                            sBrAp = sBrAp.Distinct().ToList();
-                            sBrAp2 = sBrAp2.Distinct().ToList();
+                            List<int> keepBr = Enumerable.Range(0, sBrAp.Count).Where(i => sBrAp.IndexOf(sBrAp[i]) == i).ToList();
+                            sBrAp2 = keepBr.Select(i => sBrAp2[i]).ToList();
+                            sBrPos = keepBr.Select(i => sBrPos[i]).ToList();
+                            sBrAp = keepBr.Select(i => sBrAp[i]).ToList();
 
                             // A backup holding only one such set is rejected with the message
                             // below.
@@ -296,10 +300,9 @@ namespace InvAcc.Forms
                                                                    "" +
                                                                 " ALTER DATABASE " + SqlQuoteName(sBrAp[hhh] + "_Endsyr_" +  Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "")) + " SET READ_WRITE ";
 
-                                                    // The backup set position is taken as list index +
-                                                    // 1, which relies on the list order matching the set
-                                                    // order in the backup.
-                                                    strCommBr = " WITH RECOVERY, file = " + (hhh +1).ToString() + ", " + strCommBr;
+                                                    // The backup set position is the one recorded for
+                                                    // this entry while probing the backup.
+                                                    strCommBr = " WITH RECOVERY, file = " + sBrPos[hhh].ToString() + ", " + strCommBr;
 
                                                     dbc.ExecuteCommand(@"USE [master] " +
                                                         "RESTORE DATABASE " + SqlQuoteName(sBrAp[hhh] + "_Endsyr_" + Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "")) + " " +
@@ -360,7 +363,7 @@ namespace InvAcc.Forms
                                                                    "_Endsyr_" + Path.GetFileName(OFD.FileName).Replace(".lck", "").Replace(".lck_" + VarGeneral.BranchNumber, "") + vApp2.Substring(vDBNameBase.Length - 2) + ".ldf") + "' " +
                                                                    "";
 
-                                                    strCommRestoreSql = " WITH RECOVERY,  file = " + (hhh+1).ToString() + ", " + strCommRestoreSql;
+                                                    strCommRestoreSql = " WITH RECOVERY,  file = " + sBrPos[hhh].ToString() + ", " + strCommRestoreSql;
                                                         
 
                                                     try
