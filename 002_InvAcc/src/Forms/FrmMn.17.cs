@@ -312,11 +312,11 @@ namespace InvAcc.Forms
                     {
                         List<string> bkList = new List<string>();
                         DirectoryInfo dInfoGmail = new DirectoryInfo(vPaths);
-                        // Only .bak files whose names start with the current database name count
-                        // towards pruning. Sorting puts names with the same date layout in age
-                        // order.
+                        // Only .bak files named as written below (the database name, then six
+                        // date and time parts) count towards pruning. Sorting puts names with
+                        // the same date layout in age order.
                         foreach (System.IO.FileInfo fileInSelected in dInfoGmail.GetFiles("*.bak"))
-                            if (fileInSelected.Name.StartsWith(VarGeneral.DBNo)) bkList.Add(fileInSelected.FullName);
+                            if (fileInSelected.Name.StartsWith(VarGeneral.DBNo + "_") && fileInSelected.Name.Substring(VarGeneral.DBNo.Length + 1).Split('_').Length == 6) bkList.Add(fileInSelected.FullName);
 
                         bkList.Sort();
                         // A database that fails CheckDB stops the whole run, so the remaining
@@ -332,7 +332,7 @@ namespace InvAcc.Forms
                                 label_AlarmBackup.BringToFront();
                                 button_AlarmBackupClose.BringToFront();
                             }
-                            return;
+                            break;
                         }
                         for (int i2 = 0; i2 < bkList.Count; i2++)
                         {
