@@ -124,9 +124,10 @@ namespace InvAcc.Forms
                     catch (Exception ex)
                     {
                         System.Windows.Forms.MessageBox.Show(ex.Message, GeneralM.VarGeneral.ProdectNam, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly);
+                        return;
                     }
-                    // If the report failed, RepData still holds whatever an earlier report left
-                    // there. A store with no stock rows is never deleted; the routine stops here
+                    // If the report fails, the routine stops after showing the error. A store
+                    // with no stock rows is never deleted; the routine stops here
                     // with a "no data" message.
                     if (VarGeneral.RepData.Tables[0].Rows.Count == 0)
                     {
@@ -192,9 +193,8 @@ namespace InvAcc.Forms
                         // every other user at the top.
                         if (GeneralM.VarGeneral.UserID == 1)
                         {
-                            // Answering No skips the raw child deletes but still falls through to
-                            // delete the store row itself. If foreign keys remain, that delete
-                            // throws and is handled by the catches below.
+                            // Answering No ends the routine without deleting the store or any of
+                            // its rows.
                             if (System.Windows.Forms.MessageBox.Show("هل أنت متاكد من حذف جميع اصناف المستودع " + "[" + StrNos.ToString() + "]؟ " + "\n" + " " + "Are you sure that you want to delete the record " + "[" + StrNos.ToString() + "]?", GeneralM.VarGeneral.ProdectNam, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
                             {
                                 // Child rows are removed first with raw SQL so that the store row
@@ -206,22 +206,25 @@ namespace InvAcc.Forms
                                 dbrsp.ExecuteCommand("DELETE FROM [dbo].[T_StoreMnd] WHERE storeNo = " + newData.Stor_ID.ToString());
 
                             }
+                            else return;
 
                         }
                         dbrsp.T_Stores.DeleteOnSubmit(newData);
                         dbrsp.SubmitChanges();
 
                     }
-                    catch (System.Data.SqlClient.SqlException)
+                    catch (System.Data.SqlClient.SqlException ex)
                     {
-                        // On any failure the store is reloaded and the routine ends, so no items
-                        // are processed. The raw child deletes above have already committed and
-                        // are not undone.
+                        // On any failure the error is shown, the store is reloaded and the routine
+                        // ends, so no items are processed. The raw child deletes above have
+                        // already committed and are not undone.
+                        System.Windows.Forms.MessageBox.Show(ex.Message, GeneralM.VarGeneral.ProdectNam, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly);
                         newData = dbrsp.StockStore(StrNos);
                         return;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        System.Windows.Forms.MessageBox.Show(ex.Message, GeneralM.VarGeneral.ProdectNam, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2, System.Windows.Forms.MessageBoxOptions.DefaultDesktopOnly);
                         newData = dbrsp.StockStore(StrNos);
                         return;
                     }
@@ -266,6 +269,10 @@ namespace InvAcc.Forms
 
 
                                     var newDataspr = dbrZspr.StockItem(VarGeneral.RepData.Tables[0].Rows[i]["Itm_No"].ToString());
+                                    // An item with nonzero stock or expiry quantity is kept, and is
+                                    // skipped before any of its rows are deleted.
+                                    if (dbrZspr.T_STKSQTies.Any(t => t.itmNo == newDataspr.Itm_No && Math.Abs(t.stkQty.Value) > 0) || dbrZspr.T_QTYEXPs.Any(t => t.itmNo == newDataspr.Itm_No && Math.Abs(t.stkQty.Value) > 0))
+                                        continue;
                                     // ItmTyp 2 is handled as an assembly item. Each component row
                                     // whose component item has no invoice movement is deleted and
                                     // committed one at a time. Component rows that are blocked
@@ -334,8 +341,8 @@ namespace InvAcc.Forms
                                                                       where t.itmNo == newDataspr.Itm_No
                                                                       where Math.Abs(t.stkQty.Value) > 0
                                                                       select t).ToList(); ;
-                                        // A skip at this point or at the next two checks leaves
-                                        // the price and serial rows already deleted above.
+                                        // Items with nonzero stock or expiry quantity were already
+                                        // skipped before any of their rows were deleted.
                                         if (!(cntclppust.Count > 0))
                                             dbrZspr.ExecuteCommand(@"DELETE FROM [dbo].[T_STKSQTY] WHERE itmNo = {0} and stkQty = 0", newDataspr.Itm_No);
                                         else continue;
