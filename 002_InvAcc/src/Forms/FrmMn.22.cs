@@ -87,7 +87,7 @@ namespace InvAcc.Forms
                     // that total has been reduced above. For example, a discount of 50 on a total
                     // of 1000 gives 5. Unlike the statements above, this one has no IsTaxLines
                     // filter, so it touches every discounted invoice of type 1 or 3.
-                    db.ExecuteCommand(" update T_INVHED set T_INVHED.InvDisPrs = Round(T_INVHED.InvDisVal / T_INVHED.InvTotLocCur * 100," + ((GeneralM.VarGeneral.TString.ChkStatShow(GeneralM.VarGeneral.Settings_Sys.Seting, 49) == true) ? 3 : 2).ToString() + ") where Round( T_INVHED.InvDisPrs," + ((GeneralM.VarGeneral.TString.ChkStatShow(GeneralM.VarGeneral.Settings_Sys.Seting, 49) == true) ? 3 : 2).ToString() + ") != Round(T_INVHED.InvDisVal / T_INVHED.InvTotLocCur * 100," + ((GeneralM.VarGeneral.TString.ChkStatShow(GeneralM.VarGeneral.Settings_Sys.Seting, 49) == true) ? 3 : 2).ToString() + ") and T_INVHED.InvDisVal > 0 and ( T_INVHED.InvTyp = 1 or T_INVHED.InvTyp = 3 ) ");
+                    db.ExecuteCommand(" update T_INVHED set T_INVHED.InvDisPrs = Round(T_INVHED.InvDisVal / NULLIF(T_INVHED.InvTotLocCur, 0) * 100," + ((GeneralM.VarGeneral.TString.ChkStatShow(GeneralM.VarGeneral.Settings_Sys.Seting, 49) == true) ? 3 : 2).ToString() + ") where Round( T_INVHED.InvDisPrs," + ((GeneralM.VarGeneral.TString.ChkStatShow(GeneralM.VarGeneral.Settings_Sys.Seting, 49) == true) ? 3 : 2).ToString() + ") != Round(T_INVHED.InvDisVal / NULLIF(T_INVHED.InvTotLocCur, 0) * 100," + ((GeneralM.VarGeneral.TString.ChkStatShow(GeneralM.VarGeneral.Settings_Sys.Seting, 49) == true) ? 3 : 2).ToString() + ") and T_INVHED.InvDisVal > 0 and ( T_INVHED.InvTyp = 1 or T_INVHED.InvTyp = 3 ) ");
                 }
                 catch { }
             }
