@@ -64,10 +64,10 @@ namespace InvAcc.Forms
 							var GdTaxBounds = db.T_GDHEADs.Where(item => item.gdTyp == 1 && item.gdLok == false && item.gdhead_ID == vData.TaxGaidID).ToList().FirstOrDefault();
 							var RetPaySetting = db.StockInvSetting(1);
 							// A setting of "***" means no fixed tax account, and the invoice's own
-							// CusVenNo is used instead. If the result is empty, the invoice is
-							// skipped.
+							// CusVenNo is used instead. If the result is empty, or the tax voucher is
+							// locked or missing, the invoice is skipped.
 							string AccNo = RetPaySetting.TaxCredit.Trim() != "***" ? RetPaySetting.TaxCredit.Trim() : vData.CusVenNo;
-							if (!string.IsNullOrEmpty(AccNo))
+							if (!string.IsNullOrEmpty(AccNo) && GdTaxBounds != null)
 							{
 								// With InvCashPay 0 the payment fields are tried in the order
 								// cash, network, transfer; with any other value, credit, network,
@@ -122,7 +122,7 @@ namespace InvAcc.Forms
 														// Ordering by Lin makes this the lowest-numbered
 														// positive line of the tax voucher. It takes the
 														// account of the journal line just adjusted. If the
-														// tax voucher was not found or has no positive line,
+														// tax voucher has no positive line,
 														// FirstOrDefault yields null, the assignment throws
 														// into the per-invoice catch, and the totals
 														// submitted above remain.
@@ -344,10 +344,10 @@ namespace InvAcc.Forms
 							var RetPaySetting = db.StockInvSetting(3);
 							string AccNo = RetPaySetting.TaxCredit.Trim() != "***" ? RetPaySetting.TaxCredit.Trim() : vData.CusVenNo;
 							// Type 3 also needs a tax-debit account, with the same "***" fallback
-							// to CusVenNo. Both accounts must be non-empty or the invoice is
-							// skipped.
+							// to CusVenNo. Both accounts must be non-empty and the tax voucher found,
+							// or the invoice is skipped.
 							string CashAccNo = RetPaySetting.TaxDebit.Trim() != "***" ? RetPaySetting.TaxDebit.Trim() : vData.CusVenNo;
-							if (!string.IsNullOrEmpty(AccNo) && !string.IsNullOrEmpty(CashAccNo))
+							if (!string.IsNullOrEmpty(AccNo) && !string.IsNullOrEmpty(CashAccNo) && GdTaxBounds != null)
 							{
 
 								if (vData.InvCashPay.Value == 0)
@@ -446,17 +446,17 @@ namespace InvAcc.Forms
 													{
 														gdet[i].gdValue = gdet[i].gdValue - vData.InvAddTax;
 														// In the transfer branch of this section the
-														// positive tax line takes the journal line's account
-														// and the negative one the tax-credit account, as in
-														// the type 1 section.
-														GdTaxBounds.T_GDDETs.ToList().OrderBy(g => g.Lin.Value).Where(v => v.gdValue.Value > 0).ToList().FirstOrDefault().AccNo = gdet[i].AccNo;
+														// positive tax line takes the tax-debit account
+														// and the negative one the journal line's account, as in
+														// the other type 3 branches.
+														GdTaxBounds.T_GDDETs.ToList().OrderBy(g => g.Lin.Value).Where(v => v.gdValue.Value > 0).ToList().FirstOrDefault().AccNo = CashAccNo;
 														db.Log = VarGeneral.DebugLog;
 														db.SubmitChanges(ConflictMode.ContinueOnConflict);
 													}
 													else
 													{
 														gdet[i].gdValue = gdet[i].gdValue + vData.InvAddTax;
-														GdTaxBounds.T_GDDETs.ToList().OrderBy(g => g.Lin.Value).Where(v => v.gdValue.Value < 0).ToList().FirstOrDefault().AccNo = AccNo;
+														GdTaxBounds.T_GDDETs.ToList().OrderBy(g => g.Lin.Value).Where(v => v.gdValue.Value < 0).ToList().FirstOrDefault().AccNo = gdet[i].AccNo;
 														db.Log = VarGeneral.DebugLog;
 														db.SubmitChanges(ConflictMode.ContinueOnConflict);
 													}
@@ -599,9 +599,10 @@ namespace InvAcc.Forms
 							var RetPaySetting = db.StockInvSetting(2);
 							string AccNo = RetPaySetting.TaxCredit.Trim() != "***" ? RetPaySetting.TaxCredit.Trim() : vData.CusVenNo;
 							// Both the tax-debit and the tax-credit account fall back to CusVenNo
-							// when set to "***". An empty result for either one skips the invoice.
+							// when set to "***". An empty result for either one, or no tax voucher,
+							// skips the invoice.
 							string CashAccNo = RetPaySetting.TaxDebit.Trim() != "***" ? RetPaySetting.TaxDebit.Trim() : vData.CusVenNo;
-							if (!string.IsNullOrEmpty(AccNo) && !string.IsNullOrEmpty(CashAccNo))
+							if (!string.IsNullOrEmpty(AccNo) && !string.IsNullOrEmpty(CashAccNo) && GdTaxBounds != null)
 							{
 								if (vData.InvCashPay.Value == 0)
 								{
@@ -844,10 +845,10 @@ namespace InvAcc.Forms
 							var GdTaxBounds = db.T_GDHEADs.Where(item => item.gdTyp == 4 && item.gdLok == false && item.gdhead_ID == vData.TaxGaidID).ToList().FirstOrDefault();
 							var RetPaySetting = db.StockInvSetting(4);
 							string AccNo = RetPaySetting.TaxCredit.Trim() != "***" ? RetPaySetting.TaxCredit.Trim() : vData.CusVenNo;
-							// Only the tax-credit account is checked here. An empty value,
-							// including an empty CusVenNo behind a "***" setting, skips the
-							// invoice.
-							if (!string.IsNullOrEmpty(AccNo))
+							// Only the tax-credit account and the tax voucher are checked here. An
+							// empty value, including an empty CusVenNo behind a "***" setting, or a
+							// locked or missing tax voucher skips the invoice.
+							if (!string.IsNullOrEmpty(AccNo) && GdTaxBounds != null)
 							{
 								if (vData.InvCashPay.Value == 0)
 								{
