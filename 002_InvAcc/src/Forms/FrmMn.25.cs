@@ -56,7 +56,7 @@ namespace InvAcc.Forms
                     // The week window runs from seven days before the current Hijri date up to
                     // that date. For example, 1445/03/10 gives 1445/03/03 to 1445/03/10, with both
                     // ends inclusive.
-                    dateValue = Convert.ToDateTime(VarGeneral.Hdate);
+                    dateValue = HijriDateValue(VarGeneral.Hdate);
                     dateValue = dateValue.AddDays(-7d);
                     string DateFrm = dateValue.ToString("yyyy/MM/dd");
                     sWh = " and  T_InvHed.HDat  >= '" + n.FormatHijri(DateFrm, "yyyy/MM/dd") + "' and  T_InvHed.HDat  <= '" + n.FormatHijri(VarGeneral.Hdate, "yyyy/MM/dd") + "'";
@@ -68,7 +68,7 @@ namespace InvAcc.Forms
                     DateTime dateValue;
                     // Same window as the week, but one month back. For example, 1445/03/10 gives
                     // 1445/02/10 to 1445/03/10.
-                    dateValue = Convert.ToDateTime(VarGeneral.Hdate);
+                    dateValue = HijriDateValue(VarGeneral.Hdate);
                     dateValue = dateValue.AddMonths(-1);
                     var DateFrm = dateValue.ToString("yyyy/MM/dd");
                     sWh = " and  T_InvHed.HDat  >= '" + n.FormatHijri(DateFrm, "yyyy/MM/dd") + "' and  T_InvHed.HDat  <= '" + n.FormatHijri(VarGeneral.Hdate, "yyyy/MM/dd") + "'";
@@ -458,6 +458,22 @@ namespace InvAcc.Forms
                 VarGeneral.DebLog.writeLog("FrmMain_AlarmDataExpitem:", ex, DevL: true);
                 MessageBox.Show(ex.Message, VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2, MessageBoxOptions.DefaultDesktopOnly);
             }
+        }
+
+        /// <summary>
+        /// The date read as Convert.ToDateTime reads it, in the calendar of the current culture. A
+        /// day that month lacks there, such as day 30 of a 29-day month, is read as its last day.
+        /// </summary>
+        private static DateTime HijriDateValue(string hdate)
+        {
+            DateTime d;
+            if (DateTime.TryParse(hdate, out d))
+                return d;
+            var cal = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.Calendar;
+            var p = hdate.Split('/');
+            int y = int.Parse(p[0]);
+            int m = int.Parse(p[1]);
+            return cal.ToDateTime(y, m, Math.Min(int.Parse(p[2]), cal.GetDaysInMonth(y, m)), 0, 0, 0, 0);
         }
     }
 }
