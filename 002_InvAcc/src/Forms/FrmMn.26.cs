@@ -415,15 +415,16 @@ namespace InvAcc.Forms
                 Querys.Fields = sqlqfiled;
                 try
                 {
-                    // If Save throws, RepData keeps whatever it held before this call, so the row
-                    // count below reads those older results.
+                    // If Save throws, the error is logged and no alert is shown, so older RepData
+                    // results are never read below.
                     Querys = Querys.Save();
                     GeneralM.VarGeneral.RepData = Querys.RepData;
                 }
-                catch (Exception)
+                catch (Exception saveEx)
                 {
 
-                    // ignored
+                    VarGeneral.DebLog.writeLog("AlarmCustomerSubscriptions:", saveEx, true);
+                    return;
                 }
 
                 // Tables[0] is read outside the inner try. A null or empty RepData lands in the
