@@ -835,10 +835,10 @@ namespace InvAcc.Forms
                         if (!screen.Primary)
                         {
                             FrmItemPriceMonitor FrmItemPriceMonitor = new FrmItemPriceMonitor();
-                            FrmItemPriceMonitor.StartPosition = FormStartPosition.CenterScreen;
+                            FrmItemPriceMonitor.StartPosition = FormStartPosition.Manual;
                             // The location and size are taken from the screen's working area,
-                            // which excludes the taskbar. In Windows Forms, CenterScreen takes
-                            // precedence over a preset Location when the form is shown.
+                            // which excludes the taskbar. In Windows Forms, Manual keeps the
+                            // preset Location when the form is shown.
                             FrmItemPriceMonitor.Location = screen.WorkingArea.Location;
                             FrmItemPriceMonitor.Size = new Size(screen.WorkingArea.Width, screen.WorkingArea.Height);
                             FrmItemPriceMonitor.Tag = LangArEn;
