@@ -135,28 +135,24 @@ namespace InvAcc.Forms
                     }
                     try
                     {
-                        // Owner-draw handlers are attached on a worker thread. Only the panel's
-                        // Visible change goes through BeginInvoke, so that change runs on the UI
-                        // thread.
-                        new Thread(() =>
+                        // Owner-draw handlers are attached and the panel is shown on the UI
+                        // thread, before the dashboard check near the end of this method.
+                        // The dashboard grids get owner drawing only when the panel is still
+                        // hidden, the edition is not hotel ("H" or "X"), and bit 19 of the
+                        // user's PassQty permits it.
+                        if ((expandablePanel3.Visible == false) && VarGeneral.SSSLev != "H" && VarGeneral.SSSLev != "X" && VarGeneral.TString.ChkStatShow(permission.PassQty, 19)) 
                         {
-                            // The dashboard grids get owner drawing only when the panel is still
-                            // hidden, the edition is not hotel ("H" or "X"), and bit 19 of the
-                            // user's PassQty permits it.
-                            if ((expandablePanel3.Visible == false) && VarGeneral.SSSLev != "H" && VarGeneral.SSSLev != "X" && VarGeneral.TString.ChkStatShow(permission.PassQty, 19)) 
-                            {
-                                dataGridView_TopInvoice.DrawMode = DrawModeEnum.OwnerDraw;
-                                dataGridView_TopInvoice.OwnerDrawCell += new OwnerDrawCellEventHandler(_ownerDraw);
-                                dataGridView_TopInvoicePurchaes.DrawMode = DrawModeEnum.OwnerDraw;
-                                dataGridView_TopInvoicePurchaes.OwnerDrawCell += new OwnerDrawCellEventHandler(_ownerDraw);
-                                c1FlexGrid1.DrawMode = DrawModeEnum.OwnerDraw;
-                                c1FlexGrid1.OwnerDrawCell += new OwnerDrawCellEventHandler(_ownerDraw);
-                                dataGridView_TopItems.DrawMode = DrawModeEnum.OwnerDraw;
-                                dataGridView_TopItems.OwnerDrawCell += new OwnerDrawCellEventHandler(_ownerDraw);
-                                expandablePanel3.BeginInvoke(new MethodInvoker(delegate { expandablePanel3.Visible = true; }));
-                            }
+                            dataGridView_TopInvoice.DrawMode = DrawModeEnum.OwnerDraw;
+                            dataGridView_TopInvoice.OwnerDrawCell += new OwnerDrawCellEventHandler(_ownerDraw);
+                            dataGridView_TopInvoicePurchaes.DrawMode = DrawModeEnum.OwnerDraw;
+                            dataGridView_TopInvoicePurchaes.OwnerDrawCell += new OwnerDrawCellEventHandler(_ownerDraw);
+                            c1FlexGrid1.DrawMode = DrawModeEnum.OwnerDraw;
+                            c1FlexGrid1.OwnerDrawCell += new OwnerDrawCellEventHandler(_ownerDraw);
+                            dataGridView_TopItems.DrawMode = DrawModeEnum.OwnerDraw;
+                            dataGridView_TopItems.OwnerDrawCell += new OwnerDrawCellEventHandler(_ownerDraw);
+                            expandablePanel3.Visible = true;
+                        }
 
-                        }).Start();
                     }
                     catch
                     {
@@ -1180,7 +1176,7 @@ namespace InvAcc.Forms
             }
 
             // The dashboard panel is kept only for SSSTyp 2 or edition "M". Otherwise it is
-            // hidden, even if the thread above showed it.
+            // hidden, even if the block above showed it.
             if (VarGeneral.SSSTyp != 2 && expandablePanel3.Visible && VarGeneral.SSSLev != "M")
                 expandablePanel3.Visible = false;
             new Thread(() =>
