@@ -161,19 +161,21 @@ namespace InvAcc.Forms
                 itemContainer1.TitleText = LangVal == 0 ? v[x].FName : v[x].FNameE;
                 itemContainer1.TitleStyle.Font = new System.Drawing.Font("Tahoma", 16.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                 itemContainer1.TitleStyle.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
-                // Tiles are read from col1 up to col(count), so room numbers must sit in
-                // consecutive columns from col1. For example, col1=101, col2=0, col3=103 gives a
-                // count of 2, so col1 and col2 are read and a tile titled "0" is shown while 103
-                // is skipped.
+                // Columns are read from col1 onwards, skipping those with no room (0), until
+                // count rooms have been found. For example, col1=101, col2=0, col3=103 gives a
+                // count of 2, so tiles 101 and 103 are shown.
                 var col = _ReturnRoomFloor(v[x].ID);
-                for (int i = 1; i <= col; i++)
+                for (int i = 1, n = 0; n < col; i++)
                 {
                     DevComponents.DotNetBar.Metro.MetroTileItem cRoom = new DevComponents.DotNetBar.Metro.MetroTileItem();
                     cRoom.SymbolColor = System.Drawing.Color.Empty;
                     cRoom.TileStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
                     // The column name and ID are both ints, so the SQL text holds only digits. If
                     // no row is found, FirstOrDefault on int gives 0.
-                    cRoom.TitleText = db.ExecuteQuery<int>(" Select col" + i + " From T_RomChart where ID = " + v[x].ID).FirstOrDefault().ToString();
+                    int roomNo = db.ExecuteQuery<int>(" Select col" + i + " From T_RomChart where ID = " + v[x].ID).FirstOrDefault();
+                    if (roomNo <= 0) continue;
+                    n++;
+                    cRoom.TitleText = roomNo.ToString();
                     cRoom.TitleTextFont = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                     // Fld_w and Fld_H are cast to int, so any fractional part is dropped.
                     cRoom.TileSize = new System.Drawing.Size((int)GeneralM.VarGeneral.Settings_Sys.Fld_w, (int)GeneralM.VarGeneral.Settings_Sys.Fld_H);
