@@ -189,7 +189,7 @@ namespace PharmacyIntegrationTrack.WebServices
                 var response1 = JsonConvert.DeserializeObject<dispatchCancelBatchServiceResponse>(result);
                 // A missing NOTIFICATIONID is taken as the sign that the body is an error payload
                 // instead of a result, so the same text is parsed a second time as ErrorModel.
-                if (response1.NOTIFICATIONID != null)
+                if (response1?.NOTIFICATIONID != null)
                 {
                     var result1 = new TorladorResultModel
                     {
@@ -215,7 +215,7 @@ namespace PharmacyIntegrationTrack.WebServices
                     var errorResult = JsonConvert.DeserializeObject<ErrorModel>(result);
                     return new TorladorResultModel
                     {
-                        message = ERRORCODELIST?.FirstOrDefault(r => r.Code == errorResult.responseCode)?.Description,
+                        message = ERRORCODELIST?.FirstOrDefault(r => r.Code == errorResult?.responseCode)?.Description,
                         responseCode=errorResult?.responseCode,
                         timestamp=errorResult?.timestamp
                     };
