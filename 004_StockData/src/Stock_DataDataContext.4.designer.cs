@@ -77,7 +77,7 @@ namespace Stock_Data
 			if (key == "")
 				return from br in T_INVHEDs where br.CusVenNo == AccNo && br.IfDel == 0 && br.InvTyp == 1 && br.tailor12=="WorkCard" orderby br.InvNo select br;
 			else
-				return from br in T_INVHEDs where br.CusVenNo == AccNo && br.IfDel == 0 && br.InvTyp == 1 where br.InvNo.ToString().StartsWith(key) || br.CusVenNm.StartsWith(key) || br.CusVenNo.StartsWith(key)
+				return from br in T_INVHEDs where br.CusVenNo == AccNo && br.IfDel == 0 && br.InvTyp == 1 && br.tailor12=="WorkCard" where br.InvNo.ToString().StartsWith(key) || br.CusVenNm.StartsWith(key) || br.CusVenNo.StartsWith(key)
 				orderby br.InvNo select br;
 		}
 		public int MaxNoGdHeadNo
