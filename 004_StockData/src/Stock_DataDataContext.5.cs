@@ -149,20 +149,20 @@ namespace Stock_Data
                     Return = Lst_Vov[i];
                     if (vState == 0)
                     {
-                        // State 0 returns true as soon as any leave's StopSalFrom is on or after
-                        // the Hijri date, or on or after the Gregorian date when StopSalFrom is
-                        // non-empty. It is false when the employee has no leave rows.
-                        if (Convert.ToDateTime(Return.StopSalFrom) >= Convert.ToDateTime(HDate) || (Convert.ToDateTime(Return.StopSalFrom) >= Convert.ToDateTime(GDate) && Return.StopSalFrom != ""))
+                        // State 0 returns true as soon as any leave's non-empty StopSalFrom is on
+                        // or after the Hijri date, or on or after the Gregorian date.
+                        // It is false when the employee has no leave rows.
+                        if (Return.StopSalFrom != "" && (Convert.ToDateTime(Return.StopSalFrom) >= Convert.ToDateTime(HDate) || Convert.ToDateTime(Return.StopSalFrom) >= Convert.ToDateTime(GDate)))
                         {
                             return true;
                         }
                     }
                     else if (vState == 1)
                     {
-                        // State 1 compares EndDate against the given month with day 31 appended,
+                        // State 1 compares EndDate against the given month with its last day appended,
                         // taken from each calendar.
-                        string Date1 = n.FormatHijri(HDate, "yyyy/MM") + "/31";
-                        string Date2 = n.FormatGreg(GDate, "yyyy/MM") + "/31";
+                        string Date1 = n.FormatHijri(HDate, "yyyy/MM") + "/" + GetMaxDayOfMonth(HDate, true).ToString();
+                        string Date2 = n.FormatGreg(GDate, "yyyy/MM") + "/" + GetMaxDayOfMonth(GDate, true).ToString();
                         if (Convert.ToDateTime(Return.EndDate) <= Convert.ToDateTime(Date1) || (Convert.ToDateTime(Return.EndDate) <= Convert.ToDateTime(Date2) && Return.StopSalFrom != ""))
                         {
                             return true;
@@ -170,11 +170,11 @@ namespace Stock_Data
                     }
                     else
                     {
-                        // The parameters are overwritten here, so later loop passes reuse the
-                        // already formatted values.
-                        HDate = n.FormatHijri(HDate, "yyyy/MM/31");
-                        GDate = n.FormatGreg(GDate, "yyyy/MM/31");
-                        if (Convert.ToDateTime(Return.EndDate) > Convert.ToDateTime(HDate) || (Convert.ToDateTime(Return.EndDate) > Convert.ToDateTime(GDate) && Return.StopSalFrom != ""))
+                        // The month-end dates are kept in locals, so every loop pass starts from
+                        // the given dates.
+                        string Date1 = n.FormatHijri(HDate, "yyyy/MM") + "/" + GetMaxDayOfMonth(HDate, true).ToString();
+                        string Date2 = n.FormatGreg(GDate, "yyyy/MM") + "/" + GetMaxDayOfMonth(GDate, true).ToString();
+                        if (Convert.ToDateTime(Return.EndDate) > Convert.ToDateTime(Date1) || (Convert.ToDateTime(Return.EndDate) > Convert.ToDateTime(Date2) && Return.StopSalFrom != ""))
                         {
                             return true;
                         }
@@ -351,7 +351,6 @@ namespace Stock_Data
             if (int.Parse(Convert.ToDateTime(vDate).ToString("yyyy/MM/dd").Substring(0, 4)) < 1900)
             {
                 System.Globalization.CultureInfo dtfi = new System.Globalization.CultureInfo("ar-SA", false);
-                dtfi.DateTimeFormat.Calendar = new System.Globalization.HijriCalendar();
 
             }
             else
@@ -384,7 +383,6 @@ namespace Stock_Data
                         if (IsH_Flag == true)
                         {
                             System.Globalization.CultureInfo dtfi = new System.Globalization.CultureInfo("ar-SA", false);
-                            dtfi.DateTimeFormat.Calendar = new System.Globalization.HijriCalendar();
                         }
                         else
                         {
@@ -540,7 +538,7 @@ namespace Stock_Data
         private T_AttendOperat GetData(string vEmpNo, string vDate, int Day_no, int SFlag)
         {
             // For flag 2, the first schedule row for the weekday decides the second-period
-            // markers, so such a row is needed for that day.
+            // markers; with no row for that day, no second period is marked.
             var vQuery = new List<T_Attend>(T_Attends.Where(item => item.EmpID == vEmpNo && item.Day_No == Day_no).ToList());
             Data_this_AttendOp = new T_AttendOperat();
             Guid vRG = Guid.NewGuid();
@@ -562,7 +560,7 @@ namespace Stock_Data
                 Data_this_AttendOp.Time2 = "-----";
             else
             {
-                if (vQuery[0].Periods.Value == 2)
+                if (vQuery.Count > 0 && vQuery[0].Periods.Value == 2)
                     Data_this_AttendOp.Time2 = "xxx";
                 else
                     Data_this_AttendOp.Time2 = "~~~~";
@@ -575,7 +573,7 @@ namespace Stock_Data
                 Data_this_AttendOp.LeaveTime2 = "-----";
             else
             {
-                if (vQuery[0].Periods.Value == 2)
+                if (vQuery.Count > 0 && vQuery[0].Periods.Value == 2)
                     Data_this_AttendOp.LeaveTime2 = "xxx";
                 else
                     Data_this_AttendOp.LeaveTime2 = "~~~~";
