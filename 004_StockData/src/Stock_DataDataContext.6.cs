@@ -355,12 +355,12 @@ namespace Stock_Data
             // blocks are still returned, but the whole-month days are then left out.
             try
             {
-                // Covers leaves that start before the pay date and end after the month's last day.
+                // Covers leaves that start before the pay month and end after the month's last day.
                 // Each such leave adds every day of the month. The compare is on formatted
                 // "yyyy/MM/dd" strings, which sort in date order only when the stored values use
                 // the same layout.
                 SQLstr_Count = "Select * FROM T_Vacation Where T_Vacation.EmpID = {0} AND T_Vacation.AdminLock = 1 And T_Vacation.StartDate < {1} And T_Vacation.EndDate > {2}";
-                outData = this.ExecuteQuery<T_Vacation>(SQLstr_Count, new object[] { EmpID, Convert.ToDateTime(SalDate).ToString("yyyy/MM/dd"), Convert.ToDateTime(SalDate).ToString("yyyy/MM") + "/" + GetMaxDayOfMonth(SalDate, false) }).ToList();
+                outData = this.ExecuteQuery<T_Vacation>(SQLstr_Count, new object[] { EmpID, Convert.ToDateTime(SalDate).ToString("yyyy/MM") + "/01", Convert.ToDateTime(SalDate).ToString("yyyy/MM") + "/" + GetMaxDayOfMonth(SalDate, false) }).ToList();
                 for (int i = 0; i < outData.Count(); i++)
                 {
                     if (outData[i].T_VacTyp.Dis_Sal == true && outData[i].T_VacTyp.Dis_Sal_Sts == 0 || !outData[i].T_VacTyp.Dis_Sal.Value && outData[i].Amount.Value > 0)
@@ -408,7 +408,7 @@ namespace Stock_Data
             try
             {
                 SQLstr_Count = "Select * FROM T_Vacation Where T_Vacation.EmpID = {0} AND T_Vacation.AdminLock = 1 And T_Vacation.StartDate < {1} And T_Vacation.EndDate > {2}";
-                outData = this.ExecuteQuery<T_Vacation>(SQLstr_Count, new object[] { EmpID, Convert.ToDateTime(SalDate).ToString("yyyy/MM/dd"), Convert.ToDateTime(SalDate).ToString("yyyy/MM") + "/" + GetMaxDayOfMonth(SalDate, false) }).ToList();
+                outData = this.ExecuteQuery<T_Vacation>(SQLstr_Count, new object[] { EmpID, Convert.ToDateTime(SalDate).ToString("yyyy/MM") + "/01", Convert.ToDateTime(SalDate).ToString("yyyy/MM") + "/" + GetMaxDayOfMonth(SalDate, false) }).ToList();
                 for (int i = 0; i < outData.Count(); i++)
                 {
                     if (outData[i].T_VacTyp.Dis_Sal == true && outData[i].T_VacTyp.Dis_Sal_Sts == 1 || !outData[i].T_VacTyp.Dis_Sal.Value && outData[i].Amount.Value > 0)
