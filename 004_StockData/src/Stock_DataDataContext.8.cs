@@ -168,7 +168,7 @@ namespace Stock_Data
                 {
                     if (ax == 1)
                     {
-                        // A null unit, price or tax value throws here and is swallowed, so that
+                        // A null unit or price value throws here and is swallowed, so that
                         // slot is skipped rather than failing the call.
                         try
                         {
@@ -178,7 +178,7 @@ namespace Stock_Data
                             // stored unit price is returned unrounded.
                             if (getL.FirstOrDefault().T_Unit.Arb_Des == UntA || getL.FirstOrDefault().T_Unit.Eng_Des == UntE)
                             {
-                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.Value > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri1.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri1.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri1.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri1.Value;
+                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.GetValueOrDefault() > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri1.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri1.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri1.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri1.Value;
                             }
                         }
                         catch { }
@@ -189,7 +189,7 @@ namespace Stock_Data
                         {
                             if (getL.FirstOrDefault().T_Unit1.Arb_Des == UntA || getL.FirstOrDefault().T_Unit1.Eng_Des == UntE)
                             {
-                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.Value > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri2.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri2.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri2.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri2.Value;
+                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.GetValueOrDefault() > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri2.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri2.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri2.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri2.Value;
                             }
                         }
                         catch { }
@@ -200,7 +200,7 @@ namespace Stock_Data
                         {
                             if (getL.FirstOrDefault().T_Unit2.Arb_Des == UntA || getL.FirstOrDefault().T_Unit2.Eng_Des == UntE)
                             {
-                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.Value > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri3.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri3.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri3.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri3.Value;
+                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.GetValueOrDefault() > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri3.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri3.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri3.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri3.Value;
                             }
                         }
                         catch { }
@@ -211,7 +211,7 @@ namespace Stock_Data
                         {
                             if (getL.FirstOrDefault().T_Unit3.Arb_Des == UntA || getL.FirstOrDefault().T_Unit3.Eng_Des == UntE)
                             {
-                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.Value > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri4.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri4.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri4.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri4.Value;
+                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.GetValueOrDefault() > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri4.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri4.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri4.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri4.Value;
                             }
                         }
                         catch { }
@@ -222,7 +222,7 @@ namespace Stock_Data
                         {
                             if (getL.FirstOrDefault().T_Unit4.Arb_Des == UntA || getL.FirstOrDefault().T_Unit4.Eng_Des == UntE)
                             {
-                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.Value > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri5.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri5.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri5.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri5.Value;
+                                return VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 60) && getL.FirstOrDefault().TaxSales.GetValueOrDefault() > 0 && !string.IsNullOrEmpty(getL.FirstOrDefault().UntPri5.Value.ToString()) ? Math.Round(double.Parse(VarGeneral.TString.TEmpty(getL.FirstOrDefault().UntPri5.Value.ToString())) + (double.Parse(getL.FirstOrDefault().UntPri5.Value.ToString()) * ((getL.FirstOrDefault().TaxSales.Value) / 100)), VarGeneral.TString.ChkStatShow(VarGeneral.Settings_Sys.Seting, 49) ? 3 : 2) : getL.FirstOrDefault().UntPri5.Value;
                             }
                         }
                         catch { }
