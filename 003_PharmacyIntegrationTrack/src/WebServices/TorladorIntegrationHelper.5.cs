@@ -243,7 +243,7 @@ namespace PharmacyIntegrationTrack.WebServices
                     // the same text is parsed a second time as ErrorModel. The call never throws
                     // on a non-success status here; errors come back as message, responseCode and
                     // timestamp on the result.
-                    if (result.NOTIFICATIONID != null)
+                    if (result?.NOTIFICATIONID != null)
                     {
                         return new TorladorResultModel
                         {
