@@ -1,5 +1,10 @@
 using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using GeneralM;
 using InvAcc.Forms;
 using Newtonsoft.Json.Linq;
@@ -59,6 +64,44 @@ namespace Tests.Reports
             EdfaPayResult r = pos.Purchase(1m, "INV-1003");
             Assert.False(r.Success);
             Assert.Equal("ERROR", r.Status);
+        }
+
+        [Fact]
+        public void EdfaPay_StatusThatOnlyContainsApproved_IsNoSuccess()
+        {
+            Assert.False(EdfaPayResult.FromJson("{\"status\":\"Status.NotApproved\"}").Success);
+            Assert.True(EdfaPayResult.FromJson("{\"status\":\"Status.Approved\"}").Success);
+        }
+
+        [Fact]
+        public void EdfaPay_ReplyInTwoSegments_IsReadWhole()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task.Run(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                {
+                    var stream = client.GetStream();
+                    new StreamReader(stream).ReadLine();
+                    byte[] first = Encoding.UTF8.GetBytes("{\"status\":\"Status.Approved\",\"id\":\"INV-1004\",\"amo");
+                    byte[] rest = Encoding.UTF8.GetBytes("unt\":\"3.00\"}\n");
+                    stream.Write(first, 0, first.Length);
+                    Thread.Sleep(300);
+                    stream.Write(rest, 0, rest.Length);
+                }
+            });
+            try
+            {
+                var pos = new EdfaPaySoftPosService("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port.ToString(), 10000);
+                EdfaPayResult r = pos.Purchase(3m, "INV-1004");
+                Assert.True(r.Success, r.Message);
+                Assert.Equal("3.00", r.Amount);
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
 
         private T_SYSSETTING Settings()
