@@ -119,6 +119,21 @@ namespace Tests.PharmacyIntegrationTrack
         }
 
         [Fact]
+        public async Task DispatchByBatch_EmptyBodyOnAWrongPassword_GivesAnEmptyResult()
+        {
+            try
+            {
+                H.Password = "wrong";
+                Assert.Null(H.DispatchByBatch(new DispatchBatchModel { TOGLN = Other, Products = new List<ProductModel> { Line(4) } }).NotificationId);
+                Assert.Null((await H.DispatchCancelByBatch(new DispatchCancelBatchModel { TOGLN = Other, Products = new List<ProductModel> { Line(4) } })).NotificationId);
+            }
+            finally
+            {
+                H.Password = "demo";
+            }
+        }
+
+        [Fact]
         public async Task Transfer_AndItsCancel_SerialAndBatch()
         {
             string sn = NewSerial();
