@@ -41,9 +41,9 @@ namespace InvAcc.Forms
 
   
                 if (int.Parse(txtMFromDate.Text.Substring(0, 4)) < 1800 && int.Parse(txtMToDate.Text.Substring(0, 4)) < 1800)
-                    Where_ = Where_ + " and (( T_GDHEAD.gdHDate BETWEEN CAST('" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + " " + txtMFromTime.Text.Trim() + "' AS DATE) AND CAST('" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + " " + txtMToTime.Text.Trim() + "' AS DATE)))";
+                    Where_ = Where_ + " and ((T_GDHEAD.gdHDate > CAST('" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND T_GDHEAD.gdHDate < CAST('" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE)) or (T_GDHEAD.gdHDate = CAST('" + hg.FormatHijri(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND CONVERT(varchar,T_GDHEAD.vColStr1,108) >= '" + txtMFromTime.Text.Trim() + "') or (T_GDHEAD.gdHDate = CAST('" + hg.FormatHijri(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND CONVERT(varchar,T_GDHEAD.vColStr1,108) <= '" + txtMToTime.Text.Trim() + "'))";
                 else
-                    Where_ = Where_ + " and (( T_GDHEAD.gdGDate BETWEEN CAST('" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + " " + txtMFromTime.Text.Trim() + "' AS DATE) AND CAST('" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + " " + txtMToTime.Text.Trim() + "' AS DATE)))";
+                    Where_ = Where_ + " and ((T_GDHEAD.gdGDate > CAST('" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND T_GDHEAD.gdGDate < CAST('" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE)) or (T_GDHEAD.gdGDate = CAST('" + hg.FormatGreg(txtMFromDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND CONVERT(varchar,T_GDHEAD.vColStr1,108) >= '" + txtMFromTime.Text.Trim() + "') or (T_GDHEAD.gdGDate = CAST('" + hg.FormatGreg(txtMToDate.Text, "yyyy/MM/dd").Replace("/", null) + "' AS DATE) AND CONVERT(varchar,T_GDHEAD.vColStr1,108) <= '" + txtMToTime.Text.Trim() + "'))";
 
             }
             else
