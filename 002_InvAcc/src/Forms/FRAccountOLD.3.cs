@@ -80,15 +80,8 @@ namespace InvAcc.Forms
                             catch { }
                             _RepShow.Fields = _select;
                             #endregion
-                            try
-                            {
-                                _RepShow = _RepShow.Save();
-                                GeneralM.VarGeneral.RepData = _RepShow.RepData;
-                            }
-                            catch (Exception ex)
-                            {
-                                System.Windows.Forms.MessageBox.Show(ex.Message);
-                            }
+                            _RepShow = _RepShow.Save();
+                            GeneralM.VarGeneral.RepData = _RepShow.RepData;
                             if (GeneralM.VarGeneral.RepData.Tables[0].Rows.Count == 0)
                             {
                                 MessageBox.Show(LangArEn == 0 ? "عفوا .. لا يوجد بيانات لعرضها في التقرير " : "Sorry .. there is no data to display in the report ", GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK, MessageBoxIcon.Information);
