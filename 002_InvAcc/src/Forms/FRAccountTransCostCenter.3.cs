@@ -114,18 +114,10 @@ namespace InvAcc.Forms
                         c.Fields = vField;
                         c.Tables = vTable;
 
-                        try
-                        {
-                            // If this query fails, only the message is shown. VarGeneral.RepData
-                            // keeps whatever it held before, and the code below still merges from
-                            // it.
-                            c = c.Save();
-                            GeneralM.VarGeneral.RepData = c.RepData;
-                        }
-                        catch (Exception er)
-                        {
-                            MessageBox.Show(er.Message);
-                        }
+                        // If this query fails, the catch at the end shows its message and no report is
+                        // built.
+                        c = c.Save();
+                        GeneralM.VarGeneral.RepData = c.RepData;
 
                         try
                         {
@@ -506,11 +498,11 @@ namespace InvAcc.Forms
                         catch (Exception er)
                         {
                             MessageBox.Show(er.Message);
+                            throw;
                         }
 
 
-                        // If the query failed, RepData may still hold an earlier data set. Only an
-                        // empty first table leads to the "no data" message.
+                        // Only an empty first table leads to the "no data" message.
                         if (GeneralM.VarGeneral.RepData.Tables[0].Rows.Count == 0)
                         {
                             try
