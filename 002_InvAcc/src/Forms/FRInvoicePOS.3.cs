@@ -252,12 +252,8 @@ namespace InvAcc.Forms
                     vTableName = @" T_GDHEAD.gdNo as [رقم السند],T_INVSETTING.InvNamA as [نوع السند],T_GDHEAD.gdGDate as [التاريخ],T_GDDET.gdDes as [وصف السند], " + f1 + @" as [مدين]," + f2 + @" as [دائن],(select Arb_Des from T_AccDef where T_AccDef.AccDef_No = T_GDDET.AccNo) as [اسم الحساب]";
                     RS.Rule = BuildRuleListAcc() + " order by T_GDHEAD.gdGDate,T_GDHEAD.gdTyp, T_GDHEAD.gdNo";
                     RS.Fields = vTableName;
-                    try
-                    {
-                        RS = RS.Save();
-                        VarGeneral.RepData = RS.RepData;
-                    }
-                    catch (Exception) { }
+                    RS = RS.Save();
+                    VarGeneral.RepData = RS.RepData;
                     if (VarGeneral.RepData.Tables[0].Rows.Count == 0)
                     {
                         NewMessageBox nw = new NewMessageBox(LangArEn == 0 ? "تنبيه برفض العملية" : "Operation rejection alert", LangArEn == 0 ? "عفوا .. لا يوجد بيانات لعرضها" : "Sorry .. there is no data to display");
@@ -317,12 +313,8 @@ namespace InvAcc.Forms
                     vTableName = f1;
                     RS.Rule = vRule;
                     RS.Fields = vTableName;
-                    try
-                    {
-                        RS = RS.Save();
-                        VarGeneral.RepData = RS.RepData;
-                    }
-                    catch (Exception) { }
+                    RS = RS.Save();
+                    VarGeneral.RepData = RS.RepData;
                     if (VarGeneral.RepData.Tables[0].Rows.Count == 0)
                     {
                         NewMessageBox nm = new NewMessageBox(LangArEn == 0 ? "تنبيه برفض العملية" : "Operation rejection alert", LangArEn == 0 ? "عفوا .. لا يوجد بيانات لعرضها" : "Sorry .. there is no data to display");
