@@ -97,11 +97,11 @@ namespace InvAcc.Forms
                         }
                         catch (Exception e1)
                         {
-                            // A failed query only shows its message. Execution then goes on to the
-                            // row-count check below.
+                            // A failed query shows its message and ends the run.
                             MessageBox.Show(e1.Message, VarGeneral.ProdectNam,
                                 MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2,
                                 MessageBoxOptions.DefaultDesktopOnly);
+                            return;
                         }
                     }
 
