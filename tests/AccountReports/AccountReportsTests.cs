@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using GeneralM;
 using InvAcc.Forms;
 using Stock_Data;
@@ -145,6 +147,73 @@ namespace Tests.AccountReports
                 f.txtToDate.Text = "2026/01/31";
                 f.LoadRows();
                 Assert.Equal(new[] { "2026/01/10", "2026/01/20" }, f.Rows.Cast<T_GDHEAD>().Select(h => h.gdGDate).OrderBy(d => d));
+            }
+        }
+    }
+
+    /// <summary>The journal screens the main window opens, run on the shop's January (Tests.Reports.ReportDatabase).</summary>
+    [Collection("VarGeneral state")]
+    public class AccountReportsShopTests : IClassFixture<ReportDatabase>
+    {
+        public AccountReportsShopTests(ReportDatabase data)
+        {
+        }
+
+        private static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        private static void Call(object form, string name) =>
+            form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { form, EventArgs.Empty });
+
+        // Every entry is at 10:00: from the 10th at 11:00 to the 12th at 09:00 leaves the cash line of the 11th only.
+        [Fact]
+        public void AccountStatement_DaysWithTimes_KeepsTheDaysBetweenAndCutsTheEdgeDaysByTime()
+        {
+            using (var f = new FRAccountOLD { Tag = "0" })
+            {
+                f.Show();
+                Field<MaskedTextBox>(f, "txtMFromDate").Text = "2026/01/10";
+                Field<MaskedTextBox>(f, "txtMToDate").Text = "2026/01/12";
+                Field<Control>(f, "txtMFromTime").Text = "11:00:00";
+                Field<Control>(f, "txtMToTime").Text = "09:00:00";
+                Field<Control>(f, "txtMainAccNo").Text = "1001";
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"));
+                Assert.NotNull(rows);
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal(23, ReportDatabase.Sum(rows, "Credit"), 2);
+            }
+        }
+
+        // With the opening values on, the balance columns hold each side up to the To date.
+        [Fact]
+        public void CostCentreLedger_OpeningValues_BalanceIsUpToTheToDate()
+        {
+            VarGeneral.InvType = 4;
+            using (var f = new FRAccountTransCostCenter { Tag = "0" })
+            {
+                f.Show();
+                Field<MaskedTextBox>(f, "txtMFromDate").Text = "2026/01/01";
+                Field<MaskedTextBox>(f, "txtMToDate").Text = "2026/01/12";
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"));
+                Assert.NotNull(rows);
+                DataRow cash = rows.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["AccDef_No"]) == "1001");
+                DataRow sales = rows.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["AccDef_No"]) == "3001");
+                Assert.Equal(165, Convert.ToDouble(cash["DebitBala"]), 2);
+                Assert.Equal(23, Convert.ToDouble(cash["CreditBala"]), 2);
+                Assert.Equal(20, Convert.ToDouble(sales["DebitBala"]), 2);
+                Assert.Equal(100, Convert.ToDouble(sales["CreditBala"]), 2);
+            }
+        }
+
+        [Fact]
+        public void JournalListing_English_EachEntryTypeHasItsOwnName()
+        {
+            using (var f = new FRAccountReportOLD { Tag = "1" })
+            {
+                f.Show();
+                var types = Field<C1.Win.C1FlexGrid.C1FlexGrid>(f, "FlexType");
+                var names = Enumerable.Range(0, types.Rows.Count).Select(i => Convert.ToString(types.GetData(i, 1))).ToList();
+                Assert.Equal(names.Count, names.Distinct().Count());
             }
         }
     }
