@@ -293,5 +293,67 @@ namespace Tests.Reports
                 Assert.Equal(40, Convert.ToDouble(line["الربح"]), 2);
             }
         }
+
+        private static void JanuaryAllDay(Form f)
+        {
+            January(f);
+            Field<Control>(f, "txtMFromTime").Text = "00:00:00";
+            Field<Control>(f, "txtMToTime").Text = "23:59:59";
+        }
+
+        // With both times given, the days between the two dates count whole.
+        [Fact]
+        public void PosInvoiceReport_SeveralDaysWithTimes_KeepsTheDaysBetween()
+        {
+            VarGeneral.InvType = 1;
+            VarGeneral.RepAccAccounting = false;
+            using (var f = new FRInvoicePOS(1, 0) { Tag = "0" })
+            {
+                f.Show();
+                JanuaryAllDay(f);
+                var seen = new List<string>();
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"), seen);
+                Assert.True(rows != null, string.Join(", ", seen));
+                Assert.Equal(3, rows.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ItemMovement_SeveralDaysWithTimes_KeepsTheDaysBetween()
+        {
+            VarGeneral.InvType = 1;
+            using (var f = new FRItemsTransfPOS(0) { Tag = "0" })
+            {
+                f.Show();
+                JanuaryAllDay(f);
+                var seen = new List<string>();
+                DataTable rows = ReportDatabase.Run(f, () => Call(f, "ButOk_Click"), seen);
+                Assert.True(rows != null, string.Join(", ", seen));
+                Assert.Equal(3, Convert.ToDouble(Assert.Single(rows.Rows.Cast<DataRow>())["الكمية"]), 2);
+            }
+        }
+
+        // The cash sale was made to mobile 0500000001.
+        [Fact]
+        public void ItemMovement_AnotherMobile_LeavesTheSaleOut()
+        {
+            using (var con = new System.Data.SqlClient.SqlConnection(VarGeneral.BranchCS))
+            {
+                con.Open();
+                new System.Data.SqlClient.SqlCommand("UPDATE T_INVHED SET CusVenTel='0500000001' WHERE InvTyp=1 AND InvNo='1'", con).ExecuteNonQuery();
+            }
+            VarGeneral.InvType = 1;
+            using (var f = new FRItemsTransfPOS(0) { Tag = "0" })
+            {
+                f.Show();
+                January(f);
+                Field<TextBox>(f, "txtMobile").Text = "0500000001";
+                Assert.Single(ReportDatabase.Run(f, () => Call(f, "ButOk_Click")).Rows);
+                Field<TextBox>(f, "txtMobile").Text = "0500000002";
+                var seen = new List<string>();
+                Assert.Null(ReportDatabase.Run(f, () => Call(f, "ButOk_Click"), seen));
+                Assert.Contains(seen, s => s.StartsWith(nameof(NewMessageBox)));
+            }
+        }
     }
 }
