@@ -199,10 +199,11 @@ namespace InvAcc.Forms
                     DirectoryInfo vDir = new DirectoryInfo(vPaths);
                     foreach (System.IO.FileInfo vFile in vDir.GetFiles("*.bak"))
                     {
-                        // Only .bak files whose names start with DBNo are counted for rotation.
-                        // Branch backups use the NORNELIA_ prefix, so they are counted only when
-                        // DBNo starts the same way.
-                        if (vFile.Name.StartsWith(GeneralM.VarGeneral.DBNo)) vLstOldFile.Add(vFile.FullName);
+                        // Only .bak files named DBNo plus the six date and time parts written
+                        // below are counted for rotation, not those of a database whose name
+                        // merely starts with DBNo. Branch backups use the NORNELIA_ prefix, so
+                        // they are counted only when DBNo starts the same way.
+                        if (vFile.Name.StartsWith(GeneralM.VarGeneral.DBNo + "_") && vFile.Name.Substring(GeneralM.VarGeneral.DBNo.Length + 1).Split('_').Length == 6) vLstOldFile.Add(vFile.FullName);
                     }
                     vLstOldFile.Sort();
                     // The backup stops and the alarm is shown when any database file is missing.
