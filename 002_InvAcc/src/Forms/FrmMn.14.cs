@@ -186,6 +186,7 @@ namespace InvAcc.Forms
                         { }
                     Name = new List<string>();
                     Name_F_Logical = new List<string>();
+                    List<int> Position = new List<int>();
                     // This scans backup-set positions 1 to 99. The first position that fails to
                     // read is taken as the end of the file and stops the scan.
                     for (int ix = 1; (ix < 100); ix++)
@@ -205,6 +206,7 @@ namespace InvAcc.Forms
                                     {
                                         Name.Add(FilListOnly[0]);
                                         Name_F_Logical.Add(FilListOnly[1]);
+                                        Position.Add(ix);
                                         }
                                     }
                                 }
@@ -214,10 +216,12 @@ namespace InvAcc.Forms
                             break;
                             }
                         }
-                    // Both lists are de-duplicated separately. Later code pairs them by index, and
-                    // the restore uses index + 1 as the backup-set position.
-                    Name = Name.Distinct().ToList();
-                    Name_F_Logical = Name_F_Logical.Distinct().ToList();
+                    // Repeated names are dropped together with their log name and backup-set
+                    // position, so the three lists stay paired by index.
+                    List<int> keep = Enumerable.Range(0, Name.Count).Where(k => Name.IndexOf(Name[k]) == k).ToList();
+                    Name_F_Logical = keep.Select(k => Name_F_Logical[k]).ToList();
+                    Position = keep.Select(k => Position[k]).ToList();
+                    Name = keep.Select(k => Name[k]).ToList();
                     // A single set, or none at all, is rejected with the message below.
                     if ((Name.Count > 1))
                     {
@@ -267,9 +271,9 @@ namespace InvAcc.Forms
                                         // archive suffix, so they do not collide with the live
                                         // database files.
                                         _Strsql = " Move \'" + EscapeSqlLiteral(Name[a]) + "\' TO \'" + EscapeSqlLiteral(sOut + "\\" + Name[a] + "_Endsyr_" + _BakName + ".mdf") + "\',Move \'" + EscapeSqlLiteral(Name_F_Logical[a]) + "\' TO \'" + EscapeSqlLiteral(sOut + "\\" + Name_F_Logical[a] + "_Endsyr_" + _BakName + ".ldf") + "\' ALTER DATABASE [" + EscapeSqlIdentifier(Name[a] + "_Endsyr_" + _BakName) + "] SET READ_WRITE ";
-                                        // The backup-set position is a + 1, which relies on the
-                                        // list order matching the order of sets in the file.
-                                        _Strsql = (" WITH RECOVERY, file = " + ((a + 1) + (", " + _Strsql)));
+                                        // The backup-set position is the one recorded for this
+                                        // entry while scanning the file.
+                                        _Strsql = (" WITH RECOVERY, file = " + (Position[a] + (", " + _Strsql)));
                                         dbr.ExecuteCommand("USE [master] RESTORE DATABASE [" + EscapeSqlIdentifier(Name[a] + "_Endsyr_" + _BakName) + "] FROM DISK = \'" + sqlFile + "\'" + _Strsql);
                                         // Main-database names are kept in lstDBGroup so they can
                                         // be switched to READ_WRITE and MULTI_USER after all
@@ -313,7 +317,7 @@ namespace InvAcc.Forms
                                             // gives "_1".
                                             string _DbFile = DatabaseName.Replace("DBNORNELIA", "NORNELIA") + "_Endsyr_" + _BakName;
                                             str1 = " Move \'" + EscapeSqlLiteral(Name[a]) + "\' TO \'" + EscapeSqlLiteral(sOut + "\\" + _DbFile + _With.Substring((DatabaseName.Length - 2)) + ".mdf") + "\',Move \'" + EscapeSqlLiteral(Name_F_Logical[a]) + "\' TO \'" + EscapeSqlLiteral(sOut + "\\" + _DbFile + _As.Substring((DatabaseName.Length - 2)) + ".ldf") + "\' ";
-                                            str1 = (" WITH RECOVERY,  file = " + ((a + 1) + (", " + str1)));
+                                            str1 = (" WITH RECOVERY,  file = " + (Position[a] + (", " + str1)));
                                             try
                                             {
                                                 // Forcing finalizers releases any handle still open
