@@ -132,5 +132,114 @@ namespace Tests.Databases
                 try { Directory.Delete(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", "")), true); } catch (IOException) { }
             }
         }
+
+        [Fact]
+        public void OpenData_AnArchiveHoldingAnotherDatabasesSetFirst_RestoresEachOfTheProgramsSetsFromItsOwnPosition()
+        {
+            if (s.StartError != null) throw new Exception("The start failed", s.StartError);
+            var mn = s.Main;
+            string name = "y" + Guid.NewGuid().ToString("N").Substring(0, 6), file = Path.Combine(Path.GetTempPath(), name + ".lck");
+            try
+            {
+                using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+                {
+                    db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "908", InvTyp = 1 });
+                    db.SubmitChanges();
+                    foreach (string d in new[] { "master", s.DbNo, s.DbNo.Replace("DBNORNELIA", "NORNELIA") + "_1" })
+                        db.ExecuteCommand("BACKUP DATABASE [" + d + "] TO DISK = {0} WITH NOFORMAT, NOINIT", file);
+                }
+                s.Ui(() => FrmMnSession.Answering(new List<string>(), () => mn._OpenData(file)));
+                Assert.Equal(s.DbNo + "_Endsyr_" + name, VarGeneral.DBNo);
+                Assert.Contains("908", new Stock_DataDataContext(VarGeneral.BranchCS).T_INVHEDs.Select(i => i.InvNo));
+            }
+            finally
+            {
+                VarGeneral.vEndYears = false;
+                VarGeneral.DBNo = s.DbNo;
+                s.Ui(() =>
+                {
+                    typeof(InvAcc.Forms.FrmMn).GetField("dbInstance", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mn, null);
+                    typeof(InvAcc.Forms.FrmMn).GetField("dbInstanceRate", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(mn, null);
+                });
+                File.Delete(file);
+                try { Directory.Delete(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", "")), true); } catch (IOException) { }
+            }
+        }
+    }
+
+    /// <summary>The automatic backup of every main database on the server into the system folder (FrmMn.DBBackupElectronic).</summary>
+    [Collection("FrmMn")]
+    public class AutomaticBackupTests
+    {
+        private readonly FrmMnSession s;
+        public AutomaticBackupTests(FrmMnSession session) { s = session; }
+
+        private void Backup(string dir, params string[] databases)
+        {
+            if (s.StartError != null) throw new Exception("The start failed", s.StartError);
+            string sys = VarGeneral._SysDirPath;
+            try
+            {
+                VarGeneral._SysDirPath = dir;
+                s.Ui(() => typeof(InvAcc.Forms.FrmMn).GetMethod("DBBackupElectronic", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(bool), typeof(int) }, null).Invoke(s.Main, new object[] { false, 0 }));
+            }
+            finally
+            {
+                VarGeneral._SysDirPath = sys;
+                s.Ui(() => { FrmMnSession.Field<Control>(s.Main, "label_AlarmBackup").Visible = false; FrmMnSession.Field<Control>(s.Main, "button_AlarmBackupClose").Visible = false; });
+                foreach (string d in databases)
+                    foreach (string cs in new[] { d, d.Replace("DBNORNELIA", "NORNELIA") + "_1" })
+                        using (var db = new Stock_DataDataContext(new SqlConnectionStringBuilder(VarGeneral.BranchRt) { InitialCatalog = cs }.ConnectionString))
+                            if (db.DatabaseExists()) db.DeleteDatabase();
+            }
+        }
+
+        [Fact]
+        public void KeepsTheFourNewestOldBackupsOfEachDatabase_AlsoWhereOneDatabaseNameStartsWithTheOther()
+        {
+            string other = s.DbNo + "2", dir = Path.Combine(Path.GetTempPath(), "auto-backup-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                new Check_Data.Forms.FrmMain(null, other, "1");
+                foreach (string d in new[] { s.DbNo, other })
+                    for (int i = 1; i <= 5; i++)
+                        File.WriteAllText(Path.Combine(dir, d + "_2020_01_0" + i + "_1_1_1.bak"), "old");
+                Backup(dir, other);
+                foreach (string d in new[] { s.DbNo, other })
+                {
+                    var left = Directory.GetFiles(dir, d + "_*.bak").Select(Path.GetFileName).ToList();
+                    Assert.Equal(5, left.Count);
+                    Assert.DoesNotContain(d + "_2020_01_01_1_1_1.bak", left);
+                }
+                Assert.Equal(s.DbNo, VarGeneral.DBNo);
+            }
+            finally
+            {
+                try { Directory.Delete(dir, true); } catch (IOException) { }
+                try { Directory.Delete(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", "")), true); } catch (IOException) { }
+            }
+        }
+
+        [Fact]
+        public void ADatabaseThatFailsItsCheck_EndsTheRun_WithTheOpenDatabaseAndTheScratchFolderPutRight()
+        {
+            string broken = SqlServerStandIn.NewName("DBNORNELIA"), dir = Path.Combine(Path.GetTempPath(), "auto-backup-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                // The main database alone: its branch database is missing.
+                new Rate_DataDataContext(new SqlConnectionStringBuilder(VarGeneral.BranchRt) { InitialCatalog = broken }.ConnectionString).CreateDatabase();
+                Backup(dir, broken);
+                Assert.Equal(s.DbNo, VarGeneral.DBNo);
+                Assert.False(Directory.Exists(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", ""), "DB", Environment.UserName)));
+            }
+            finally
+            {
+                VarGeneral.DBNo = s.DbNo;
+                try { Directory.Delete(dir, true); } catch (IOException) { }
+                try { Directory.Delete(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", "")), true); } catch (IOException) { }
+            }
+        }
     }
 }
