@@ -296,6 +296,7 @@ namespace InvAcc.Forms
                 catch (Exception Ex)
                 {
                     VarGeneral.DebLog.writeLog("buttonItem_RepairQty_Click:", Ex, true);
+                    return;
                 }
                 // Nothing to reconcile when the query returns no rows.
                 if (VarGeneral.RepData.Tables[0].Rows.Count == 0)
