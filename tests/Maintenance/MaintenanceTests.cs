@@ -66,5 +66,108 @@ namespace Tests.Maintenance
             Assert.Equal(new[] { "A18", "A20", "A20", "A21", "A20" }, got.Select(h => after.T_GDDETs.Single(d => d.gdID == h.gdhead_ID).AccNo));
             Assert.Equal(3, after.T_INVHEDs.Single(i => i.InvNo == "M1").GadeNo);
         }
+
+        /// <summary>Runs a handler while its dialogs are answered: the number asked for is typed, every message gets the answer.</summary>
+        private void Answered(string handler, string typed, DialogResult answer)
+        {
+            s.Ui(() =>
+            {
+                var t = new Timer { Interval = 200 };
+                t.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && !(x is InvAcc.Forms.FrmMn)).ToList())
+                    {
+                        var box = f.Controls.OfType<TextBox>().FirstOrDefault();
+                        if (f.GetType().Name == "MessageBoxForm") f.DialogResult = answer;
+                        else if (box != null) { box.Text = typed; f.DialogResult = DialogResult.OK; }
+                    }
+                };
+                t.Start();
+                try { FrmMnSession.Call(s.Main, handler, null, EventArgs.Empty); } finally { t.Stop(); t.Dispose(); }
+            });
+        }
+
+        [Fact]
+        public void DeleteItemWithStore_AnsweredNo_KeepsTheStore()
+        {
+            if (s.StartError != null) throw new Exception("The start failed", s.StartError);
+            var db = new Stock_DataDataContext(VarGeneral.BranchCS);
+            db.T_Stores.InsertOnSubmit(new T_Store { Stor_ID = 71, Arb_Des = "S71" });
+            db.T_Items.InsertOnSubmit(new T_Item { Itm_No = "D71", ItmTyp = 0 });
+            db.T_STKSQTies.InsertOnSubmit(new T_STKSQTY { itmNo = "D71", storeNo = 71, stkQty = 0, stkInt = 2 });
+            db.SubmitChanges();
+            Answered("buttonItem_DeleteItemWithStore_Click", "71", DialogResult.No);
+            var after = new Stock_DataDataContext(VarGeneral.BranchCS);
+            Assert.True(after.T_Stores.Any(x => x.Stor_ID == 71));
+            Assert.True(after.T_Items.Any(i => i.Itm_No == "D71"));
+        }
+
+        [Fact]
+        public void DeleteItemWithStore_ItemWithStockElsewhere_KeepsItsPriceHistory()
+        {
+            if (s.StartError != null) throw new Exception("The start failed", s.StartError);
+            var db = new Stock_DataDataContext(VarGeneral.BranchCS);
+            db.T_Stores.InsertOnSubmit(new T_Store { Stor_ID = 72, Arb_Des = "S72" });
+            db.T_Stores.InsertOnSubmit(new T_Store { Stor_ID = 73, Arb_Des = "S73" });
+            foreach (var no in new[] { "D72", "D73" })
+            {
+                db.T_Items.InsertOnSubmit(new T_Item { Itm_No = no, ItmTyp = 0 });
+                db.T_STKSQTies.InsertOnSubmit(new T_STKSQTY { itmNo = no, storeNo = 72, stkQty = 0, stkInt = 2 });
+                db.T_EditItemPrices.InsertOnSubmit(new T_EditItemPrice { ItmNo = no });
+            }
+            db.T_STKSQTies.InsertOnSubmit(new T_STKSQTY { itmNo = "D72", storeNo = 73, stkQty = 4, stkInt = 0 });
+            db.SubmitChanges();
+            Answered("buttonItem_DeleteItemWithStore_Click", "72", DialogResult.Yes);
+            var after = new Stock_DataDataContext(VarGeneral.BranchCS);
+            Assert.False(after.T_Stores.Any(x => x.Stor_ID == 72));
+            Assert.False(after.T_Items.Any(i => i.Itm_No == "D73"));
+            Assert.True(after.T_Items.Any(i => i.Itm_No == "D72"));
+            Assert.True(after.T_EditItemPrices.Any(p => p.ItmNo == "D72"));
+        }
+
+        [Fact]
+        public void RepairTaxAccounts_InvoiceWithLockedTaxVoucher_KeepsItsPayment()
+        {
+            if (s.StartError != null) throw new Exception("The start failed", s.StartError);
+            var db = new Stock_DataDataContext(VarGeneral.BranchCS);
+            var entry = new T_GDHEAD { gdTyp = 1, gdNo = "123", gdLok = false, gdTot = 115 };
+            entry.T_GDDETs.Add(new T_GDDET { gdNo = "123", Lin = 1, gdValue = 115, AccNo = "A123" });
+            var tax = new T_GDHEAD { gdTyp = 1, gdNo = "124", gdLok = true, gdTot = 15 };
+            tax.T_GDDETs.Add(new T_GDDET { gdNo = "124", Lin = 1, gdValue = 15, AccNo = "T1" });
+            tax.T_GDDETs.Add(new T_GDDET { gdNo = "124", Lin = 2, gdValue = -15, AccNo = "T2" });
+            db.T_GDHEADs.InsertAllOnSubmit(new[] { entry, tax });
+            db.SubmitChanges();
+            db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "T123", InvTyp = 1, IfDel = 0, InvCashPay = 0, CusVenNo = "C123", InvAddTax = 15, InvNetLocCur = 115, CashPay = 115, CashPayLocCur = 115, NetworkPayLocCur = 0, TransPayLocCur = 0, CreditPayLocCur = 0, GadeId = entry.gdhead_ID, TaxGaidID = tax.gdhead_ID });
+            db.SubmitChanges();
+            Answered("buttonItem7_Click", null, DialogResult.Yes);
+            var after = new Stock_DataDataContext(VarGeneral.BranchCS);
+            Assert.Equal(115, after.T_INVHEDs.Single(i => i.InvNo == "T123").CashPayLocCur);
+            Assert.Equal(115, after.T_GDHEADs.Single(h => h.gdhead_ID == entry.gdhead_ID).gdTot);
+        }
+
+        [Fact]
+        public void AlarmCustomerSubscriptions_QueryFails_DoesNotReadOlderReportData()
+        {
+            if (s.StartError != null) throw new Exception("The start failed", s.StartError);
+            var db = new Stock_DataDataContext(VarGeneral.BranchCS);
+            var acc = new T_AccDef { AccDef_No = "Z126", Lev = 4, AccCat = 4, StopedState = false, zipCod = "next month", CompanyID = VarGeneral.Settings_Sys.SYSSETTING_ID };
+            db.T_AccDefs.InsertOnSubmit(acc);
+            db.SubmitChanges();
+            try
+            {
+                var older = new System.Data.DataSet();
+                older.Tables.Add().Rows.Add();
+                VarGeneral.RepData = older;
+                VarGeneral.vTitle = "";
+                s.Ui(() => FrmMnSession.Answering(new System.Collections.Generic.List<string>(), () => FrmMnSession.Call(s.Main, "AlarmCustomerSubscriptions")));
+                // The alert sets its title only when it goes on to show the rows.
+                Assert.Equal("", VarGeneral.vTitle);
+            }
+            finally
+            {
+                db.T_AccDefs.DeleteOnSubmit(acc);
+                db.SubmitChanges();
+            }
+        }
     }
 }
