@@ -295,5 +295,32 @@ namespace Tests.FrmMn
             });
             Assert.Equal(new[] { "", "", "" }, cells);
         }
+
+        [Fact]
+        public void DashboardWeekAndMonth_OnDay30OfHijriMonth2_TotalTheSalesOfTheirWindow()
+        {
+            var mn = Started();
+            var db = new Stock_DataDataContext(VarGeneral.BranchCS);
+            db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "H25", InvTyp = 1, IfDel = 0, GDat = "2024/08/29", HDat = "1446/02/25", InvNetLocCur = 70 });
+            db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "H10", InvTyp = 1, IfDel = 0, GDat = "2024/07/16", HDat = "1446/01/10", InvNetLocCur = 5 });
+            db.SubmitChanges();
+            string hdate = VarGeneral.Hdate;
+            VarGeneral.Hdate = "1446/02/30";
+            try
+            {
+                var totals = s.Ui(() => new[] { "buttonItem_SrchWeek", "buttonItem_SrchMonth" }.Select(name =>
+                {
+                    FrmMnSession.Field<ButtonItem>(mn, name).Checked = true;
+                    FrmMnSession.Answering(new List<string>(), () => FrmMnSession.Call(mn, "buttonItem_SrchRefresh_Click", null, EventArgs.Empty));
+                    return FrmMnSession.Field<BaseItem>(mn, "labelItem_TotSales").Text;
+                }).ToArray());
+                Assert.Equal(new[] { 70.0, 70.0 }, totals.Select(double.Parse));
+            }
+            finally
+            {
+                VarGeneral.Hdate = hdate;
+                s.Ui(() => FrmMnSession.Field<ButtonItem>(mn, "buttonItem_SrchDay").Checked = true);
+            }
+        }
     }
 }
