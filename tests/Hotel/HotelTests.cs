@@ -85,6 +85,40 @@ namespace Tests.Hotel
         }
 
         [Fact]
+        public void RoomChart_AFloorWithAnEmptySlotBetweenRooms_ShowsATilePerRoom()
+        {
+            Assert.Null(s.StartError);
+            var floor = new T_RomChart { FName = "3", FNameE = "3" };
+            using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+            {
+                for (int i = 1; i <= 100; i++) typeof(T_RomChart).GetProperty("col" + i).SetValue(floor, (int?)(i == 1 || i == 3 ? 300 + i : 0));
+                db.T_RomCharts.InsertOnSubmit(floor);
+                foreach (int r in new[] { 301, 303 }) db.T_Roms.InsertOnSubmit(new T_Rom { romno = r, state = 1 });
+                db.SubmitChanges();
+            }
+            var panel = s.Ui(() => FrmMnSession.Field<MetroTilePanel>(s.Main, "metroTilePanel"));
+            try
+            {
+                var tiles = s.Ui(() =>
+                {
+                    panel.Visible = true;
+                    FrmMnSession.Call(s.Main, "FillRommChart", 0);
+                    return panel.Items.OfType<ItemContainer>().Single(c => c.TitleText == "3").SubItems.OfType<MetroTileItem>().Select(t => t.TitleText).ToArray();
+                });
+                Assert.Equal(new[] { "301", "303" }, tiles);
+            }
+            finally
+            {
+                s.Ui(() => panel.Visible = false);
+                using (var db = new Stock_DataDataContext(VarGeneral.BranchCS))
+                {
+                    db.T_RomCharts.DeleteAllOnSubmit(db.T_RomCharts.Where(f => f.ID == floor.ID));
+                    db.SubmitChanges();
+                }
+            }
+        }
+
+        [Fact]
         public void CheckIn_OccupiesThePickedRoomWithTheNewGuest_CheckOutEmptiesIt_EachLogged()
         {
             Assert.Null(s.StartError);
