@@ -61,7 +61,7 @@ namespace Tests.SqlServer
             try
             {
                 VarGeneral._BackPath = dir;
-                // The exit path (FrmMn.14.cs) waits for the backup DBBackupBackground starts, then ends the process.
+                // The exit path (FrmMn.OpenDataOld.cs) waits for the backup DBBackupBackground starts, then ends the process.
                 s.Ui(() => (FrmMnSession.Call(s.Main, "DBBackupBackground", false) as Task)?.Wait());
                 Assert.Single(Directory.GetFiles(dir, s.DbNo + "_*.bak"));
             }

@@ -624,7 +624,7 @@ namespace InvAcc.Forms
         private Stock_Data.Stock_DataDataContext dbInstance;
         private Stock_Data.Rate_DataDataContext dbInstanceRate;
         private Stock_Data.Stock_DataDataContext dbInstanceSync;
-        // Timers of StartFastStartupSafe and StartMainMemoryManager (FrmMn.27.cs).
+        // Timers of StartFastStartupSafe and StartMainMemoryManager (FrmMn.MemoryManager.cs).
         private System.Windows.Forms.Timer _fastStartupTimer;
         private System.Windows.Forms.Timer _mainMemoryManagerTimer;
         // Worker of the tax-sharing timer; its DoWork is mBWZatca_DoWork.
