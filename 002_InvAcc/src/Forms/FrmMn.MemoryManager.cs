@@ -141,7 +141,7 @@ namespace InvAcc.Forms
                 if (_fastStartupTimer != null) return;
 
                 _fastStartupTimer = new Timer();
-                // With an interval of 1200 ms, cbn runs about 1.2 seconds after the window is
+                // With an interval of 1200 ms, WarmUpDataContexts runs about 1.2 seconds after the window is
                 // shown, because the first tick stops the timer.
                 _fastStartupTimer.Interval = 1200;
                 _fastStartupTimer.Tick += FastStartupTimer_Tick;
@@ -176,9 +176,9 @@ namespace InvAcc.Forms
             StopFastStartupSafe();
             try
             {
-                // The stop runs first so this tick fires only once; BeginInvoke queues cbn after
+                // The stop runs first so this tick fires only once; BeginInvoke queues WarmUpDataContexts after
                 // the current message instead of running it inside the timer callback.
-                BeginInvoke((MethodInvoker)cbn);
+                BeginInvoke((MethodInvoker)WarmUpDataContexts);
             }
             catch
             {

@@ -13,7 +13,7 @@ namespace InvAcc.Forms
         /// branch stock database, then one for the rate database, then asks for memory to be freed;
         /// every failure is swallowed.
         /// </summary>
-        private void cbn()
+        private void WarmUpDataContexts()
         {
             try
             {
@@ -26,7 +26,6 @@ namespace InvAcc.Forms
                             // Reads the Connection property so the context creates its connection
                             // object; the using block then disposes the context.
                             var t = _Stock_Data.Connection;
-                            t = null;
                         }
                         catch (Exception)
                         {
@@ -50,22 +49,12 @@ namespace InvAcc.Forms
                         try
                         {
                             var t = _Rate_Data.Connection;
-                            t = null;
                         }
                         catch (Exception)
                         {
                         }
                     }
                 }
-            }
-            catch (Exception)
-            {
-            }
-            bool dbe;
-            try
-            {
-
-                dbe = false;
             }
             catch (Exception)
             {
