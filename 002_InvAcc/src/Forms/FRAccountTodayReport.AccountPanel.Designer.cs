@@ -13,66 +13,66 @@ namespace InvAcc.Forms
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FRAccountTodayReport));
 
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label38);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label38);
 
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label28);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label29);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtPurchReturnCredit);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_PurchReturnCredit);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_PurchReturnTrans);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtPurchReturnTrans);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label30);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label31);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtPurchReturnNetwork);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_PurchReturnNetwork);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_PurchReturnCash);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtPurchReturnCash);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label32);
-
-
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label23);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label24);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtPurchCredit);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_PurchCredit);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_PurchTrans);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtPurchTrans);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label25);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label26);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtPurchNetwork);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_PurchNetwork);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_PurchCash);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtPurchCash);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label27);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label28);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label29);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtPurchReturnCredit);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_PurchReturnCredit);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_PurchReturnTrans);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtPurchReturnTrans);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label30);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label31);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtPurchReturnNetwork);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_PurchReturnNetwork);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_PurchReturnCash);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtPurchReturnCash);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label32);
 
 
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label16);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label19);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtSaleReturnCredit);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_SaleReturnCredit);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_SaleReturnTrans);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtSaleReturnTrans);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label20);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label21);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtSaleReturnNetwork);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_SaleReturnNetwork);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_SaleReturnCash);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtSaleReturnCash);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label22);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label23);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label24);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtPurchCredit);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_PurchCredit);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_PurchTrans);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtPurchTrans);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label25);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label26);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtPurchNetwork);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_PurchNetwork);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_PurchCash);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtPurchCash);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label27);
 
 
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label15);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label12);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtSaleCredit);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_SaleCredit);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_SaleTrans);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtSaleTrans);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.label14);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.labelC1);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtSaleNetwork);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_SaleNetwork);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.button_SaleCash);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.txtSaleCash);
-            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add((System.Windows.Forms.Control)this.labelD1);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label16);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label19);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtSaleReturnCredit);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_SaleReturnCredit);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_SaleReturnTrans);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtSaleReturnTrans);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label20);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label21);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtSaleReturnNetwork);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_SaleReturnNetwork);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_SaleReturnCash);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtSaleReturnCash);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label22);
+
+
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label15);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label12);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtSaleCredit);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_SaleCredit);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_SaleTrans);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtSaleTrans);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.label14);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.labelC1);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtSaleNetwork);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_SaleNetwork);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.button_SaleCash);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.txtSaleCash);
+            ((System.Windows.Forms.Control)this.panelEx1).Controls.Add(this.labelD1);
             // 
             // panelEx1
             // 

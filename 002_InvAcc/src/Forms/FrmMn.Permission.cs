@@ -23,7 +23,7 @@ namespace InvAcc.Forms
             {
                 // A null user or an empty UsrNo is ignored without error. The stored permission
                 // and every menu state from the previous user stay as they were.
-                if ((object)value == null || value.UsrNo == "") return;
+                if (value == null || value.UsrNo == "") return;
                 // The user is stored before any menu is touched, so the getter returns the new
                 // user even while the entries below are still being updated.
                 permission = value;
