@@ -272,8 +272,8 @@ namespace InvAcc.Forms
                 {
                     if (int.Parse(txtMFromDate.Substring(0, 4)) < 1800)
                     {
-                        fromValue = Dat.FormatHijri(txtMFromDate, "yyyy/MM/dd").Replace("/", null);
-                        where = where + " and  H.HDat  >= CAST(@FromValue AS DATE) ";
+                        fromValue = Dat.FormatHijri(txtMFromDate, "yyyy/MM/dd");
+                        where = where + " and  H.HDat  >= @FromValue ";
                     }
                     else
                     {
@@ -288,8 +288,8 @@ namespace InvAcc.Forms
                 {
                     if (int.Parse(txtMToDate.Substring(0, 4)) < 1800)
                     {
-                        toValue = Dat.FormatHijri(txtMToDate, "yyyy/MM/dd").Replace("/", null);
-                        where = where + " and  H.HDat  <= CAST(@ToValue AS DATE) ";
+                        toValue = Dat.FormatHijri(txtMToDate, "yyyy/MM/dd");
+                        where = where + " and  H.HDat  <= @ToValue ";
                     }
                     else
                     {
@@ -310,9 +310,9 @@ namespace InvAcc.Forms
                 {
                     if (int.Parse(txtMFromDate.Substring(0, 4)) < 1800 && int.Parse(txtMToDate.Substring(0, 4)) < 1800)
                     {
-                        rangeFrom = Dat.FormatHijri(txtMFromDate, "yyyy/MM/dd").Replace("/", null);
-                        rangeTo = Dat.FormatHijri(txtMToDate, "yyyy/MM/dd").Replace("/", null);
-                        where = where + " AND H.HDat BETWEEN CAST(@RangeFrom AS DATE) AND CAST(@RangeTo AS DATE) ";
+                        rangeFrom = Dat.FormatHijri(txtMFromDate, "yyyy/MM/dd");
+                        rangeTo = Dat.FormatHijri(txtMToDate, "yyyy/MM/dd");
+                        where = where + " AND H.HDat BETWEEN @RangeFrom AND @RangeTo ";
                     }
                     else
                     {
