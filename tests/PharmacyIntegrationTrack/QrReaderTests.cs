@@ -15,10 +15,12 @@ namespace Tests.PharmacyIntegrationTrack
 
         private const string Gtin = "0106281100000011";
 
-        [Fact]
-        public void GetCodeSpec_ReadsBatchBeforeSerial_AndTheManufacturingDate()
+        [Theory]
+        [InlineData(Gtin + "17281231" + "11250101" + "10B1" + "21S9")]
+        [InlineData(Gtin + "11250101" + "17281231" + "10B1" + "21S9")]  // manufacturing date before the expiry
+        public void GetCodeSpec_ReadsBatchBeforeSerial_AndTheManufacturingDate(string code)
         {
-            var spec = QrReader.getCodeSpec(Gtin + "17281231" + "11250101" + "10B1" + "21S9");
+            var spec = QrReader.getCodeSpec(code);
             Assert.Equal("06281100000011|281231|250101|B1|S9", string.Join("|", spec["01"], spec["17"], spec["11"], spec["10"], spec["21"]));
         }
 

@@ -51,10 +51,12 @@ namespace TorladorIntegration.Services
             data.Add("17", code.Substring(xdIndex + 2, 6));
             var restCode = code.Substring(xdIndex + 2 + 6);
             code = code.Remove(xdIndex, 8);
-            if (restCode.StartsWith("11"))
+            // The 11 field stands right after the expiry, or else first in what is left.
+            var mdCode = restCode.StartsWith("11") ? restCode : code;
+            if (mdCode.StartsWith("11"))
             {
-                data.Add("11", restCode.Substring(2, 6));
-                code = code.Replace(restCode.Substring(0, 8), "");
+                data.Add("11", mdCode.Substring(2, 6));
+                code = code.Replace(mdCode.Substring(0, 8), "");
             }
             // If the remaining text starts with 10, the batch comes first and the serial is
             // located by the last 21. Otherwise the batch is located by the last 10.
