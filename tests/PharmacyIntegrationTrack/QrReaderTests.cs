@@ -31,6 +31,16 @@ namespace Tests.PharmacyIntegrationTrack
             Assert.Equal("281231|B1|AB17CD", string.Join("|", spec["17"], spec["10"], spec["21"]));
         }
 
+        // The field after the expiry starts where the expiry ends, even when its value holds its own prefix.
+        [Theory]
+        [InlineData(Gtin + "21S9" + "17281231" + "10B10X", "B10X", "S9")]
+        [InlineData(Gtin + "10B1" + "17281231" + "21S21X", "B1", "S21X")]
+        public void GetCodeSpec_StartsTheFieldAfterTheExpiry_WhereTheExpiryEnds(string code, string batch, string serial)
+        {
+            var spec = QrReader.getCodeSpec(code);
+            Assert.Equal(batch + "|" + serial, spec["10"] + "|" + spec["21"]);
+        }
+
         [Theory]
         [InlineData(Gtin + "10B1" + "21S9")]          // no expiry date at all
         [InlineData(Gtin + "17999999" + "10B1")]      // a 17 whose date cannot be read

@@ -59,17 +59,18 @@ namespace TorladorIntegration.Services
                 code = code.Replace(mdCode.Substring(0, 8), "");
             }
             // If the remaining text starts with 10, the batch comes first and the serial is
-            // located by the last 21. Otherwise the batch is located by the last 10.
+            // located where the expiry ended, when the text after the expiry starts with 21, or
+            // else by the last 21. Otherwise the batch is located the same way by 10.
             var prefix = code.Substring(0, 2);
             var codeBN = 0;
             var codeSN = 0;
             if (prefix != "10")
             {
-                codeBN = code.LastIndexOf("10");
+                codeBN = restCode.StartsWith("10") ? code.Length - restCode.Length : code.LastIndexOf("10");
             }
             else
             {
-                codeSN = code.LastIndexOf("21");
+                codeSN = restCode.StartsWith("21") ? code.Length - restCode.Length : code.LastIndexOf("21");
             }
             if (codeBN > -1)
             {
