@@ -492,8 +492,8 @@ namespace Stock_Data
             return getSt;
         }
 		/// <summary>
-		/// Without a key, only calls of guests with ch 2 are listed. With a key, rows match on call
-		/// ID, guest number or room number prefix.
+		/// Only calls of guests with ch 2 are listed; a key further matches on call ID, guest number
+		/// or room number prefix.
 		/// </summary>
 		public IQueryable<T_tel> FillTel_2(string key)
         {
@@ -507,6 +507,7 @@ namespace Stock_Data
             else
             {
                 return (from br in T_tels
+						where br.T_per.ch == 2
                         where br.ID.ToString().StartsWith(key)
 						|| br.perno.Value.ToString().StartsWith(key)
 						|| br.romno.Value.ToString().StartsWith(key)

@@ -117,6 +117,24 @@ namespace Tests.StockData
             });
         }
 
+        // The hotel's call list keeps to calls of guests staying (ch 2), with a search key or without.
+        [Fact]
+        public void FillTel_2_ListsOnlyCallsOfStayingGuests_AlsoWithASearchKey()
+        {
+            OnCompany(db =>
+            {
+                var staying = new T_per { ch = 2, nm = "Staying" };
+                var departed = new T_per { ch = 3, nm = "Departed" };
+                db.T_pers.InsertAllOnSubmit(new[] { staying, departed });
+                db.SubmitChanges();
+                db.T_tels.InsertOnSubmit(new T_tel { ID = 1, perno = staying.perno, romno = 101 });
+                db.T_tels.InsertOnSubmit(new T_tel { ID = 12, perno = departed.perno, romno = 102 });
+                db.SubmitChanges();
+                Assert.Equal(new[] { 1 }, db.FillTel_2("").Select(t => t.ID).ToArray());
+                Assert.Equal(new[] { 1 }, db.FillTel_2("1").Select(t => t.ID).ToArray());
+            });
+        }
+
         // Permission and option strings hold one "1"/"0" per flag, position 0 first; a string
         // too short for the position denies it.
         [Fact]
