@@ -101,6 +101,7 @@ namespace Tests.ActiveReports
 			public string Replace(string code, string body) { return ReplaceText(code, body); }
 			public string Events(string oldCode) { return FindEventsInOldCode(oldCode); }
 			public string WriteResources(string codeFile, MemoryStream s) { return GetResourceFile(codeFile, s); }
+			public string WriteDefaultCode(string rpxFile, out string code) { return GenDefaultCodeFile(System.Text.Encoding.UTF8, rpxFile, "N", out code); }
 		}
 
 		private const string Body = "{\n\t\t\tthis.Detail = new DataDynamics.ActiveReports.Detail();\n\t\t}";
@@ -152,6 +153,19 @@ namespace Tests.ActiveReports
 			Assert.Equal(Path.Combine(dir, "R.resx"), file);
 			Assert.Equal(new byte[] { 60, 114, 47, 62 }, File.ReadAllBytes(file));
 			Assert.Equal(string.Empty, new Rewriter().WriteResources(Path.Combine(dir, "R.cs"), new MemoryStream()));
+		}
+
+		[Fact]
+		public void GenDefaultCodeFile_WritesOnlyTheCodeText()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "t-ar-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string code;
+
+			new Rewriter().WriteDefaultCode(Path.Combine(dir, "My Report.rpx"), out code);
+
+			Assert.Contains("class My_Report", code);
+			Assert.Equal(code, File.ReadAllText(Path.Combine(dir, "My_Report.cs")));
 		}
 	}
 }

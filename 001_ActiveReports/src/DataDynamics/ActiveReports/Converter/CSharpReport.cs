@@ -421,8 +421,7 @@ namespace DataDynamics.ActiveReports.Converter {
 
 			// write the report default code file
 			FileStream fs = new FileStream(codeFileName, FileMode.Create, FileAccess.Write, FileShare.None);
-			BinaryWriter sw = new BinaryWriter(fs, encoding);
-			// BinaryWriter.Write(string) writes a length prefix before the characters.
+			StreamWriter sw = new StreamWriter(fs, encoding);
 			sw.Write(code);
 			sw.Close();
 			fs.Close();
