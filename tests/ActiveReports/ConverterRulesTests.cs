@@ -131,6 +131,20 @@ namespace Tests.ActiveReports
 		}
 
 		[Fact]
+		public void ReplaceText_OldBodyWithNestedBlocks_IsReplacedWhole()
+		{
+			string old = OldClass("ActiveReport3").Replace("\t\t\tthis.ReportStart",
+				"\t\t\tif (this.Tag == null) { this.Tag = 1; }\n\t\t\tthis.ReportStart");
+			old = old.Replace("this.R_ReportStart);\n", "this.R_ReportStart);\n\t\t\tusing (this) { this.Tag = 2; }\n");
+
+			string code = new Rewriter().Replace(old, Body);
+
+			Assert.Equal(code.Split('{').Length, code.Split('}').Length);
+			Assert.DoesNotContain("Tag = 1", code);
+			Assert.Contains("this.ReportStart += new System.EventHandler(this.R_ReportStart);\n\t\t\tusing (this) { this.Tag = 2; }\n\t\t\t}\n\t\tvoid F(", code);
+		}
+
+		[Fact]
 		public void FindEventsInOldCode_TakesWiringAfterLastStatement_ThrowsWhenNoneBefore()
 		{
 			var r = new Rewriter();

@@ -289,9 +289,13 @@ namespace DataDynamics.ActiveReports.Converter {
 			}
 
 			if (startIndex != -1) {
-				// Only the first closing brace after the opening one is used, so a body that
-				// contains nested blocks is cut short at the inner block's end.
-				endIndex = code.IndexOf(EndParenthesis, startIndex);
+				// The closing brace that matches the opening one ends the body, so nested blocks
+				// stay inside it. Braces in strings and comments are counted as well.
+				int depth = 0;
+				for (endIndex = startIndex; endIndex != -1; endIndex = code.IndexOfAny(new char[] { StartParenthesis, EndParenthesis }, endIndex + 1)) {
+					depth += code[endIndex] == StartParenthesis ? 1 : -1;
+					if (depth == 0) break;
+				}
 			}
 
 			if (-1 == endIndex) {
@@ -429,9 +433,9 @@ namespace DataDynamics.ActiveReports.Converter {
 		}
 
         /// <summary>
-        /// Returns the text between the last ';' before the first "+=" and the next closing brace.
-        /// For "{ a(); x.E += h; }" that is " x.E += h; ". It throws if a '{' comes before any ';',
-        /// and returns an empty string when there is no "+=" or no closing brace.
+        /// Returns the text between the last ';' or '}' before the first "+=" and the body's last
+        /// closing brace. For "{ a(); x.E += h; }" that is " x.E += h; ". It throws if a '{' comes
+        /// before any ';' or '}', and returns an empty string when there is no "+=" or no closing brace.
         /// </summary>
         protected override string FindEventsInOldCode(string oldCode)
         {
@@ -447,7 +451,7 @@ namespace DataDynamics.ActiveReports.Converter {
             do
             {
                 startIndex -= 1;
-                if (oldCode[startIndex] == ';')
+                if (oldCode[startIndex] == ';' || oldCode[startIndex] == EndParenthesis)
                 {
                     endOfLastCode = startIndex;
                     break;
@@ -459,7 +463,7 @@ namespace DataDynamics.ActiveReports.Converter {
             }
             while (endOfLastCode == -1);
 
-            int endEvent = oldCode.IndexOf(EndParenthesis, eq);
+            int endEvent = oldCode.LastIndexOf(EndParenthesis);
             if (endEvent == -1)
             {
                 return events;
