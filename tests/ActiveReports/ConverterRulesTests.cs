@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Xml;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Converter;
+using EnvDTE;
+using EnvDTE80;
+using VsHost;
 using Xunit;
 
 namespace Tests.ActiveReports
@@ -142,6 +147,55 @@ namespace Tests.ActiveReports
 			Assert.Equal(code.Split('{').Length, code.Split('}').Length);
 			Assert.DoesNotContain("Tag = 1", code);
 			Assert.Contains("this.ReportStart += new System.EventHandler(this.R_ReportStart);\n\t\t\tusing (this) { this.Tag = 2; }\n\t\t\t}\n\t\tvoid F(", code);
+		}
+
+		/// <summary>A class in the code model: its bases by name and its nested classes.</summary>
+		public sealed class CodeClassStandIn
+		{
+			public readonly List<string> BaseNames = new List<string>();
+			public readonly HostCollection<CodeClassStandIn> Nested = new HostCollection<CodeClassStandIn>(c => c.Com);
+			public CodeElement Com { get { return Fake.Of<CodeElement>(this, typeof(CodeClass2)); } }
+			public vsCMElement Kind { get { return vsCMElement.vsCMElementClass; } }
+			public vsCMClassKind ClassKind { get { return vsCMClassKind.vsCMClassKindMainClass; } }
+			public CodeElements Children { get { return Fake.Of<CodeElements>(Nested); } }
+			public ProjectItem ProjectItem { get; set; }
+
+			public CodeElements Bases
+			{
+				get
+				{
+					var bases = new HostCollection<string>(name => Fake.Of<CodeElement>(new { Name = name }));
+					bases.List.AddRange(BaseNames);
+					return Fake.Of<CodeElements>(bases);
+				}
+			}
+
+			public void RemoveBase(object element)
+			{
+				if (!BaseNames.Remove((string)element)) throw new ArgumentException("no base " + element);
+			}
+
+			public CodeElement AddBase(object baseName, object position)
+			{
+				BaseNames.Insert((int)position, (string)baseName);
+				return null;
+			}
+		}
+
+		[Fact]
+		public void ModifyCodeElement_ReportNestedInOtherClass_RebasesOnlyTheNestedClass()
+		{
+			ProjectItem file = new HostProject("P", Kinds.CSharpProject, "P.csproj", Kinds.CSharpLanguage).AddFile("Holder.cs").Com;
+			var nested = new CodeClassStandIn { ProjectItem = file };
+			nested.BaseNames.Add("ActiveReport3");
+			var outer = new CodeClassStandIn { ProjectItem = file };
+			outer.BaseNames.Add("System.Windows.Forms.Form");
+			outer.Nested.List.Add(nested);
+
+			typeof(Report).GetMethod("ModifyCodeElement", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { outer.Com });
+
+			Assert.Equal(new[] { "System.Windows.Forms.Form" }, outer.BaseNames);
+			Assert.Equal(new[] { "DataDynamics.ActiveReports.ActiveReport" }, nested.BaseNames);
 		}
 
 		[Fact]

@@ -195,7 +195,7 @@ namespace DataDynamics.ActiveReports.Converter
 			return false;
 		}
 
-		private static bool ContainsReportToConvert(CodeClass2 codeClass)
+		private static bool ContainsReportToConvert(CodeClass2 codeClass, bool searchNested = true)
 		{
 			if (codeClass == null) return false;
 
@@ -206,7 +206,7 @@ namespace DataDynamics.ActiveReports.Converter
 
 			foreach (CodeElement child in codeClass.Children)
 			{
-				if (ContainsReportToConvert(child as CodeClass2)) return true;
+				if (searchNested && ContainsReportToConvert(child as CodeClass2)) return true;
 			}
 			//WORKAROUND: некоторые .vb файлы не загружают полную модель данных
 			//Проверим лексически в этом случае все партиалы класса на наличие наследования любого отчета
@@ -301,7 +301,9 @@ namespace DataDynamics.ActiveReports.Converter
 
 		private static void ModifyBaseClassNames(CodeClass2 codeClass)
 		{
-			if (ContainsReportToConvert(codeClass))
+			// Only the class's own bases count here. Nested classes are rewritten when
+			// ModifyCodeElement reaches them.
+			if (ContainsReportToConvert(codeClass, false))
 			{
 				foreach (var oldClassName in ClassNamesNeedConvert)
 				{
