@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using DevComponents.DotNetBar;
@@ -229,6 +231,37 @@ namespace Tests.FrmMn
                 try { Directory.Delete(dir, true); } catch (IOException) { }
                 try { Directory.Delete(Path.Combine(Application.StartupPath, s.DbNo.Replace("DBNORNELIA_", "")), true); } catch (IOException) { }
                 VarGeneral.Settings_Sys = new Stock_DataDataContext(VarGeneral.BranchCS).SystemSettingStock();
+            }
+        }
+
+        [Fact]
+        public void EndYearSave_WhenABranchBackupFails_IsNotMarkedSaved()
+        {
+            var mn = Started();
+            // An end-of-year database (sorted after the others) whose branch database is missing:
+            // its own backup is written, its branch backup fails.
+            string year = "DBNORNELIA_z" + Guid.NewGuid().ToString("N").Substring(0, 8) + "_Endsyr_2025";
+            string dir = Path.Combine(Path.GetTempPath(), "frmmn-endyear-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            using (var con = new SqlConnection(s.Sql.ConnectionString("master")))
+            {
+                con.Open();
+                new SqlCommand("CREATE DATABASE [" + year + "]", con).ExecuteNonQuery();
+            }
+            try
+            {
+                var backup = typeof(InvAcc.Forms.FrmMn).GetMethod("DBBackupElectronic", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(string) }, null);
+                s.Ui(() => backup.Invoke(mn, new object[] { Path.Combine(dir, "2024.lck") }));
+                Assert.False(FrmMnSession.Field<bool>(mn, "ifModifiEndYearSaved"));
+            }
+            finally
+            {
+                using (var con = new SqlConnection(s.Sql.ConnectionString("master")))
+                {
+                    con.Open();
+                    new SqlCommand("DROP DATABASE [" + year + "]", con).ExecuteNonQuery();
+                }
+                try { Directory.Delete(dir, true); } catch (IOException) { }
             }
         }
 

@@ -216,9 +216,9 @@ namespace InvAcc.Forms
                     // مسار الحفظ الاساسي
                     string vPaths = tPath;
 
-                    // Set before the backup runs. Any exception below resets it to false, so the
-                    // caller sees success only when every command completed.
-                    ifModifiEndYearSaved = true;
+                    // Set before the first backup runs. Any exception below resets it to false, so
+                    // the caller sees success only when every command completed.
+                    if (i == 0) ifModifiEndYearSaved = true;
                     VarGeneral.DBNo = tList[i];
                     // Doubling "]" keeps a name containing that character inside the bracketed
                     // identifier. The path goes in as a command parameter, not spliced into the
@@ -263,12 +263,13 @@ namespace InvAcc.Forms
                         string tSqlCommand = " BACKUP DATABASE [" + (VarGeneral.DBNo.Replace("DBNORNELIA", "NORNELIA") + "_" + qBranch[i].Branch_no).Replace("]", "]]") + 
                             "] TO DISK={0} WITH NOFORMAT, NOINIT, NAME = N'MyDB-FullBackup', SKIP, NOREWIND, NOUNLOAD, STATS = 10";
                         // A branch whose database cannot be backed up is skipped, so the remaining
-                        // branches are still attempted.
+                        // branches are still attempted, but the save is not marked successful.
                         db.ExecuteCommand(tSqlCommand, vPaths);
 
                     }
                     catch
                     {
+                        ifModifiEndYearSaved = false;
                     }
                     i += 1;
                 }
