@@ -108,9 +108,10 @@ namespace Tests.FrmMn
         /// <summary>
         /// Runs the work while the windows it opens are answered: FrmLog logs in the user picked
         /// first (user 1, no password), FrmReg is left with its demo button, the confirmation of
-        /// FrmShowPriceOption and any other window (messages, alarms, reports) are closed unanswered.
+        /// FrmShowPriceOption and any other window (messages, alarms, reports) are closed unanswered,
+        /// or, with yes, a question is answered with its Yes button.
         /// </summary>
-        public static void Answering(List<string> seen, Action work)
+        public static void Answering(List<string> seen, Action work, bool yes = false)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 150 };
             timer.Tick += (s, e) =>
@@ -130,6 +131,8 @@ namespace Tests.FrmMn
                     }
                     else if (f is FrmReg reg)
                         reg.button_Demo.PerformClick();
+                    else if (yes && f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes") is Button answer)
+                        answer.PerformClick();
                     else
                         f.Close();
                 }

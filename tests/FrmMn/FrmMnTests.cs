@@ -235,13 +235,14 @@ namespace Tests.FrmMn
         }
 
         [Fact]
-        public void EndYearSave_WhenABranchBackupFails_IsNotMarkedSaved()
+        public void EndYearSave_WhenABranchBackupFails_IsNotMarkedSaved_AndTheLockedYearIsKept()
         {
             var mn = Started();
             // An end-of-year database (sorted after the others) whose branch database is missing:
             // its own backup is written, its branch backup fails.
             string year = "DBNORNELIA_z" + Guid.NewGuid().ToString("N").Substring(0, 8) + "_Endsyr_2025";
             string dir = Path.Combine(Path.GetTempPath(), "frmmn-endyear-" + Guid.NewGuid().ToString("N"));
+            string openYear = VarGeneral.OpenDataEndyearPath, userSet = VarGeneral.UserSetStr;
             Directory.CreateDirectory(dir);
             using (var con = new SqlConnection(s.Sql.ConnectionString("master")))
             {
@@ -253,9 +254,21 @@ namespace Tests.FrmMn
                 var backup = typeof(InvAcc.Forms.FrmMn).GetMethod("DBBackupElectronic", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(string) }, null);
                 s.Ui(() => backup.Invoke(mn, new object[] { Path.Combine(dir, "2024.lck") }));
                 Assert.False(FrmMnSession.Field<bool>(mn, "ifModifiEndYearSaved"));
+
+                // Saving the open year's changes: the file that failed to be written gives way to
+                // the locked year's own file again.
+                string locked = Path.Combine(dir, "2025.lck");
+                File.WriteAllText(locked, "the locked year");
+                VarGeneral.OpenDataEndyearPath = locked;
+                VarGeneral.UserSetStr = Flags(95);
+                s.Ui(() => FrmMnSession.Answering(new List<string>(), () => FrmMnSession.Call(mn, "ModifiEndYearData"), yes: true));
+                Assert.Equal("the locked year", File.ReadAllText(locked));
+                Assert.False(File.Exists(Path.Combine(dir, "2025_BySide.lck")));
             }
             finally
             {
+                VarGeneral.OpenDataEndyearPath = openYear;
+                VarGeneral.UserSetStr = userSet;
                 using (var con = new SqlConnection(s.Sql.ConnectionString("master")))
                 {
                     con.Open();

@@ -89,6 +89,11 @@ namespace InvAcc.Forms
                                                 System.IO.File.Delete(VarGeneral.OpenDataEndyearPath.Replace(".lck", "_BySide.lck"));
                                                 break;
                                             }
+                                            // A failed backup may have left an incomplete file at the
+                                            // original path. It is removed, so the next try starts
+                                            // afresh, and after the last the side copy is moved back.
+                                            if (System.IO.File.Exists(VarGeneral.OpenDataEndyearPath.Replace(".lck", "_BySide.lck")))
+                                                System.IO.File.Delete(VarGeneral.OpenDataEndyearPath);
                                             System.Threading.Thread.Sleep(150);
                                         }
                                         catch
