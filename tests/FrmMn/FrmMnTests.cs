@@ -235,6 +235,33 @@ namespace Tests.FrmMn
         }
 
         [Fact]
+        public void BranchBackup_ThatFails_ShowsTheAlarm_AndKeepsTheLastBackupDate()
+        {
+            var mn = Started();
+            var settings = new Stock_DataDataContext(VarGeneral.BranchCS);
+            string last = settings.SystemSettingStock().AutoBackupDate;
+            settings.SystemSettingStock().AutoBackupDate = "2020/01/01";
+            settings.SubmitChanges();
+            string scripts = Path.Combine(Application.StartupPath, "frmmn-backup");
+            Directory.CreateDirectory(Path.Combine(scripts, "DB", Environment.UserName));
+            try
+            {
+                // The branch database's backup goes to a folder that does not exist.
+                s.Ui(() => FrmMnSession.Call(mn, "SSSBackup", Path.Combine(Path.GetTempPath(), "frmmn-missing-" + Guid.NewGuid().ToString("N"), "x.bak"), "frmmn-backup"));
+                Assert.True(s.Ui(() => FrmMnSession.Field<Control>(mn, "label_AlarmBackup").Visible));
+                Assert.Equal("2020/01/01", new Stock_DataDataContext(VarGeneral.BranchCS).SystemSettingStock().AutoBackupDate);
+            }
+            finally
+            {
+                s.Ui(() => FrmMnSession.Field<Control>(mn, "label_AlarmBackup").Visible = FrmMnSession.Field<Control>(mn, "button_AlarmBackupClose").Visible = false);
+                settings = new Stock_DataDataContext(VarGeneral.BranchCS);
+                settings.SystemSettingStock().AutoBackupDate = last;
+                settings.SubmitChanges();
+                Directory.Delete(scripts, true);
+            }
+        }
+
+        [Fact]
         public void EndYearSave_WhenABranchBackupFails_IsNotMarkedSaved_AndTheLockedYearIsKept()
         {
             var mn = Started();

@@ -21,14 +21,15 @@ namespace InvAcc.Forms
 {
     public partial class FrmMn : Form
     {
-        private void SSSBackup(string vPaths, string vServerNm)
+        private bool SSSBackup(string vPaths, string vServerNm)
         {
             try
             {
                 List<T_Branch> lstBranch = dbc.FillBranch_2("").ToList();
+                Exception vBranchError = null;
 
-                // Each branch is backed up on its own. The empty catch lets one failing branch
-                // skip ahead to the next one.
+                // Each branch is backed up on its own. A failing branch is kept and skipped, so the
+                // next one is still backed up, and its error is raised after the loop.
                 for (int i = 0; i < lstBranch.Count; i++)
                 {
                     try
@@ -68,12 +69,13 @@ namespace InvAcc.Forms
 
 
                     }
-                    catch { }
+                    catch (Exception ex) { vBranchError = ex; }
                 }
+                if (vBranchError != null) throw vBranchError;
                 dbInstance = null;
                 _SysSetting =db.SystemSettingStock();
-                // The date of the last automatic backup is saved even when some branch backups
-                // failed.
+                // The date of the last automatic backup is saved only when every branch backup
+                // succeeded.
                 _SysSetting.AutoBackupDate = n.FormatGreg(GeneralM.VarGeneral.Gdate, "yyyy/MM/dd");
                 db.Log = GeneralM.VarGeneral.DebugLog; db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
                 try
@@ -81,6 +83,7 @@ namespace InvAcc.Forms
                     GeneralM.VarGeneral.Settings_Sys = db.SystemSettingStock();
                 }
                 catch { Application.Exit(); }
+                return true;
             }
             catch (Exception ex)
             {
@@ -95,6 +98,7 @@ namespace InvAcc.Forms
                     label_AlarmBackup.BringToFront();
                     button_AlarmBackupClose.BringToFront();
                 }
+                return false;
             }
         }
 
@@ -281,9 +285,8 @@ namespace InvAcc.Forms
                 Server srv = new Server(new ServerConnection(vCon));
                 srv.ConnectionContext.ExecuteNonQuery(strScript);
                 // Branch backups run only after the main backup succeeds. They are given the full
-                // .bak path, not the folder.
-                SSSBackup(vPaths, vServerNm);
-                if (vMsg) MessageBox.Show(LangArEn == 0 ? "تم عملية النسخ الأحتياطي بنجاح " : "Backup is Will be Done", GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK,
+                // .bak path, not the folder. Success is shown only when they succeeded too.
+                if (SSSBackup(vPaths, vServerNm) && vMsg) MessageBox.Show(LangArEn == 0 ? "تم عملية النسخ الأحتياطي بنجاح " : "Backup is Will be Done", GeneralM.VarGeneral.ProdectNam, MessageBoxButtons.OK,
                 MessageBoxIcon.Information, MessageBoxDefaultButton.Button2, MessageBoxOptions.DefaultDesktopOnly);
             }
             catch (Exception ex)
