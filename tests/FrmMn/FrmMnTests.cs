@@ -306,6 +306,27 @@ namespace Tests.FrmMn
         }
 
         [Fact]
+        public void InvoiceTaxRepair_AnInvoiceThatCannotBeCorrected_IsNotReportedAsDone()
+        {
+            var mn = Started();
+            // A cash sale of 115 with 15 tax whose tax voucher has no positive line to take the
+            // account of the adjusted journal line.
+            var db = new Stock_DataDataContext(VarGeneral.BranchCS);
+            var entry = new T_GDHEAD { gdTyp = 1, gdLok = false, gdNo = "TR1", gdTot = 115 };
+            var tax = new T_GDHEAD { gdTyp = 1, gdLok = false, gdNo = "TR2", gdTot = 15 };
+            db.T_GDHEADs.InsertAllOnSubmit(new[] { entry, tax });
+            db.SubmitChanges();
+            db.T_GDDETs.InsertOnSubmit(new T_GDDET { gdID = entry.gdhead_ID, Lin = 1, gdValue = 115, AccNo = "1" });
+            db.T_GDDETs.InsertOnSubmit(new T_GDDET { gdID = tax.gdhead_ID, Lin = 1, gdValue = -15, AccNo = "2" });
+            db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "TR1", InvTyp = 1, IfDel = 0, InvAddTax = 15, GadeId = entry.gdhead_ID, TaxGaidID = tax.gdhead_ID, InvCashPay = 0, CashPay = 115, CashPayLocCur = 115, NetworkPayLocCur = 0, TransPayLocCur = 0, CreditPayLocCur = 0, InvNetLocCur = 115 });
+            db.SubmitChanges();
+            var seen = new List<string>();
+            s.Ui(() => FrmMnSession.Answering(seen, () => FrmMnSession.Call(mn, "buttonItem7_Click", null, EventArgs.Empty), yes: true));
+            Assert.DoesNotContain(seen, w => w.Contains("تمت العملية بنجاح"));
+            Assert.Contains(seen, w => w.Contains("لم تتم العملية بنجاح"));
+        }
+
+        [Fact]
         public void Close_IsCancelledWhileSyncRuns_AndWhenTheExitQuestionIsNotAnswered()
         {
             var mn = s.BareWindow();

@@ -33,6 +33,8 @@ namespace InvAcc.Forms
 			// the active desktop instead of owning it by this form.
 			if (MessageBox.Show("يرجى الانتظار حتى ينتهي المعالج من عملية التصحيح ولا تقم بايقاف النظام تحت اي ظرف كان \n هل أنت متاكد من اتمام هذه العملية ?", VarGeneral.ProdectNam, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly) == DialogResult.Yes)
 			{
+				// The last error of any invoice or section, logged where it happens.
+				Exception vError = null;
 				// تصحيح ضريبة المشتريات
 				try
 				{
@@ -51,7 +53,8 @@ namespace InvAcc.Forms
 					for (int n = 0; n < _VData.Count; n++)
 					{
 						// Per-invoice guard: an exception ends work on this invoice only, and the
-						// loop moves on. Updates already submitted for this invoice are kept.
+						// loop moves on. Updates already submitted for this invoice are kept, and the
+						// error is logged and reported at the end.
 						try
 						{
 							var vData = _VData[n];
@@ -324,10 +327,10 @@ namespace InvAcc.Forms
 								}
 							}
 						}
-						catch { }
+						catch (Exception ex) { vError = ex; VarGeneral.DebLog.writeLog("buttonItem7_Click:", ex, true); }
 					}
 				}
-				catch { }
+				catch (Exception ex) { vError = ex; VarGeneral.DebLog.writeLog("buttonItem7_Click:", ex, true); }
 				// تصحيح ضريبة المرتجع
 				try
 				{
@@ -577,10 +580,10 @@ namespace InvAcc.Forms
 								}
 							}
 						}
-						catch { }
+						catch (Exception ex) { vError = ex; VarGeneral.DebLog.writeLog("buttonItem7_Click:", ex, true); }
 					}
 				}
-				catch { }
+				catch (Exception ex) { vError = ex; VarGeneral.DebLog.writeLog("buttonItem7_Click:", ex, true); }
 				// تصحيح ضريبة المبيعات
 				try
 				{
@@ -824,10 +827,10 @@ namespace InvAcc.Forms
 								}
 							}
 						}
-						catch { }
+						catch (Exception ex) { vError = ex; VarGeneral.DebLog.writeLog("buttonItem7_Click:", ex, true); }
 					}
 				}
-				catch { }
+				catch (Exception ex) { vError = ex; VarGeneral.DebLog.writeLog("buttonItem7_Click:", ex, true); }
 				// تصحيح ضريبة مرتجع المبيعات
 				try
 				{
@@ -1068,13 +1071,14 @@ namespace InvAcc.Forms
 								}
 							}
 						}
-						catch { }
+						catch (Exception ex) { vError = ex; VarGeneral.DebLog.writeLog("buttonItem7_Click:", ex, true); }
 					}
 				}
-				catch { }
-				// Shown once all four sections have run, including when invoices were skipped or
-				// stopped inside the empty catches.
-				MessageBox.Show("تمت العملية بنجاح");
+				catch (Exception ex) { vError = ex; VarGeneral.DebLog.writeLog("buttonItem7_Click:", ex, true); }
+				// Shown once all four sections have run: success only when no invoice or section
+				// failed, otherwise the last error.
+				if (vError == null) MessageBox.Show("تمت العملية بنجاح");
+				else MessageBox.Show("لم تتم العملية بنجاح..  " + "\n" + vError.Message);
 			}
 		}
 	}
