@@ -391,6 +391,38 @@ namespace Tests.FrmMn
         }
 
         [Fact]
+        public void DashboardRefresh_ADateThatCannotBeReadIsReported_AndNoListIsShownWithoutItsFilters()
+        {
+            var mn = Started();
+            var db = new Stock_DataDataContext(VarGeneral.BranchCS);
+            db.T_INVHEDs.InsertOnSubmit(new T_INVHED { InvNo = "DEL1", InvTyp = 1, IfDel = 1, GDat = "2024/03/10", HDat = "1445/08/30", InvNetLocCur = 999999 });
+            db.SubmitChanges();
+            var seen = new List<string>();
+            try
+            {
+                // A date typed day first reads as a date, but its first four characters are no year.
+                var listed = s.Ui(() =>
+                {
+                    FrmMnSession.Field<ButtonItem>(mn, "buttonItem_SrchBtwDate").Checked = true;
+                    FrmMnSession.Field<BaseItem>(mn, "textBoxItem_SrchDateFrom").Text = "10/03/2024";
+                    FrmMnSession.Answering(seen, () => FrmMnSession.Call(mn, "buttonItem_SrchRefresh_Click", null, EventArgs.Empty));
+                    var grid = FrmMnSession.Field<C1FlexGrid>(mn, "dataGridView_TopInvoice");
+                    return Enumerable.Range(1, grid.Rows.Count - 1).Select(r => Convert.ToString(grid.GetData(r, 1))).ToList();
+                });
+                Assert.DoesNotContain("DEL1", listed);
+                Assert.Contains(seen, w => w.Contains("format"));
+            }
+            finally
+            {
+                s.Ui(() =>
+                {
+                    FrmMnSession.Field<BaseItem>(mn, "textBoxItem_SrchDateFrom").Text = "";
+                    FrmMnSession.Field<ButtonItem>(mn, "buttonItem_SrchDay").Checked = true;
+                });
+            }
+        }
+
+        [Fact]
         public void DashboardWeekAndMonth_OnDay30OfHijriMonth2_TotalTheSalesOfTheirWindow()
         {
             var mn = Started();

@@ -12,8 +12,8 @@ namespace InvAcc.Forms
         private void buttonItem_SrchRefresh_Click(object sender, EventArgs e)
         {
             // These filter strings live outside the try so the grid sections below can reuse them.
-            // If the first block fails before they are built, they stay empty and the later
-            // queries run with no date, type or cost-center filter.
+            // If the first block fails before they are built, its error is shown and the lists are
+            // left as they are, since without the filters they would list every invoice and voucher.
             var sWh = "";
             var TrGWh = "";
             var SalInvWh = "";
@@ -237,7 +237,7 @@ namespace InvAcc.Forms
                     labelItem_PurchInvCount.Text = VarGeneral.RepData.Tables[0].Rows[0]["InvPurchCount"].ToString();
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 labelItem_TotSales.Text = "0.00";
                 labelItem_TotSalReturn.Text = "0.00";
@@ -245,6 +245,7 @@ namespace InvAcc.Forms
                 labelItem_TotPurReturn.Text = "0.00";
                 labelItem_SalesInvCount.Text = "0";
                 labelItem_PurchInvCount.Text = "0";
+                if (gdWh == "") { MessageBox.Show(ex.Message); return; }
             }
 
             // Invoice
