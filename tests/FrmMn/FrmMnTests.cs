@@ -246,9 +246,14 @@ namespace Tests.FrmMn
             Directory.CreateDirectory(Path.Combine(scripts, "DB", Environment.UserName));
             try
             {
-                // The branch database's backup goes to a folder that does not exist.
-                s.Ui(() => FrmMnSession.Call(mn, "SSSBackup", Path.Combine(Path.GetTempPath(), "frmmn-missing-" + Guid.NewGuid().ToString("N"), "x.bak"), "frmmn-backup"));
+                // The branch database's backup goes to a folder that does not exist, in the backup
+                // and in the electronic backup.
+                string missing = Path.Combine(Path.GetTempPath(), "frmmn-missing-" + Guid.NewGuid().ToString("N"), "x.bak");
+                s.Ui(() => FrmMnSession.Call(mn, "SSSBackup", missing, "frmmn-backup"));
                 Assert.True(s.Ui(() => FrmMnSession.Field<Control>(mn, "label_AlarmBackup").Visible));
+                Assert.Equal("2020/01/01", new Stock_DataDataContext(VarGeneral.BranchCS).SystemSettingStock().AutoBackupDate);
+                var electronic = typeof(InvAcc.Forms.FrmMn).GetMethod("SSSBackupElectroinc", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(string), typeof(string) }, null);
+                s.Ui(() => electronic.Invoke(mn, new object[] { missing, "frmmn-backup" }));
                 Assert.Equal("2020/01/01", new Stock_DataDataContext(VarGeneral.BranchCS).SystemSettingStock().AutoBackupDate);
             }
             finally

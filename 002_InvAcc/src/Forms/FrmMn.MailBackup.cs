@@ -408,7 +408,7 @@ namespace InvAcc.Forms
                     server.ConnectionContext.ExecuteNonQuery(script);
 
                     // Branch backups go into the same .bak file, appended because of NOINIT, and
-                    // that call also stamps AutoBackupDate.
+                    // when all of them succeed that call also stamps AutoBackupDate.
                     SSSBackupElectroinc(vPaths, vSeverName);
 
 
@@ -446,14 +446,16 @@ namespace InvAcc.Forms
 
         /// <summary>
         /// Backs up each branch database, named from DBNo with "DBNORNELIA" replaced by "NORNELIA"
-        /// plus "_" and the branch number, into vPaths. A failing branch is skipped without
-        /// logging.
+        /// plus "_" and the branch number, into vPaths. A failing branch is skipped, so the next
+        /// one is still backed up, and its error is logged after the loop instead of the date
+        /// being saved.
         /// </summary>
         private void SSSBackupElectroinc(string vPaths, string vServerNm)
         {
             try
             {
                 List<Stock_Data.T_Branch> lsbrnch = dbc.FillBranch_2("").ToList<Stock_Data.T_Branch>();
+                Exception vBranchError = null;
                 for (int i = 0; i < lsbrnch.Count; i++)
                 {
                     try
@@ -491,8 +493,9 @@ namespace InvAcc.Forms
 
                         server.ConnectionContext.ExecuteNonQuery(script);
                     }
-                    catch { }
+                    catch (Exception ex) { vBranchError = ex; }
                 }
+                if (vBranchError != null) throw vBranchError;
 
 
 
