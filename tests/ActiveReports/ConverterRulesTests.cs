@@ -199,12 +199,13 @@ namespace Tests.ActiveReports
 		}
 
 		[Fact]
-		public void FindEventsInOldCode_TakesWiringAfterLastStatement_ThrowsWhenNoneBefore()
+		public void FindEventsInOldCode_TakesWiringAfterLastStatement_ThrowsInsideANestedBlock()
 		{
 			var r = new Rewriter();
 			Assert.Equal(" x.E += h; ", r.Events("{ a(); x.E += h; }"));
 			Assert.Equal(string.Empty, r.Events("{ a(); }"));
-			Assert.Throws<Exception>(() => r.Events("{ x.E += h; }"));
+			Assert.Equal(" x.E += h; a(); ", r.Events("{ x.E += h; a(); }"));
+			Assert.Throws<Exception>(() => r.Events("{ if (b) { x.E += h; } }"));
 		}
 
 		[Fact]

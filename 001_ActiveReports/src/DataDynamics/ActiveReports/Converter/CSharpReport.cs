@@ -434,7 +434,8 @@ namespace DataDynamics.ActiveReports.Converter {
 
         /// <summary>
         /// Returns the text between the last ';' or '}' before the first "+=" and the body's last
-        /// closing brace. For "{ a(); x.E += h; }" that is " x.E += h; ". It throws if a '{' comes
+        /// closing brace. For "{ a(); x.E += h; }" that is " x.E += h; ", and the body's opening brace
+        /// stands for the last statement when the wiring comes first. It throws if a nested '{' comes
         /// before any ';' or '}', and returns an empty string when there is no "+=" or no closing brace.
         /// </summary>
         protected override string FindEventsInOldCode(string oldCode)
@@ -451,7 +452,7 @@ namespace DataDynamics.ActiveReports.Converter {
             do
             {
                 startIndex -= 1;
-                if (oldCode[startIndex] == ';' || oldCode[startIndex] == EndParenthesis)
+                if (oldCode[startIndex] == ';' || oldCode[startIndex] == EndParenthesis || startIndex == 0)
                 {
                     endOfLastCode = startIndex;
                     break;
